@@ -1,0 +1,226 @@
+namespace JalvaTia.Shotoku27
+{
+    public class Table_KOA055 : Lambda.FormMDIBase
+    {
+        /// <summary> 
+        /// 必要なデザイナ変数です。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        #region コード
+
+        /// <summary>
+        /// 初期化
+        /// </summary>
+        public Table_KOA055()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// 初期化
+        /// </summary>
+        /// <param name="dataManager_">データマネージャ</param>
+        public Table_KOA055(Lambda.DataManager dataManager_)
+        {
+            InitializeComponent();
+            this.D = dataManager_;
+        }
+        #endregion
+        /// <summary> 
+        /// 使用されているリソースをすべてクリーンアップします。
+        /// </summary>
+        /// <param name="disposing">マネージ リソースを破棄する場合は true、破棄しない場合は false です。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows フォーム デザイナで生成されたコード
+
+        /// <summary>
+        /// デザイナ サポートに必要なメソッドです。このメソッドの内容を
+        /// コード エディタで変更しないでください。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Table_KOA055));
+            this.row1 = new Lambda.Controls.Row();
+            this.laTextBox1 = new Lambda.Controls.laTextBox();
+            this.SuspendLayout();
+            //
+            // row1
+            //
+            this.row1.BackColor = System.Drawing.Color.LightGray;
+            this.row1.CalcColor = Lambda.Controls.LaColorIndex.Type2;
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells1")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells2")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells3")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells4")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells5")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells6")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells7")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells8")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells9")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells10")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells11")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells12")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells13")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells14")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells15")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells16")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells17")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells18")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells19")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells20")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells21")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells22")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells23")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells24")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells25")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells26")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells27")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells28")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells29")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells30")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells31")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells32")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells33")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells34")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells35")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells36")));
+            this.row1.Cells.Add((Lambda.Controls.Cell)(resources.GetObject("row1.Cells37")));
+            this.row1.DataManager = null;
+            this.row1.Editor = null;
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells1")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells2")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells3")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells4")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells5")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells6")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells7")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells8")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells9")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells10")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells11")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells12")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells13")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells14")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells15")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells16")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells17")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells18")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells19")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells20")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells21")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells22")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells23")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells24")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells25")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells26")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells27")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells28")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells29")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells30")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells31")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells32")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells33")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells34")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells35")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells36")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells37")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells38")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells39")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells40")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells41")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells42")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells43")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells44")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells45")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells46")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells47")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells48")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells49")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells50")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells51")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells52")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells53")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells54")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells55")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells56")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells57")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells58")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells59")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells60")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells61")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells62")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells63")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells64")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells65")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells66")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells67")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells68")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells69")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells70")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells71")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells72")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells73")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells74")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells75")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells76")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells77")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells78")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells79")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells80")));
+            this.row1.FixedCells.Add((Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells81")));
+            this.row1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.row1.IsAtrCalc = false;
+            this.row1.IsMoveControl = true;
+            this.row1.IsScrollEx = false;
+            this.row1.IsStopPaint = false;
+            this.row1.Location = new System.Drawing.Point(1, 1);
+            this.row1.MDI = null;
+            this.row1.MinusCancelFNoList = ((System.Collections.ArrayList)(resources.GetObject("row1.MinusCancelFNoList")));
+            this.row1.Name = "row1";
+            this.row1.Size = new System.Drawing.Size(656, 575);
+            this.row1.TabIndex = 1;
+            this.row1.TabStop = false;
+            this.row1.Text = "row1";
+            //
+            // laTextBox1
+            //
+            this.laTextBox1.Cell = null;
+            this.laTextBox1.CurrentRecordNum = 0;
+            this.laTextBox1.DataItem = null;
+            this.laTextBox1.IsInput = false;
+            this.laTextBox1.Location = new System.Drawing.Point(282, 279);
+            this.laTextBox1.Name = "laTextBox1";
+            this.laTextBox1.Size = new System.Drawing.Size(100, 20);
+            this.laTextBox1.TabIndex = 3;
+            //
+            // Table_KOA055
+            //
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
+            this.ClientSize = new System.Drawing.Size(664, 579);
+            this.Controls.Add(this.laTextBox1);
+            this.Controls.Add(this.row1);
+            this.Name = "Table_KOA055";
+            this.Controls.SetChildIndex(this.DummyScrollControl, 0);
+            this.Controls.SetChildIndex(this.row1, 0);
+            this.Controls.SetChildIndex(this.laTextBox1, 0);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        private Lambda.Controls.Row row1;
+        private Lambda.Controls.laTextBox laTextBox1;
+        #endregion
+    }
+}

@@ -1,0 +1,648 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Infragistics.Win.UltraWinGrid;
+using JalvaTia.Lambda;
+using JalvaTia.Lambda.Controls;
+
+
+namespace JalvaTia.Shotoku27
+{
+	public class Table_KOA243 : FormMDIBase
+	{
+        private System.ComponentModel.IContainer components;
+        private JalvaTia.Lambda.Controls.RowList rowList1;
+        private JalvaTia.Lambda.Controls.Row row1;
+        private JalvaTia.Lambda.Controls.laTextBox laTextBox1;
+        private JalvaTia.Lambda.Controls.laTextBox laTextBox2;
+        private JalvaTia.Lambda.Controls.laTextBox laTextBox3;
+        private JalvaTia.Lambda.Controls.laComboBox laComboBox1;
+        private JalvaTia.Lambda.Controls.laComboBox laComboBox2;
+        private JalvaTia.Lambda.Controls.laComboBox laComboBox3;
+        private JalvaTia.Lambda.Controls.Row row2;
+
+
+		public Table_KOA243()
+		{
+			InitializeComponent();
+		}
+
+		public Table_KOA243(JalvaTia.Lambda.DataManager dataManager_)
+		{
+			InitializeComponent();
+			D = dataManager_;
+		}
+
+		public override void FormMDIBase_BeforeCalculate(JalvaTia.Lambda.Controls.CalcEventArgs e)
+		{
+			BeforeCalculate(e, this);
+		}
+		/// <summary>
+		/// Static, so it acts only through mdi_ and uses no fields of this instance.
+		/// </summary>
+		public static void BeforeCalculate(JalvaTia.Lambda.Controls.CalcEventArgs e, JalvaTia.Lambda.FormMDIBase mdi_)
+		{
+			// Any exception, such as a failed decimal cast, is swallowed, and the value is left
+			// unchanged.
+			try
+			{
+				if (e.FNo == "KOA243_D_1_C7" && mdi_.Row.Editor is laTextBox)
+				{
+					DataRow dr = (mdi_.Row as Rows).DataRows[(mdi_.Row.Editor as laTextBox).CurrentRecordNum];
+					// Fills the rate only on the first non-zero entry, while the row's C7 and C21
+					// are both still 0, so a rate the user already set is never overwritten.
+					if ((decimal)dr["C7"] == 0 && e.Value != "0" && (decimal)dr["C21"] == 0)
+					{
+						// EndEdit sits in finally, so the row never stays in edit mode even if the
+						// assignment throws.
+						dr.BeginEdit();
+						try
+						{
+							//都道府県別による率
+							dr["C21"] = 100;
+						}
+						catch (Exception) { }
+						finally
+						{
+							dr.EndEdit();
+						}
+					}
+				}
+				else if (e.FNo == "KOA243_T_1_2_2" && mdi_.D["KOA243_T_1_2_2"].C == 0 && e.Value != "0" && mdi_.D["KOA243_T_1_3_5"].S == "")
+				{
+					mdi_.D["KOA243_T_1_3_5"].SS = "含める";
+				}
+			}
+			catch (Exception) { }
+		}
+
+
+		/*
+		 * 明細データの再表示処理
+		 */
+		public override void DBReDraw()
+		{
+			// Creates the initial DesignRowCount rows (11 here) before selecting, then shows them
+			// in VIEWIDX order.
+			D.CreateInitDBRows("KOA2431", rowList1.DesignRowCount);
+			rowList1.meisai.DataRows = D.T.Tables["KOA2431"].Select("", "VIEWIDX");
+		}
+
+		/*
+		 * セルカーソル移動イベント
+		 */
+		public override void FormMDIBase_MovingCell(JalvaTia.Lambda.Controls.MoveEventArgs e_)
+		{
+			// The form-specific moves run first, and the base navigation runs only when none of
+			// them took the key.
+			MovingCell(e_, this, rowList1);
+			if (! e_.Handled)
+				base.FormMDIBase_MovingCell(e_);
+		}
+		public static void MovingCell(JalvaTia.Lambda.Controls.MoveEventArgs e_, JalvaTia.Lambda.FormMDIBase mdi_, JalvaTia.Lambda.Controls.RowList rowList_)
+		{
+			// If anything throws here, Handled stays false and the base navigation moves the
+			// cursor instead.
+			try
+			{
+				switch (e_.FNo)
+				{
+					case "KOA243_D_1_C24":
+						//明細最終行からKOA243_T_1_1_1に移る
+						if (((! e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Tab)
+							|| (! e_.KeyEventArgs.Shift && e_.KeyEventArgs.KeyCode == Keys.Return))
+							&& mdi_.GetIsFinalRow())
+						{	mdi_.MoveFieldNo("KOA243_T_1_1_1");	e_.Handled = true;	}
+						break;
+
+					case "KOA243_T_1_6_5":
+						//下段の選択ボタンに移る
+						if (! e_.KeyEventArgs.Shift && (e_.KeyEventArgs.KeyCode == Keys.Tab || e_.KeyEventArgs.KeyCode == Keys.Return))
+						{	mdi_.MoveFieldNo("KOA243_T_2_1_1");	e_.Handled = true;	}
+						break;
+
+					case "KOA243_T_1_3_5":
+						//KOA243_T_2_1_1に移る
+						if (e_.KeyEventArgs.KeyCode == Keys.Down)
+						{	mdi_.MoveFieldNo("KOA243_T_2_1_1");	e_.Handled = true;	}
+						break;
+
+					case "KOA243_T_2_1_1":
+						//上段の選択ボタンに移る
+						if ((e_.KeyEventArgs.Shift && (e_.KeyEventArgs.KeyCode == Keys.Tab || e_.KeyEventArgs.KeyCode == Keys.Return))
+							|| (e_.KeyEventArgs.Shift && (e_.KeyEventArgs.KeyCode == Keys.Tab || e_.KeyEventArgs.KeyCode == Keys.Return))
+							|| (e_.KeyEventArgs.KeyCode == Keys.Up))
+						{	mdi_.MoveFieldNo("KOA243_T_1_6_5", CellMove.Up);	e_.Handled = true;	}
+						break;
+
+					case "KOA243_T_2_6_1":
+					case "KOA243_T_2_7_1":
+					case "KOA243_T_2_8_1":
+					case "KOA243_T_2_9_1":
+					case "KOA243_T_2_10_1":
+					case "KOA243_T_2_11_1":
+					case "KOA243_T_2_12_1":
+					case "KOA243_T_2_13_1":
+					case "KOA243_T_2_14_1":
+						//上段の選択ボタンに移る
+						if (e_.KeyEventArgs.KeyCode == Keys.Up)
+						{	mdi_.MoveFieldNo("KOA243_T_1_6_5", CellMove.Up);	e_.Handled = true;	}
+						break;
+					
+					case "KOA243_T_1_1_1":
+						//SOSIKIブロック最終行から最も近いコード入力項目に移る
+						if ((e_.KeyEventArgs.Shift && (e_.KeyEventArgs.KeyCode == Keys.Tab || e_.KeyEventArgs.KeyCode == Keys.Return))
+							|| (e_.KeyEventArgs.Shift && (e_.KeyEventArgs.KeyCode == Keys.Tab || e_.KeyEventArgs.KeyCode == Keys.Return))
+							|| (e_.KeyEventArgs.KeyCode == Keys.Up))
+						{	mdi_.MoveFieldNo(rowList_, "KOA243_D_1_C24", false);	e_.Handled = true;	}
+						break;
+
+					case "KOA243_T_1_2_2":
+					case "KOA243_T_1_6_1":
+						//SOSIKIブロック最終行から最も近いコード入力項目に移る
+						if (e_.KeyEventArgs.KeyCode == Keys.Up)
+						{	mdi_.MoveFieldNo(rowList_, "KOA243_D_1_C24", false);	e_.Handled = true;	}
+						break;
+
+					case "KOA243_D_1_C2":
+					case "KOA243_D_1_C3":
+						// The guard stops Down on the last detail row, where the key falls to the
+						// base move.
+						if (e_.KeyEventArgs.KeyCode == Keys.Down && mdi_.GetActiveRowIndex() < rowList_.meisai.DataRows.Length - 1)
+						{	mdi_.MoveFieldNo("KOA243_D_1_C1", mdi_.GetActiveRowIndex() + 1);	e_.Handled = true;	}
+						break;
+
+					case "KOA243_D_1_C7":
+						if (e_.KeyEventArgs.KeyCode == Keys.Down && mdi_.GetActiveRowIndex() < rowList_.meisai.DataRows.Length - 1)
+						{	mdi_.MoveFieldNo("KOA243_D_1_C4", mdi_.GetActiveRowIndex() + 1);	e_.Handled = true;	}
+						break;
+
+					case "KOA243_D_1_C13":
+						if (e_.KeyEventArgs.KeyCode == Keys.Down && mdi_.GetActiveRowIndex() < rowList_.meisai.DataRows.Length - 1)
+						{	mdi_.MoveFieldNo("KOA243_D_1_C12", mdi_.GetActiveRowIndex() + 1);	e_.Handled = true;	}
+						break;
+
+					case "KOA243_D_1_C5":
+					case "KOA243_D_1_C6":
+						// The guard stops Up on row 0, where there is no previous row.
+						if (e_.KeyEventArgs.KeyCode == Keys.Up && mdi_.GetActiveRowIndex() > 0)
+						{	mdi_.MoveFieldNo("KOA243_D_1_C7", mdi_.GetActiveRowIndex() - 1);	e_.Handled = true;	}
+						break;
+
+					case "KOA243_D_1_C1":
+						if (e_.KeyEventArgs.KeyCode == Keys.Up && mdi_.GetActiveRowIndex() > 0)
+						{	mdi_.MoveFieldNo("KOA243_D_1_C2", mdi_.GetActiveRowIndex() - 1);	e_.Handled = true;	}
+						break;
+				}
+			}
+			catch
+			{}
+		}
+
+
+		/// <summary>
+		/// 使用されているリソースをすべてクリーンアップします。
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if(components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		#region Windows フォーム デザイナで生成されたコード
+		private void InitializeComponent()
+		{
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Table_KOA243));
+			this.rowList1 = new JalvaTia.Lambda.Controls.RowList();
+			this.row1 = new JalvaTia.Lambda.Controls.Row();
+			this.laTextBox1 = new JalvaTia.Lambda.Controls.laTextBox();
+			this.laTextBox2 = new JalvaTia.Lambda.Controls.laTextBox();
+			this.laTextBox3 = new JalvaTia.Lambda.Controls.laTextBox();
+			this.laComboBox1 = new JalvaTia.Lambda.Controls.laComboBox();
+			this.laComboBox2 = new JalvaTia.Lambda.Controls.laComboBox();
+			this.laComboBox3 = new JalvaTia.Lambda.Controls.laComboBox();
+			this.row2 = new JalvaTia.Lambda.Controls.Row();
+			this.SuspendLayout();
+			// 
+			// rowList1
+			// 
+			this.rowList1.AlternatingRowColor = System.Drawing.Color.White;
+			this.rowList1.BackColor = System.Drawing.SystemColors.HotTrack;
+			this.rowList1.ColumnCursorHeight = 0;
+			this.rowList1.CurrentRowNum = 0;
+			this.rowList1.DataRows = null;
+			this.rowList1.DesignRowCount = 11;
+			this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells1"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells2"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells3"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells4"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells5"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells6"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells7"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells8"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells9"))));
+			this.rowList1.FooterCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.FooterCells10"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells1"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells2"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells3"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells4"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells5"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells6"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells7"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells8"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells9"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells10"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells11"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells12"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells13"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells14"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells15"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells16"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells17"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells18"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells19"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells20"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells21"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells22"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells23"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells24"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells25"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells26"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells27"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells28"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells29"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells30"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells31"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells32"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells33"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells34"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells35"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells36"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells37"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells38"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells39"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells40"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells41"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells42"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells43"))));
+			this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells44"))));
+			this.rowList1.FooterHeight = 121;
+			this.rowList1.FooterWidth = 925;
+			this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.Design;
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells2"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells3"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells4"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells5"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells6"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells7"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells8"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells9"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells10"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells11"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells12"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells13"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells14"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells15"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells16"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells17"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells18"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells19"))));
+			this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells20"))));
+			this.rowList1.HeaderHeight = 41;
+			this.rowList1.HeaderWidth = 925;
+			this.rowList1.Location = new System.Drawing.Point(1, 23);
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells1"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells2"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells3"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells4"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells5"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells6"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells7"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells8"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells9"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells10"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells11"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells12"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells13"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells14"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells15"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells16"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells17"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells18"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells19"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells20"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells21"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells22"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells23"))));
+			this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells24"))));
+			this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells"))));
+			this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells1"))));
+			this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells2"))));
+			this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells3"))));
+			this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells4"))));
+			this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells5"))));
+			this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells6"))));
+			this.rowList1.MeisaiFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.MeisaiFixedCells7"))));
+			this.rowList1.Name = "rowList1";
+			this.rowList1.RowCursorWidth = 15;
+			this.rowList1.ShowColumnCursor = false;
+			this.rowList1.ShowRowCursor = true;
+			this.rowList1.Size = new System.Drawing.Size(940, 566);
+			this.rowList1.TabIndex = 1;
+			this.rowList1.Text = "rowList1";
+			// 
+			// row1
+			// 
+			this.row1.BackColor = System.Drawing.Color.LightGray;
+			this.row1.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.BlackYellowPale;
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells1"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells2"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells3"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells4"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells5"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells6"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells7"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells8"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells9"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells10"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells11"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells12"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells13"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells14"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells15"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells16"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells17"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells18"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells19"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells20"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells21"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells22"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells23"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells24"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells25"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells26"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells27"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells28"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells29"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells30"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells31"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells32"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells33"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells34"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells35"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells36"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells37"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells38"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells39"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells40"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells41"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells42"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells43"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells44"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells45"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells46"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells47"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells48"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells49"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells50"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells51"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells52"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells53"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells54"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells55"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells56"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells57"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells58"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells59"))));
+			this.row1.Cells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("row1.Cells60"))));
+			this.row1.DataManager = null;
+			this.row1.Editor = null;
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells1"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells2"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells3"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells4"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells5"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells6"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells7"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells8"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells9"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells10"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells11"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells12"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells13"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells14"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells15"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells16"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells17"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells18"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells19"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells20"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells21"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells22"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells23"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells24"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells25"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells26"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells27"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells28"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells29"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells30"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells31"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells32"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells33"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells34"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells35"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells36"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells37"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells38"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells39"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells40"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells41"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells42"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells43"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells44"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells45"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells46"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells47"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells48"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells49"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells50"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells51"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells52"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells53"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells54"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells55"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells56"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells57"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells58"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells59"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells60"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells61"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells62"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells63"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells64"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells65"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells66"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells67"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells68"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells69"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells70"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells71"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells72"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells73"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells74"))));
+			this.row1.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row1.FixedCells75"))));
+			this.row1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.row1.IsAtrCalc = false;
+			this.row1.IsMoveControl = true;
+			this.row1.IsScrollEx = false;
+			this.row1.IsStopPaint = false;
+			this.row1.Location = new System.Drawing.Point(1, 610);
+			this.row1.MDI = null;
+			this.row1.MinusCancelFNoList = ((System.Collections.ArrayList)(resources.GetObject("row1.MinusCancelFNoList")));
+			this.row1.Name = "row1";
+			this.row1.Size = new System.Drawing.Size(1038, 525);
+			this.row1.TabIndex = 2;
+			this.row1.TabStop = false;
+			this.row1.Text = "row1";
+			// 
+			// laTextBox1
+			// 
+			this.laTextBox1.Cell = null;
+			this.laTextBox1.CurrentRecordNum = 0;
+			this.laTextBox1.DataItem = null;
+			this.laTextBox1.IsInput = false;
+			this.laTextBox1.Location = new System.Drawing.Point(198, 229);
+			this.laTextBox1.Name = "laTextBox1";
+			this.laTextBox1.Size = new System.Drawing.Size(100, 20);
+			this.laTextBox1.TabIndex = 3;
+			// 
+			// laTextBox2
+			// 
+			this.laTextBox2.Cell = null;
+			this.laTextBox2.CurrentRecordNum = 0;
+			this.laTextBox2.DataItem = null;
+			this.laTextBox2.IsInput = false;
+			this.laTextBox2.Location = new System.Drawing.Point(316, 406);
+			this.laTextBox2.Name = "laTextBox2";
+			this.laTextBox2.Size = new System.Drawing.Size(100, 20);
+			this.laTextBox2.TabIndex = 4;
+			// 
+			// laTextBox3
+			// 
+			this.laTextBox3.Cell = null;
+			this.laTextBox3.CurrentRecordNum = 0;
+			this.laTextBox3.DataItem = null;
+			this.laTextBox3.IsInput = false;
+			this.laTextBox3.Location = new System.Drawing.Point(354, 677);
+			this.laTextBox3.Name = "laTextBox3";
+			this.laTextBox3.Size = new System.Drawing.Size(100, 20);
+			this.laTextBox3.TabIndex = 5;
+			// 
+			// laComboBox1
+			// 
+			this.laComboBox1.Cell = null;
+			this.laComboBox1.CurrentRecordNum = 0;
+			this.laComboBox1.DataItem = null;
+			this.laComboBox1.FormattingEnabled = true;
+			this.laComboBox1.IsInput = false;
+			this.laComboBox1.IsNoChangeBeforeCalc = false;
+			this.laComboBox1.Location = new System.Drawing.Point(354, 175);
+			this.laComboBox1.Name = "laComboBox1";
+			this.laComboBox1.Size = new System.Drawing.Size(121, 21);
+			this.laComboBox1.TabIndex = 6;
+			// 
+			// laComboBox2
+			// 
+			this.laComboBox2.Cell = null;
+			this.laComboBox2.CurrentRecordNum = 0;
+			this.laComboBox2.DataItem = null;
+			this.laComboBox2.FormattingEnabled = true;
+			this.laComboBox2.IsInput = false;
+			this.laComboBox2.IsNoChangeBeforeCalc = false;
+			this.laComboBox2.Location = new System.Drawing.Point(354, 432);
+			this.laComboBox2.Name = "laComboBox2";
+			this.laComboBox2.Size = new System.Drawing.Size(121, 21);
+			this.laComboBox2.TabIndex = 7;
+			// 
+			// laComboBox3
+			// 
+			this.laComboBox3.Cell = null;
+			this.laComboBox3.CurrentRecordNum = 0;
+			this.laComboBox3.DataItem = null;
+			this.laComboBox3.FormattingEnabled = true;
+			this.laComboBox3.IsInput = false;
+			this.laComboBox3.IsNoChangeBeforeCalc = false;
+			this.laComboBox3.Location = new System.Drawing.Point(354, 704);
+			this.laComboBox3.Name = "laComboBox3";
+			this.laComboBox3.Size = new System.Drawing.Size(121, 21);
+			this.laComboBox3.TabIndex = 8;
+			// 
+			// row2
+			// 
+			this.row2.BackColor = System.Drawing.Color.LightGray;
+			this.row2.CalcColor = JalvaTia.Lambda.Controls.LaColorIndex.BlackYellowPale;
+			this.row2.DataManager = null;
+			this.row2.Editor = null;
+			this.row2.FixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("row2.FixedCells"))));
+			this.row2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+			this.row2.IsAtrCalc = false;
+			this.row2.IsMoveControl = true;
+			this.row2.IsScrollEx = false;
+			this.row2.IsStopPaint = false;
+			this.row2.Location = new System.Drawing.Point(1, 1);
+			this.row2.MDI = null;
+			this.row2.MinusCancelFNoList = ((System.Collections.ArrayList)(resources.GetObject("row2.MinusCancelFNoList")));
+			this.row2.Name = "row2";
+			this.row2.Size = new System.Drawing.Size(407, 23);
+			this.row2.TabIndex = 9;
+			this.row2.TabStop = false;
+			this.row2.Text = "row2";
+			// 
+			// Table_KOA243
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
+			this.ClientSize = new System.Drawing.Size(1061, 1033);
+			this.Controls.Add(this.laComboBox3);
+			this.Controls.Add(this.laComboBox1);
+			this.Controls.Add(this.laComboBox2);
+			this.Controls.Add(this.laTextBox3);
+			this.Controls.Add(this.laTextBox2);
+			this.Controls.Add(this.laTextBox1);
+			this.Controls.Add(this.rowList1);
+			this.Controls.Add(this.row1);
+			this.Controls.Add(this.row2);
+			this.DefaultFieldNo = "KOA243_D_1_C1";
+			this.Name = "Table_KOA243";
+			this.Controls.SetChildIndex(this.row2, 0);
+			this.Controls.SetChildIndex(this.row1, 0);
+			this.Controls.SetChildIndex(this.rowList1, 0);
+			this.Controls.SetChildIndex(this.laTextBox1, 0);
+			this.Controls.SetChildIndex(this.laTextBox2, 0);
+			this.Controls.SetChildIndex(this.laTextBox3, 0);
+			this.Controls.SetChildIndex(this.laComboBox2, 0);
+			this.Controls.SetChildIndex(this.laComboBox1, 0);
+			this.Controls.SetChildIndex(this.laComboBox3, 0);
+			this.Controls.SetChildIndex(this.DummyScrollControl, 0);
+			this.ResumeLayout(false);
+			this.PerformLayout();
+
+		}
+		#endregion
+	}
+}
