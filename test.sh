@@ -7,12 +7,12 @@ dotnet build JalvaTia.sln -nologo -v:q -clp:NoSummary -p:BuildRoot="$PWD/" || ex
 RUNNER=$(ls -d ${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 export MONO_IOMAP=all
 XVFB=""; [ -z "$DISPLAY" ] && XVFB="xvfb-run -a -s '-screen 0 1280x1024x24'"
-rm -f bin/tests/results.xml
-eval $XVFB mono "$RUNNER" bin/tests/Tests.dll -noshadow -parallel none -xml bin/tests/results.xml
+rm -f bin/results.xml
+eval $XVFB mono "$RUNNER" bin/Tests.dll -noshadow -parallel none -xml bin/results.xml
 rc=$?
-if [ -f bin/tests/results.xml ]; then
-  passed=$(grep -o 'passed="[0-9]*"' bin/tests/results.xml | head -1 | grep -o '[0-9]*')
-  failed=$(grep -o 'failed="[0-9]*"' bin/tests/results.xml | head -1 | grep -o '[0-9]*')
+if [ -f bin/results.xml ]; then
+  passed=$(grep -o 'passed="[0-9]*"' bin/results.xml | head -1 | grep -o '[0-9]*')
+  failed=$(grep -o 'failed="[0-9]*"' bin/results.xml | head -1 | grep -o '[0-9]*')
   echo "${passed:-0} passed, ${failed:-0} failed"
 else
   echo "0 passed, 1 failed"; rc=1
