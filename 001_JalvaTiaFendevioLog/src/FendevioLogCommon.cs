@@ -6,6 +6,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System.Drawing;
 using System.Xml;
+using JalvaTia.Lambda;
 
 namespace JalvaTia.FendevioLog
 {

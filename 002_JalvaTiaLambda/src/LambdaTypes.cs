@@ -158,30 +158,6 @@ namespace JalvaTia.Lambda
         なし = 3,
     }
 
-    /// <summary>
-    /// Values 11 to 20 are unused; 21 and later are the consolidated kinds.
-    /// </summary>
-    public enum ShinkokuKubunCD
-    {
-        確定 = 1,
-        中間 = 2,
-        修正 = 3,
-        修正中間 = 4,
-        清算事業年度予納 = 5,
-        修正清算事業年度予納 = 6,
-        残余財産分配予納 = 7,
-        清算確定 = 8,
-        修正残余財産分配予納 = 9,
-        修正清算確定 = 10,
-        連結確定 = 21,
-        連結中間 = 22,
-        修正連結確定 = 23,
-        修正連結中間 = 24,
-        更正 = 25,
-        決定 = 26,
-        予定 = 27,
-    }
-
     public enum StringFilterType
     {
         次の値に一致する = 0,

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using JalvaTia.Obmelor.DenshiMaster2;
 
 namespace JalvaTia.VelsaLia
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 using System.Reflection;
-using CommonUtility;
+using static JalvaTia.VelsaLia.CommonUtility;
 
 namespace JalvaTia.VelsaLia
 {

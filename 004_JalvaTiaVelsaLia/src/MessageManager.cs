@@ -142,7 +142,7 @@ namespace JalvaTia.VelsaLia
     /// <Returns>出力したメッセージのボタンID</Returns>
     public string MessageShow(string ID_)
     {
-      return this.MessageShow(ID_, "", null);
+      return this.MessageShow(ID_, "", (string[])null);
     }
 
 
@@ -152,7 +152,7 @@ namespace JalvaTia.VelsaLia
     /// <Params name="ID_">メッセージID</Params>
     /// <Params name="Argument_">置換文字列</Params>
     /// <Returns>出力したメッセージのボタンID</Returns>
-    public string MessageShow(string ID_, string[] Argument_)
+    public string MessageShow(string ID_, params string[] Argument_)
     {
       return this.MessageShow(ID_, "", Argument_, null);
     }
