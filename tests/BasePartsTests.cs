@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using JalvaTia.FendevioLog;
+using JalvaTia.VelsaLia;
+using JalvaTia.ZendaTro;
+using Xunit;
+
+namespace JalvaTia.Tests
+{
+    /// <summary>The base parts 004, 003 and 001 through their own classes.</summary>
+    public class BasePartsTests : IDisposable
+    {
+        private readonly string root = Path.Combine(Path.GetTempPath(), "baseparts" + Guid.NewGuid().ToString("N"));
+
+        public BasePartsTests() { Directory.CreateDirectory(root); }
+
+        public void Dispose()
+        {
+            foreach (string d in Directory.GetDirectories(root, "*", SearchOption.AllDirectories)) File.SetAttributes(d, FileAttributes.Directory);
+            Directory.Delete(root, true);
+        }
+
+        [Fact]
+        public void FolderCheckTellsGoodMissingAndReadOnlyFoldersApart()
+        {
+            string good = Directory.CreateDirectory(Path.Combine(root, "good")).FullName;
+            string ro = Directory.CreateDirectory(Path.Combine(root, "ro")).FullName;
+            File.SetAttributes(ro, FileAttributes.ReadOnly | FileAttributes.Directory);
+            Assert.Equal(FileSystemError.Success, FSManager.FolderCheck(good));
+            Assert.Empty(Directory.GetFileSystemEntries(good));
+            Assert.NotEqual((FileSystemError)0, FSManager.FolderCheck(Path.Combine(root, "missing")) & FileSystemError.DirectoryNotFound);
+            FileSystemError e = FSManager.FolderCheck(ro);
+            Assert.NotEqual((FileSystemError)0, e & FileSystemError.HasntWritePemission);
+            Assert.Equal((FileSystemError)0, e & FileSystemError.NotFound);
+        }
+
+        [Fact]
+        public void MyNumberDataFileOpensWithItsPasswordOnly()
+        {
+            MynumberConfigManager.GetInstance().Setting.DataDirectory = root;
+            CipherDataManager c = new CipherDataManager();
+            c.New(ProductType.自動計算, "data1");
+            DataRow r = c.T.Tables["NUMBER1"].NewRow();
+            r["mynumber_id"] = "id1"; r["mynumber"] = "123456789012"; r["VIEWIDX"] = "1";
+            c.T.Tables["NUMBER1"].Rows.Add(r);
+            c["X_NOZEISHANM"].S = "山田太郎";
+            c.SetPassword("Pass1234");
+            c.Save();
+            string path = c.FilePath;
+            c.Clear();
+            Assert.DoesNotContain("123456789012", File.ReadAllText(path));
+
+            CipherDataManager c2 = new CipherDataManager();
+            c2.Open(path, "Pass1234");
+            Assert.Equal("123456789012", (string)c2.T.Tables["NUMBER1"].Rows[0]["mynumber"]);
+            Assert.Equal("山田太郎", c2["X_NOZEISHANM"].S);
+            c2.Clear();
+
+            LambdaException le = Assert.Throws<LambdaException>(() => new CipherDataManager().Open(path, "wrong999"));
+            Assert.Equal("パスワードが一致しません", le.Message);
+        }
+
+        [Fact]
+        public void MyNumberLogEntryIsReadBackByTheLogList()
+        {
+            FendevioLogControl.IsFendevioLogControl = new FendevioLogControl(false, 3, "27");
+            FendevioLogControl.IsFendevioLogControl.IsMyNumberFolderPath = root;
+            FendevioLogControl.IsFendevioLogControl.ExecWriteMLog(FendevioMyNumberLogType.FORM_SHOW, "data1", new[] { "a", "b" });
+            var files = new FendevioMyNumberLogList(root, false).ALLLogFolderSearch()
+                .SelectMany(l => l.camelLogUserListFileClass).SelectMany(z => z.camelLogUserFileList).ToList();
+            Assert.Single(files);
+            var doc = new System.Xml.XmlDocument();
+            doc.Load(files[0].camelFilePath);
+            var ns = new System.Xml.XmlNamespaceManager(doc.NameTable);
+            ns.AddNamespace("l", "http://www.taxsoft.example/XSD/taxLog");
+            byte[] key = CipherUtility.DecryptKey(doc.SelectSingleNode("//l:Keys", ns).InnerText, "<LOG_KEY_PASSPHRASE>");
+            string value = CipherUtility.DecryptDataString(doc.SelectSingleNode("//l:value", ns).InnerText, key);
+            Assert.EndsWith("\"a\"\t\"b\"", value);
+        }
+
+        [Fact]
+        public void MessageBoxShowsTheButtonsOfItsSettingAndReturnsTheClickedId()
+        {
+            MessageManager mm = new MessageManager();
+            mm.MessageButtons.Add(new MessageButton { ID = "B1", Text = "はい" });
+            mm.MessageButtons.Add(new MessageButton { ID = "B2", Text = "いいえ" });
+            var ms = new MessageSetting { ID = "T01", Title = "確認", MessageMain = "<0>を削除しますか", AcceptButton = "B1", CancelButton = "B2" };
+            ms.Button.Add("B1"); ms.Button.Add("B2");
+            mm.MessageSettings.Add(ms);
+            List<string> shown = null;
+            Timer t = new Timer { Interval = 200 };
+            t.Tick += delegate
+            {
+                MessageBase mb = Application.OpenForms.OfType<MessageBase>().FirstOrDefault();
+                if (mb == null) return;
+                t.Stop();
+                List<Button> buttons = AllControls(mb).OfType<Button>().ToList();
+                shown = buttons.Select(b => b.Text).ToList();
+                buttons.First(b => b.Text == "いいえ").PerformClick();
+            };
+            t.Start();
+            Assert.Equal("B2", mm.MessageShow("T01", "ファイル"));
+            Assert.Equal(new[] { "はい", "いいえ" }, shown);
+        }
+
+        private static IEnumerable<Control> AllControls(Control c)
+        {
+            foreach (Control x in c.Controls) { yield return x; foreach (Control y in AllControls(x)) yield return y; }
+        }
+    }
+}
