@@ -4,7 +4,6 @@ using System.Data;
 
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Print; //PrintUtility
-using JalvaTia.FendevioCommon;
 
 namespace JalvaTia.SoldaRix
 {

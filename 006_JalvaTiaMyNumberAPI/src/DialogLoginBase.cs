@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using JalvaTia.VelsaLia;
-using JalvaTia.VelsaLia.ExtensionKeySelector;
 
 namespace JalvaTia.MyNumberAPI
 {

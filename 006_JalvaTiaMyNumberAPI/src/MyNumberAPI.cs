@@ -11,8 +11,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 using System.Xml;
 using JalvaTia.MyNumberAPI.DB;
-using JalvaTia.MyNumberAPI.Classes;
-using JalvaTia.MyNumberAPI.Forms;
+using Hand;
 
 namespace JalvaTia.MyNumberAPI
 {
