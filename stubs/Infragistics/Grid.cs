@@ -343,10 +343,10 @@ namespace Infragistics.Win.UltraWinGrid
         void SyncView()
         {
             if (updateCount > 0 || syncing || eventDepth > 0 || !IsHandleCreated || (!viewColsDirty && !viewRowsDirty)) return;
+            if (view.IsCurrentCellInEditMode && !view.EndEdit()) return;
             syncing = true;
             try
             {
-                if (view.IsCurrentCellInEditMode) view.EndEdit();
                 EnsureRows();
                 ApplySettings();
                 if (viewColsDirty && !UpdateColumnsInPlace()) RebuildColumns();
@@ -365,9 +365,7 @@ namespace Infragistics.Win.UltraWinGrid
             view.SelectionMode = o.CellClickAction == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect
                 : o.SelectTypeRow == SelectType.None ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.RowHeaderSelect;
             view.MultiSelect = o.SelectTypeRow == SelectType.Default || o.SelectTypeRow == SelectType.Extended;
-            view.EditMode = o.CellClickAction == CellClickAction.RowSelect ? DataGridViewEditMode.EditProgrammatically
-                : o.CellClickAction == CellClickAction.ActivateOnly || o.CellClickAction == CellClickAction.CellSelect ? DataGridViewEditMode.EditOnKeystrokeOrF2
-                : DataGridViewEditMode.EditOnEnter;
+            view.EditMode = o.CellClickAction == CellClickAction.RowSelect ? DataGridViewEditMode.EditProgrammatically : DataGridViewEditMode.EditOnKeystrokeOrF2;
             view.ReadOnly = o.AllowUpdate == DefaultableBoolean.False;
             view.AllowUserToOrderColumns = o.AllowColMoving != AllowColMoving.NotAllowed;
             view.ColumnHeadersVisible = Band0?.ColHeadersVisible ?? true;
@@ -558,20 +556,31 @@ namespace Infragistics.Win.UltraWinGrid
 
         void HookView()
         {
-            view.CurrentCellChanged += (s, e) => { if (!Quiet) Guarded(ViewCurrentChanged); };
+            // Only the user (who has the focus in the view) moves and selects; the view's own moves (while it binds or
+            // is created) are put back to the grid's state.
+            view.CurrentCellChanged += (s, e) => { if (!Quiet) { if (view.ContainsFocus) Guarded(ViewCurrentChanged); else Revert(); } };
             view.SelectionChanged += (s, e) =>
             {
                 if (Quiet) return;
+                if (!view.ContainsFocus) { Revert(); return; }
                 foreach (DataGridViewRow vr in view.Rows) ((UltraGridRow)vr.Tag).selected = vr.Selected;
                 AfterSelectChange?.Invoke(this, new AfterSelectChangeEventArgs());
             };
-            view.CellBeginEdit += (s, e) => Guarded(() => { var a = new CancelEventArgs(); BeforeEnterEditMode?.Invoke(this, a); e.Cancel = a.Cancel; });
+            view.CellBeginEdit += (s, e) =>
+            {
+                if (activeCell == null || CellAt(e.RowIndex, e.ColumnIndex) != activeCell) { e.Cancel = true; return; }
+                Guarded(() => { var a = new CancelEventArgs(); BeforeEnterEditMode?.Invoke(this, a); e.Cancel = a.Cancel; });
+            };
             view.CellValidating += (s, e) =>
             {
                 if (Quiet || !view.IsCurrentCellInEditMode) return;
                 Guarded(() => { var a = new BeforeExitEditModeEventArgs(); BeforeExitEditMode?.Invoke(this, a); e.Cancel = a.Cancel; });
             };
-            view.CellEndEdit += (s, e) => Guarded(() => AfterExitEditMode?.Invoke(this, EventArgs.Empty));
+            view.CellEndEdit += (s, e) =>
+            {
+                Guarded(() => AfterExitEditMode?.Invoke(this, EventArgs.Empty));
+                if (viewColsDirty || viewRowsDirty) InvalidateView(false);
+            };
             view.CellValueChanged += (s, e) =>
             {
                 UltraGridCell cell = Quiet ? null : CellAt(e.RowIndex, e.ColumnIndex);
@@ -593,7 +602,15 @@ namespace Infragistics.Win.UltraWinGrid
                 box.KeyPress += (s2, e2) => OnKeyPress(e2);
                 box.KeyUp += (s2, e2) => OnKeyUp(e2);
             };
-            view.CellClick += (s, e) => { UltraGridCell c = CellAt(e.RowIndex, e.ColumnIndex); if (c != null) ClickCell?.Invoke(this, new ClickCellEventArgs(c)); };
+            view.CellClick += (s, e) =>
+            {
+                UltraGridCell c = CellAt(e.RowIndex, e.ColumnIndex);
+                if (c == null) return;
+                ClickCell?.Invoke(this, new ClickCellEventArgs(c));
+                CellClickAction a = layout.Override.CellClickAction;
+                if (c == activeCell && (a == CellClickAction.Default || a == CellClickAction.Edit || a == CellClickAction.EditAndSelectText) && !view.IsCurrentCellInEditMode)
+                    view.BeginEdit(a == CellClickAction.EditAndSelectText);
+            };
             view.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0 && e.RowIndex < view.Rows.Count) DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs((UltraGridRow)view.Rows[e.RowIndex].Tag)); };
             view.ColumnHeaderMouseClick += (s, e) =>
             {
@@ -635,6 +652,22 @@ namespace Infragistics.Win.UltraWinGrid
             view.KeyUp += (s, e) => OnKeyUp(e);
             view.GotFocus += (s, e) => { forwardingFocus = true; try { OnGotFocus(e); } finally { forwardingFocus = false; } };
             view.LostFocus += (s, e) => OnLostFocus(e);
+        }
+
+        bool revertPosted;
+        void Revert()
+        {
+            if (revertPosted || !IsHandleCreated) return;
+            revertPosted = true;
+            BeginInvoke((Action)(() =>
+            {
+                revertPosted = false;
+                if (viewRowsDirty || viewColsDirty) return;
+                settingView = true;
+                try { foreach (DataGridViewRow vr in view.Rows) if (vr.Selected != ((UltraGridRow)vr.Tag).selected) vr.Selected = !vr.Selected; }
+                finally { settingView = false; }
+                ShowCurrent();
+            }));
         }
 
         Point Offset(Point p) { p.Offset(view.Location); return p; }

@@ -223,7 +223,11 @@ namespace Infragistics.Win.UltraWinGrid
             Order.Clear(); Order.AddRange(ordered);
             band.Grid?.InvalidateView(true);
         }
-        internal void Attach(UltraGridColumn c) { c.Band = band; List.Add(c); Order.Add(c); }
+        internal void Attach(UltraGridColumn c)
+        {
+            c.Band = band; List.Add(c); Order.Add(c);
+            if (c.SortIndicator == SortIndicator.Ascending || c.SortIndicator == SortIndicator.Descending) band.SortedColumns.List.Add(c);
+        }
         /// <summary>Removes the columns that no field of the data source backs.</summary>
         public void ClearUnbound()
         {
@@ -294,7 +298,11 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGridColumn : KeyedSubObjectBase
     {
         Activation activation; bool hidden; int width; SortIndicator sort; Type dataType; string format, nullText;
-        public UltraGridColumn(string key) { Key = key; Header = new ColumnHeader(this); RowLayoutColumnInfo = new RowLayoutColumnInfo(this); }
+        public UltraGridColumn(string key)
+        {
+            Key = key; Header = new ColumnHeader(this); RowLayoutColumnInfo = new RowLayoutColumnInfo(this);
+            CellAppearance.Changed += (s, e) => Changed();
+        }
         public UltraGridColumn(string key, int groupByIndex, object valueList, int sortedIndex, SortIndicator sortIndicator, bool hidden) : this(key)
         { sort = sortIndicator; this.hidden = hidden; }
         public UltraGridColumn(string key, int visiblePosition) : this(key) { Header.PendingPosition = visiblePosition; }

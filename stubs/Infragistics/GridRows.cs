@@ -203,3 +203,16 @@ namespace Infragistics.Win.UltraWinGrid
     }
     public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
 }
+
+namespace Infragistics.Win
+{
+    /// <summary>Hit testing on an element reached as a plain UIElement (the grid's element finds its header, row or cell).</summary>
+    public static class UIElementHitTest
+    {
+        public static UIElement ElementFromPoint(this UIElement element, Point point)
+        {
+            if (element is UltraWinGrid.UltraGridUIElement g) return g.ElementFromPoint(point);
+            return element.Rect.Contains(point) ? element : null;
+        }
+    }
+}

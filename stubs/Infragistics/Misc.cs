@@ -27,6 +27,8 @@ namespace Infragistics.Win.Misc
         }
         /// <summary>The images an appearance's image index or key refers to.</summary>
         public new ImageList ImageList { get { return base.ImageList; } set { base.ImageList = value; appearance?.Apply(this, value); } }
+        /// <summary>Space between the border and the content, the same on both sides of each axis.</summary>
+        public new Size Padding { get { return new Size(base.Padding.Left, base.Padding.Top); } set { base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); } }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public Appearance HotTrackAppearance { get; set; }
         public Size ImageSize { get; set; }
@@ -49,6 +51,8 @@ namespace Infragistics.Win.Misc
             get { return appearance ?? (Appearance = new Appearance()); }
             set { appearance = Appearance.Bind(this, appearance, value); }
         }
+        /// <summary>Space between the border and the text, the same on both sides of each axis.</summary>
+        public new Size Padding { get { return new Size(base.Padding.Left, base.Padding.Top); } set { base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); } }
         public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
         public UIElementBorderStyle BorderStyleOuter { get; set; }
         public TextRenderingMode TextRenderingMode { get { return UseCompatibleTextRendering ? TextRenderingMode.GDIPlus : TextRenderingMode.GDI; } set { UseCompatibleTextRendering = value == TextRenderingMode.GDIPlus; } }

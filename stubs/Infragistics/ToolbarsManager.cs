@@ -409,11 +409,13 @@ namespace Infragistics.Win.UltraWinToolbars
             return new Rectangle(it.Owner.PointToScreen(it.Bounds.Location), it.Bounds.Size);
         }
 
-        /// <summary>Runs the tool whose shortcut the keys are, while the manager's form is the active one.</summary>
-        bool ProcessShortcut(Keys keys)
+        /// <summary>Runs the tool whose shortcut the keys are, when they go to the manager's form (or one of its MDI children).</summary>
+        bool ProcessShortcut(IntPtr target, Keys keys)
         {
             Form f = container?.FindForm();
-            if (f == null || Form.ActiveForm != f || !container.Visible || keys == Keys.None) return false;
+            Form tf = Control.FromChildHandle(target)?.FindForm();
+            while (tf?.MdiParent != null) tf = tf.MdiParent;
+            if (f == null || tf != f || !container.Visible) return false;
             ToolBase t = Tools.FirstOrDefault(x => x.SharedPropsInternal.Shortcut != Shortcut.None && (Keys)x.SharedPropsInternal.Shortcut == keys
                 && x.SharedPropsInternal.Enabled && x.SharedPropsInternal.Visible);
             if (t == null) return false;
@@ -430,7 +432,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 if (msg.Msg != 0x100 && msg.Msg != 0x104) return false;
                 Keys k = (Keys)(msg.WParam.ToInt64() & 0xFFFF);
                 if (k == Keys.ControlKey || k == Keys.ShiftKey || k == Keys.Menu) return false;
-                return m.ProcessShortcut(k | Control.ModifierKeys);
+                return m.ProcessShortcut(msg.HWnd, k | Control.ModifierKeys);
             }
         }
         #endregion

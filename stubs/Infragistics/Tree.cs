@@ -113,7 +113,10 @@ namespace Infragistics.Win.UltraWinTree
         {
             if (!list.Remove(node)) return;
             var t = Tree;
-            if (t != null) t.Quietly(() => ((TreeNode)node).Remove()); else ((TreeNode)node).Remove();
+            if (((TreeNode)node).Parent != null || ((TreeNode)node).TreeView != null)
+            {
+                if (t != null) t.Quietly(() => ((TreeNode)node).Remove()); else ((TreeNode)node).Remove();
+            }
             node.Owner = null;
         }
 

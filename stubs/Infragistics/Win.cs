@@ -131,16 +131,17 @@ namespace Infragistics.Win
         internal static Appearance Bind(Control c, Appearance old, Appearance value, Func<ImageList> list = null)
         {
             if (old == value) return value;
-            if (old != null && old.handler != null) old.Changed -= old.handler;
+            EventHandler h;
+            if (old != null && old.bound.TryGetValue(c, out h)) { old.Changed -= h; old.bound.Remove(c); }
             if (value != null)
             {
-                value.handler = (s, e) => value.Apply(c, list?.Invoke());
-                value.Changed += value.handler;
+                value.bound[c] = h = (s, e) => value.Apply(c, list?.Invoke());
+                value.Changed += h;
                 value.Apply(c, list?.Invoke());
             }
             return value;
         }
-        EventHandler handler;
+        readonly System.Collections.Generic.Dictionary<Control, EventHandler> bound = new System.Collections.Generic.Dictionary<Control, EventHandler>();
     }
 
     /// <summary>Margins around an area (kept; styling only).</summary>
