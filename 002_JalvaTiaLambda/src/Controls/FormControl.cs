@@ -8,6 +8,7 @@ namespace JalvaTia.Lambda.Controls
 	/// Fixed label cell; serializable so layouts can be stored, which means every field type used
 	/// here must also be serializable.
 	/// </summary>
+	[System.ComponentModel.TypeConverter(typeof(FixedCellConverter))]
 	[Serializable]
 	public class FixedCell
 	{
@@ -94,6 +95,7 @@ namespace JalvaTia.Lambda.Controls
 	/// Input field definition; the six Move properties name the target field for each navigation
 	/// key.
 	/// </summary>
+	[System.ComponentModel.TypeConverter(typeof(CellConverter))]
 	[Serializable]
 	public class Cell : ICloneable
 	{
