@@ -509,7 +509,7 @@ namespace JalvaTia.MyNumberAPI
 
         public void MyNumberInputWebPageShow(string dataID_)
         {
-            Process.Start("http://192.168.10.84/members/mynumber_edit.php?dataname=" + dataID_);
+            Process.Start((this.testServerName != "" ? this.testServerName : "http://192.168.10.84/") + "members/mynumber_edit.php?dataname=" + dataID_);
         }
     }
 }
