@@ -16,7 +16,7 @@ using JalvaTia.ZendaTro;
 
 namespace JalvaTia.FendevioLog
 {
-    public class FendevioLogControl
+    public partial class FendevioLogControl
     {
         /// <summary>
         /// エラー発生デリゲート(通知ボタンのイベント)

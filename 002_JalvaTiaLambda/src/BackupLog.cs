@@ -6,7 +6,6 @@ using System.Xml;
 
 using Infragistics.Win.UltraWinGrid;
 
-using JalvaTia.FendevioLogCSV;
 using JalvaTia.VelsaLia;
 
 namespace JalvaTia.Lambda

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinGrid;
 
-using JalvaTia.FendevioLogCSV;
 using JalvaTia.VelsaLia;
 
 namespace JalvaTia.Lambda

@@ -5,7 +5,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 
 using JalvaTia.VelsaLia;
-using JalvaTia.DenshiMaster2;
 
 namespace JalvaTia.Lambda
 {

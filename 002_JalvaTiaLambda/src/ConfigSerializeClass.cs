@@ -14,7 +14,7 @@ namespace JalvaTia.Lambda
     /// state only and are never saved. Several path getters replace missing folders with defaults
     /// when they are read.
     /// </summary>
-    public class ConfigSerializeClass : SerializableClass
+    public partial class ConfigSerializeClass : SerializableClass
     {
         bool isDebugMode;
         ProductType productType;

@@ -22,7 +22,6 @@ using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinDataSource;
 
-using JalvaTia.DenshiMaster2;
 using JalvaTia.VelsaLia;
 
 namespace JalvaTia.Lambda

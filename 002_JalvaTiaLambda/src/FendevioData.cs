@@ -7,7 +7,7 @@ namespace JalvaTia.Lambda
 	/// <summary>
 	/// 業務での各種データを保持する為のクラス
 	/// </summary>
-	public class FendevioData
+	public partial class FendevioData
 	{
 		/// <summary>
 		/// 業務事項キーペアコレクションのインスタンス

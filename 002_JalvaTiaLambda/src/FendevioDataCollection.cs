@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using JalvaTia.VelsaLia;
-using JalvaTia.DenshiMaster2;
 using JalvaTia.MyNumberAPI;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using JalvaTia.VelsaLia;
 using Infragistics.Win;
-using Infragistics.Win.Layout;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinGrid;

@@ -11,14 +11,11 @@ using System.Windows.Forms;
 using System.Xml;
 
 using JalvaTia.VelsaLia;
-using JalvaTia.SoldaRix;
 using JalvaTia.ZendaTro;
-using JalvaTia.LambdaDataAccess;
 using JalvaTia.MyNumberAPI;
 using JalvaTia.Lambda.MyNumberAPI;
 using JalvaTia.Lambda.Properties;
 
-using JalvaTia.DensiMaster2;
 
 namespace JalvaTia.Lambda
 {
@@ -609,17 +606,6 @@ namespace JalvaTia.Lambda
         }
         protected virtual void DeleteMyNumberIDFromLambda()
         {
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            // Managed components are disposed only on an explicit Dispose, never during
-            // finalization.
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

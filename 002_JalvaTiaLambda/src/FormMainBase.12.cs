@@ -17,7 +17,6 @@ using System.Threading;
 using JalvaTia.ZendaTro;
 using JalvaTia.VelsaLia;
 using JalvaTia.MyNumberAPI;
-using JalvaTia.DenshiMaster2;
 using Microsoft.Win32;
 
 namespace JalvaTia.Lambda

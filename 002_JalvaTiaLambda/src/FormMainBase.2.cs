@@ -12,11 +12,8 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.AppStyling;
 
 using JalvaTia.VelsaLia;
+using JalvaTia.Lambda.Obmelor;
 
-#if !Lambda2OnlineLabel
-using JalvaTia.Denshi;
-using JalvaTia.Denshi.Master;
-#endif
 
 namespace JalvaTia.Lambda
 {

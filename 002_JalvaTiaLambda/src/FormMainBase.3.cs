@@ -17,10 +17,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinEditors;
 using JalvaTia.VelsaLia;
 using JalvaTia.ZendaTro;
-using JalvaTia.FendevioLogCSV;
-using JalvaTia.FendevioMyNumberAPI;
-using JalvaTia.FendevioShahoryoMeisai;
-using JalvaTia.DenshiMaster2;
 
 namespace JalvaTia.Lambda
 {

@@ -15,7 +15,6 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win;
 using JalvaTia.VelsaLia;
 using JalvaTia.ZendaTro;
-using JalvaTia.DenshiMaster2;
 
 namespace JalvaTia.Lambda
 {

@@ -6,7 +6,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 using JalvaTia.VelsaLia;
 using JalvaTia.ZendaTro;
-using JalvaTia.DenshiMaster2;
 
 namespace JalvaTia.Lambda
 {

@@ -21,6 +21,7 @@ using Infragistics.Win;
 using JalvaTia;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
+using JalvaTia.Lambda.Obmelor;
 using JalvaTia.ZendaTro;
 using JalvaTia.VelsaLia;
 using JalvaTia.FendevioLog;

@@ -15,7 +15,7 @@ using Infragistics.Win.UltraWinToolbars; // アルトラのツールバー使用
 
 namespace JalvaTia.Lambda
 {
-    public class FormOpenBase : FormBase
+    public partial class FormOpenBase : FormBase
     {
         private const string DOCKSETTING_OPEN = "DockSetting_Open.xml";
 

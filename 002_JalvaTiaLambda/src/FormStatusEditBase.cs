@@ -6,13 +6,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 
 using JalvaTia.VelsaLia;
-using JalvaTia.VelsaLia.DataModule;
-using JalvaTia.VelsaLia.FormModule;
-using JalvaTia.VelsaLia.InitModule;
-using JalvaTia.VelsaLia.Library;
-using JalvaTia.VelsaLia.Util;
-using JalvaTia.VelsaLia.Util.UtilComboEditor;
-using JalvaTia.VelsaLia.Util.UtilFormExtension;
 
 namespace JalvaTia.Lambda
 {

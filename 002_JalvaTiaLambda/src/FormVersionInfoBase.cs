@@ -5,10 +5,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinListView;
 using JalvaTia.VelsaLia;
-using JalvaTia.VelsaLia.FormModule;
-using JalvaTia.VelsaLia.InitModule;
-using JalvaTia.VelsaLia.Library;
-using JalvaTia.VelsaLia.Util;
 
 namespace JalvaTia.Lambda
 {

@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using JalvaTia.Lambda.Controls;
 using JalvaTia.VelsaLia;
-using JalvaTia.VelsaLia.Controls.Toolbox;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinToolTip;

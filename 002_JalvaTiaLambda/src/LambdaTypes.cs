@@ -48,6 +48,9 @@ namespace JalvaTia.Lambda
         確認なし = 2,
         前回同様 = 3,
         データ復活 = 4,
+        新規 = 5,
+        NotDefined = 6,
+        visible_no = 確認なし,
     }
 
     public enum DBEditType
@@ -58,6 +61,12 @@ namespace JalvaTia.Lambda
         削除 = 3,
         上へ移動 = 4,
         下へ移動 = 5,
+        Copy = コピー,
+        Paste = 貼付け,
+        Insert = 挿入,
+        Delete = 削除,
+        MoveUp = 上へ移動,
+        MoveDown = 下へ移動,
     }
 
     public enum DBType
@@ -66,6 +75,9 @@ namespace JalvaTia.Lambda
         dbBDE = 1,
         dbMDB = 2,
         dbXML = 3,
+        None = dbNone,
+        Access = dbMDB,
+        GenkaDataBase = 4,
     }
 
     public enum DataStatusType
@@ -107,6 +119,18 @@ namespace JalvaTia.Lambda
         淡色化 = 5,
         非表示 = 6,
         エラー = 10,
+        // Names the forms and checks use; a name meaning one of the states above shares its value.
+        平常 = 未指定, Normal = 未指定, NORMAL = 未指定, NoData = 未指定, NoProcess = 未指定, NotPut = 未指定,
+        CALC = 計算, CALCULATION = 計算, AutoInput = 計算, Cyellow = 計算, NewKin = 計算, ReadOnly = 計算,
+        READONLY = 計算, ReadOnlyOutput = 計算, STOP = 計算, IMP = 計算, READ = 計算,
+        INPUT = 入力, Input = 入力, Inp = 入力, OPE = 入力, UNLOCK = 入力, InputMode = 入力, OnlyInput = 入力,
+        enable = 入力, NONCONFIRM = 入力, CheckedData = 入力, INDISP = 入力, X = 入力,
+        Russet = 上書入力, P_PLUS = 上書入力, K = 上書入力,
+        Protect = 淡色化, Disable = 淡色化, disabled = 淡色化, Disabled = 淡色化, DisableProtect = 淡色化,
+        LOCK = 淡色化, NoInput = 淡色化, UncheckedData = 淡色化, InputProtected = 淡色化,
+        Invisible = 非表示, Hide = 非表示, NODISP = 非表示, Transparent = 非表示,
+        // Kinds of field the e-filing checks tell apart (required, serial number, post code, address, name).
+        Essential = 11, Serial = 12, PostCode = 13, JusyoField = 14, NameMainField = 15,
     }
 
     public enum FilterDataType
@@ -116,6 +140,11 @@ namespace JalvaTia.Lambda
         DateTime = 2,
         DateTimeRaw = 3,
         Version = 4,
+        // Names the product filters use: plain text comparisons, and a version range.
+        DataString = String,
+        StringEqual = String,
+        汎用 = String,
+        IntBetween = Version,
     }
 
     public interface ICalculate
@@ -148,6 +177,7 @@ namespace JalvaTia.Lambda
         スタートページから開く = 3,
         データリカバリ = 4,
         修正申告データ作成 = 5,
+        None = なし,
     }
 
     public enum OldTSetVersionUpType
@@ -156,6 +186,8 @@ namespace JalvaTia.Lambda
         メジャー = 1,
         マイナー = 2,
         なし = 3,
+        False = なし,
+        NotExistTsetFile = 4,
     }
 
     public enum StringFilterType
@@ -165,6 +197,11 @@ namespace JalvaTia.Lambda
         次の値を含まない = 2,
         次の値で始まる = 3,
         次の値で終わる = 4,
+        Equal = 次の値に一致する,
+        StringIgnore = 次の値に一致する,
+        Include = 次の値を含む,
+        NotInclude = 次の値を含まない,
+        Not = 次の値を含まない,
     }
 
     public enum authorityType
@@ -175,6 +212,10 @@ namespace JalvaTia.Lambda
         download = 3,
         mynumberPreview = 4,
         mynumberPrint = 5,
+        // The permission error kinds of a sync: sending is the upload permission, getting the
+        // download one.
+        send = upload,
+        get = download,
     }
 
     public enum menuType

@@ -1,13 +1,8 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using SoldaRix;
-using Hand.Infragistics;
 using Infragistics.Win.UltraWinTree;
-using Hand.Infragistics.Win.UltraWinTree;
 using JalvaTia.VelsaLia;
-using JalvaTia.FendevioDatabase2;
-using JalvaTia.FendevioDatabase2.DBAccess;
 
 namespace JalvaTia.Lambda
 {

@@ -6,7 +6,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Xml;
-using Hand.Common;
 using JalvaTia.VelsaLia;
 
 namespace JalvaTia.Lambda

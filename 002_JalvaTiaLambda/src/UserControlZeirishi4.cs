@@ -1,4 +1,3 @@
-using JalvaTia.Zeieditor;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -970,7 +970,7 @@ namespace JalvaTia.Lambda
         /// 文字エンコーダ型が「System.Text.EncoderFallback」に設定され、そのフォールバックが指定された待ち行列を処理できない場合にスローされます。
         /// 型が指定されたエンコーダの既定のフォールバックで置き換えられる場合、このメソッドは無効な見つけるが発生しませんし、スローしません。
         /// </exception>
-        public static bool IsConvertEncoding(string source_, string encodingName_, out byte[] resByte_)
+        public static bool IsConvertEncoding(string source_, string encodingName_, ref byte[] resByte_)
         {
             #region 文字変換処理
             // An unsupported encoding name throws here, before the try.

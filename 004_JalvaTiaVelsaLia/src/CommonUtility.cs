@@ -111,6 +111,14 @@ namespace JalvaTia.VelsaLia
             UltraToolTipInfo interest = new UltraToolTipInfo(tooltipText_, Infragistics.Win.ToolTipImage.Default, tooltipTitle_, Infragistics.Win.DefaultableBoolean.Default);
             tooltipManager_.SetUltraToolTip(control_, interest);
         }
+
+        /// <summary>
+        /// ツールチップを貼り付ける（タイトルなし）
+        /// </summary>
+        public static void SetTooltip(UltraToolTipManager tooltipManager_, Control control_, string tooltipText_)
+        {
+            SetTooltip(tooltipManager_, control_, tooltipText_, string.Empty);
+        }
         
         /// <summary>
         /// フォームのサイズをスクリーンサイズより小さくする。

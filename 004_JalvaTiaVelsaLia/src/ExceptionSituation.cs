@@ -12,6 +12,12 @@ namespace JalvaTia.VelsaLia
         /// <summary>
         /// 自動保存
         /// </summary>
-        AutoSave
+        AutoSave,
+        // Names the callers give: the manual save, no particular situation, and reading or writing
+        // a file of their own (such as a CSV file).
+        SAVE = Save,
+        none = 2,
+        AccessFile = 3,
+        CSV = AccessFile
     }
 }

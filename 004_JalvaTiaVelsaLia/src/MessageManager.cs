@@ -8,7 +8,7 @@ using System.Text.RegularExpressions;
 namespace JalvaTia.VelsaLia
 {
   [ToolboxBitmap(typeof(System.ComponentModel.Component)), Designer(typeof(MessageManagerDesigner))]
-  public class MessageManager : System.ComponentModel.Component
+  public partial class MessageManager : System.ComponentModel.Component
   {
     //メンバ変数
     private MessageButtonCollection _messageButtons;

@@ -7,6 +7,8 @@ namespace JalvaTia.Lambda.Controls
         CheckBox = 2,
         RadioButton = 3,
         Button = 4,
+        // The default (unset) control type is an ordinary text cell.
+        未定義 = TextBox,
     }
 
     public enum CellMove
@@ -18,6 +20,19 @@ namespace JalvaTia.Lambda.Controls
         cmLeft = 4,
         cmUp = 5,
         cmDown = 6,
+        // Names the forms give the directions searched when the named cell takes no input: back
+        // to the previous cell, on to the next one (tab order), or by position.
+        Prev = cmPrev,
+        PreviousCell = cmPrev,
+        Back = cmPrev,
+        AUTOTAB = cmNext,
+        Flow = cmNext,
+        End = cmNext,
+        Last = cmNext,
+        Up = cmUp,
+        L = cmLeft,
+        V = cmDown,
+        Start = cmStay,
     }
 
     public enum CrossBorderStyle
@@ -29,6 +44,8 @@ namespace JalvaTia.Lambda.Controls
         真ん中 = 4,
         上線 = 5,
         下線 = 6,
+        None = なし,
+        Slash = 右上がり,
     }
 
     public enum Evenness
@@ -36,6 +53,8 @@ namespace JalvaTia.Lambda.Controls
         なし = 0,
         均等割横 = 1,
         均等割縦 = 2,
+        // Plain alignment: the text is drawn as it is, not spread out.
+        文字寄せ = なし,
     }
 
     public interface IInputCompo
@@ -73,17 +92,119 @@ namespace JalvaTia.Lambda.Controls
         /// </summary>
         ControlDark = 16,
         Gainsboro = 17,
+        // Names the forms and rows give the colours, each the palette entry it means. Names that
+        // only mark a calculated cell take the standard calculated-cell colour (LightGray).
+        BLACK = Black,
+        WindowText = Black,
+        WHITE = White,
+        白 = White,
+        Input = White,
+        INPUT = White,
+        InputEmpty = White,
+        Empty = White,
+        Password = White,
+        ReadEdit = White,
+        Calc = LightGray,
+        Calc0 = LightGray,
+        Calc2 = LightGray,
+        Calc4 = LightGray,
+        CalcColor = LightGray,
+        Calculated = LightGray,
+        Brt_Calc = LightGray,
+        LaRegularCalcCell = LightGray,
+        FormulaCell = LightGray,
+        Result = LightGray,
+        SumColor = LightGray,
+        TotalForm = LightGray,
+        小計 = LightGray,
+        NO_GOKEI = LightGray,
+        Gray = LightGray,
+        GRAY = LightGray,
+        None = LightGray,
+        Normal = LightGray,
+        NoChange = LightGray,
+        INITCOLOR = LightGray,
+        Teigi = LightGray,
+        Hojyo = LightGray,
+        Attribute = LightGray,
+        DEL = LightGray,
+        Prev = LightGray,
+        Type01 = LightGray,
+        Type1 = LightGray,
+        Type2 = LightGray,
+        code02 = LightGray,
+        Tuesday = LightGray,
+        bold = LightGray,
+        AD = LightGray,
+        IN25 = LightGray,
+        Color2 = LightGray,
+        ColorF = LightGray,
+        LaEditOutColor = LightGray,
+        Aspen = LightGray,
+        DarkCyan = Cyan,
+        Green = Lime,
+        LaGreen = Lime,
+        LightGreen = Lime,
+        Aoiro = Blue,
+        ブルー = Blue,
+        BlueViolet = Blue,
+        LightBlue = Cyan,
+        SkyBlue = Cyan,
+        Cream = ButtonFace,
+        SYSTEM_BACK = ButtonFace,
+        Disabled = GrayText,
+        Dark = ControlDark,
+        Dark2 = ControlDark,
+        DarkBack = ControlDark,
+        ControlLight = Gainsboro,
+        BlackYellowPale = Gainsboro,
+        Yellow = 15,
+        Orange = 12,
+        OrangeAtr = Orange,
+        ORG1 = Orange,
+        ColorZure = 9,
+        sclDataEntryWrongData3 = 9,
+        MAGENTA_0 = 14,
+        LightPink = 14,
     }
 
     public enum MeisaiType
     {
         縦明細 = 0,
         横明細 = 1,
+        // Names the forms give their detail grids: the horizontal ones scroll sideways; every other
+        // kind is laid out in vertical rows.
+        HScroll = 横明細,
+        CrossTable = 横明細,
+        Vertical = 縦明細,
+        Normal = 縦明細,
+        Nomal = 縦明細,
+        Standard = 縦明細,
+        NONE = 縦明細,
+        ROW = 縦明細,
+        LIST = 縦明細,
+        Grid = 縦明細,
+        Free = 縦明細,
+        Design = 縦明細,
+        Define = 縦明細,
+        ORIGINAL_GRID = 縦明細,
+        Cell = 縦明細,
+        Stock = 縦明細,
+        SP_RowList = 縦明細,
+        RowSequence2 = 縦明細,
+        KOA2131 = 縦明細,
+        FOOTER_EX = 縦明細,
+        DataShichouson = 縦明細,
+        Sanmeisai = 縦明細,
+        単票 = 縦明細,
     }
 
     public enum ValueType
     {
         数値 = 0,
         文字列 = 1,
+        String = 文字列,
+        Text = 文字列,
+        ZenkakuKanji = 文字列,
     }
 }

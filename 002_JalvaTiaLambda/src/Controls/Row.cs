@@ -6,10 +6,8 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
-using JalvaTia.Lambda.Common;
 using JalvaTia.ZendaTro;
 using JalvaTia.VelsaLia;
-using JalvaTia.FendevioLogCSV;
 
 namespace JalvaTia.Lambda.Controls
 {

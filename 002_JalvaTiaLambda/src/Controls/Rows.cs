@@ -10,10 +10,6 @@ using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using System.Windows.Forms.VisualStyles;
 using JalvaTia.Lambda;
-using Hand.Database.SQLServer;
-using Hand.ControlExtLibrary;
-using Hand.Common.LogInfo;
-using Hand.Common.Resource;
 
 namespace JalvaTia.Lambda.Controls
 {

@@ -6,12 +6,8 @@ using System.Windows.Forms;
 using System.IO;
 using System.Data;
 
-namespace Hand
+namespace JalvaTia.Lambda
 {
-    namespace Fendevio
-    {
-        namespace Lambda
-        {
             public static class ListManager
             {
                 //システムモードでの同梱コード読込ファイル
@@ -1073,6 +1069,4 @@ namespace Hand
                 }
                 #endregion
             }
-        }
-    }
 }

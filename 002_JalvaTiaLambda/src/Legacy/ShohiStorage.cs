@@ -1,4 +1,3 @@
-using JalvaTia.DenshiMaster2;
 using JalvaTia.VelsaLia;
 using System;
 using System.Collections.Generic;

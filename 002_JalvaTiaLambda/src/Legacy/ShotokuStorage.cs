@@ -5,7 +5,6 @@ using JalvaTia.VelsaLia;
 using System.Text;
 using Microsoft.VisualBasic.FileIO;
 using System.Data;
-using JalvaTia.DenshiMaster2;
 using System.Runtime.Remoting;
 
 namespace JalvaTia.Lambda.Legacy

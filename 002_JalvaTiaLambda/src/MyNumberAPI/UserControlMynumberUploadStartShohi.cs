@@ -1,15 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Hand.SystemDefault;
-using Hand.SystemDefault.Component;
-using FendevioSystemGlobal;
-using FendevioControlsGlobal;
-using FendevioDataStructure;
-using FendevioSystemDebug;
-using FendevioSystemDataSource;
-using FendevioSystemLog;
-using FendevioSystemGenericCollection;
-using JalvaTia.Lambda.Common;
 
 namespace JalvaTia.Lambda.MyNumberAPI
 {

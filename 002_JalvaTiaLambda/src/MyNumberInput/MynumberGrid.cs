@@ -1585,6 +1585,10 @@ namespace JalvaTia.Lambda.MyNumberInput
             前へ,
             次へ,
             最後,
+            First = 最初,
+            Prev = 前へ,
+            Next = 次へ,
+            Last = 最後,
         }
     }
 }

@@ -17,7 +17,7 @@ namespace JalvaTia.Lambda.Obmelor
   /// <summary>
   /// アップデートするファイル群
   /// </summary>
-  public class ProgramFiles
+  public partial class ProgramFiles
   {
     /// <summary>
     /// プログラムファイル

@@ -8,7 +8,6 @@ using System.Drawing.Design;
 using System.Drawing.Text;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
-using JalvaTia.Lambda.Data;
 
 namespace JalvaTia.Lambda.Print
 {

@@ -6,7 +6,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 
 using JalvaTia.VelsaLia;
-using JalvaTia.SoldaRix;
 using Ns = JalvaTia.FendevioLog;
 
 namespace JalvaTia.Lambda.Print

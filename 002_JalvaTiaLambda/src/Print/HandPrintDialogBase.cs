@@ -4,8 +4,6 @@ using System.Data;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Windows.Forms;
-using JalvaTia.Lambda.Data;
-using JalvaTia.Lambda.PrintData;
 using JalvaTia.Lambda.Properties;
 using JalvaTia.VelsaLia;
 

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 
-using JalvaTia.KokuzeiChoshohyo;
 
 namespace JalvaTia.Lambda.Print
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
 using System.Data;
-using JalvaTia.Lambda.Data;
 
 namespace JalvaTia.Lambda.Print
 {

@@ -9,6 +9,15 @@ namespace JalvaTia.Lambda.Print
         非データベース = 2,
         DataSet = 3,
         XML = 4,
+        // Names the print classes give the kinds: the detail (column) fields are the database kind,
+        // the numbered form fields the non-database kind.
+        明細 = データベース,
+        数学フィールド = データベース,
+        金額 = データベース,
+        Kingaku = データベース,
+        ComponentPrinter = データベース,
+        知識 = データベース,
+        データフィールド = 非データベース,
     }
 
     public enum DrawCode
@@ -57,6 +66,13 @@ namespace JalvaTia.Lambda.Print
         OCR_A3 = 6,
         OCR贈与 = 7,
         遺産分割 = 8,
+        // Names the dialogs give the modes: the A3 sheet (with its second adjustment), the A4
+        // half-sheet, and plain paper for the preview and the single print.
+        OCRCompress_A3 = OCR_A3,
+        HSS_A3 = OCR_A3,
+        OCRCompress_A4 = OCR_A4H,
+        A4_MODE = 白紙,
+        OX = 白紙,
     }
 
     /// <summary>
@@ -70,5 +86,7 @@ namespace JalvaTia.Lambda.Print
         控 = 4,
         OCR = 8,
         OCR2 = 16,
+        /// <summary>The submission copy, printed in the form's colours.</summary>
+        ORG_COLOR = 提出,
     }
 }
