@@ -1,4 +1,5 @@
 using System;
+using Fendevio = JalvaTia; // the old namespace root this file still names
 
 namespace JalvaTia.Shotoku27
 {

@@ -1,8 +1,6 @@
 using System;
 
 using JalvaTia.Lambda;
-using JalvaTia.Shotoku27.DL;
-using JalvaTia.Shotoku27.BL;
 
 namespace JalvaTia.Shotoku27
 {

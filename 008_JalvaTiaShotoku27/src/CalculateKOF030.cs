@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using JalvaTia.Cipher;
 using JalvaTia.Lambda;
 using JalvaTia.VelsaLia;
 using JalvaTia.Shotoku27;
@@ -10,7 +9,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
-using SchemaCheck;
 
 namespace JalvaTia.Shotoku27
 {

@@ -4,10 +4,6 @@ using System.Windows.Forms;
 using JalvaTia;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Drawing;
-using JalvaTia.MTKHConvert;
-using JalvaTia.Shotoku27.Databases;
-using JalvaTia.Shotoku27.Utility;
 using Infragistics.Win.UltraWinEditors;
 
 namespace JalvaTia.Shotoku27

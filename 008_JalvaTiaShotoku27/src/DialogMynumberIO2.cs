@@ -8,7 +8,6 @@ using System.IO;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using JalvaTia.Lambda;
-using JalvaTia.Lambda.Denshi;
 using JalvaTia.VelsaLia;
 using JalvaTia.ZendaTro;
 using JalvaTia.Lambda.MyNumberInput;

@@ -5,7 +5,6 @@ using System.Data;
 using Infragistics.Win.UltraWinGrid;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Shotoku27.Class;
 
 
 namespace JalvaTia.Shotoku27

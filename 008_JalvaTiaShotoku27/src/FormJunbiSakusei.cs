@@ -8,7 +8,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using JalvaTia.Lambda;
-using JalvaTia.MessageBoxExWrapper;
 
 namespace JalvaTia.Shotoku27
 {

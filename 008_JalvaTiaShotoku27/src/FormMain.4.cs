@@ -8,9 +8,6 @@ using System.Windows.Forms;
 
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.MessageClasses;
-using JalvaTia.Lambda.AnotherExe;
-using JalvaTia.Lambda.TohyoPicter;
 
 using Infragistics.Win.UltraWinTree;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using JalvaTia.VelsaLia;
 using JalvaTia.Lambda;
 using JalvaTia.Shotoku27;
-using JalvaTia.Shotoku27.MyNumber;
 using System.Data;
 using System.Text.RegularExpressions;
 

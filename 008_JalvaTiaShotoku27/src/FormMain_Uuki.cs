@@ -17,10 +17,8 @@ using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinDataSource;
 using JalvaTia.VelsaLia;
-using JalvaTia.VelsaLia.XmlMessageManager3;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Menu;
 using JalvaTia.Obmelor.DenshiMaster2;
 
 namespace JalvaTia.Shotoku27

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data.OleDb;
 using JalvaTia;
-using JalvaTia.DenshiMaster;
 using JalvaTia.Lambda.Controls;
 using JalvaTia.Lambda;
-using JalvaTia.CheckLogic;
 
 namespace JalvaTia.Shotoku27
 {

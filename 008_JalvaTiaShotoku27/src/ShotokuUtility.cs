@@ -2,10 +2,8 @@ namespace JalvaTia.Shotoku27
 {
 	using System;
 	using System.Windows.Forms;
-	using Hand.ZendaTro;
 	using JalvaTia.Lambda;
 	using JalvaTia.Lambda.Controls;
-	using Hand.FendevioCommon;
 	using ValueType = JalvaTia.Lambda.Controls.ValueType;
 
 	/// <summary>

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 
 using JalvaTia.Lambda;
-using JalvaTia.Common;
 using JalvaTia.Lambda.Controls;
 
 namespace JalvaTia.Shotoku27

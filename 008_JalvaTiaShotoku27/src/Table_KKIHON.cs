@@ -614,7 +614,8 @@ namespace JalvaTia.Shotoku27
 			/// is 1.
 			/// </summary>
 			青色,
-			白色
+			白色,
+			白色申告 = 白色
 		}
 
 		/// <summary>
@@ -630,7 +631,8 @@ namespace JalvaTia.Shotoku27
 			一般B,
 			分離,
 			損失,
-			損失震災
+			損失震災,
+			Zikkeisin = 一般A
 		}
 
 

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Common;
 
 namespace JalvaTia.Shotoku27
 {

@@ -4,8 +4,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Tool;
-using JalvaTia.MessageMan27;
 
 namespace JalvaTia.Shotoku27
 {

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
 using Infragistics.Win.UltraWinGrid;
-using JalvaTia.Shotoku27.Entity;
-using JalvaTia.Shotoku27.TekiyouData;
 
 namespace JalvaTia.Shotoku27
 {

@@ -7,12 +7,8 @@
 using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
-using JalvaTia.Common;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Shotoku.SyotokuLibrary;
-using JalvaTia.Cipher;
-using JalvaTia.Shotoku.Shotoku;
 
 
 namespace JalvaTia.Shotoku27 

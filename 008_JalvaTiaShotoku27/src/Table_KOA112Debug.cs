@@ -13,11 +13,6 @@ using System.Windows.Forms;
 
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.MyNumAPI;
-using JalvaTia.MyNumKey;
-using JalvaTia.Sql;
-using JalvaTia.SqlClient;
-using JalvaTia.Tag;
 
 using GridType = JalvaTia.Lambda.Controls.MeisaiType;
 

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.MyNumberAPI.MyNumber;
 namespace JalvaTia.Shotoku27
 {
 	public class Table_KOA122 : JalvaTia.Lambda.FormMDIBase

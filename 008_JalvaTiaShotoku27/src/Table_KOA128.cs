@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Shotoku27.Control;
 
 namespace JalvaTia.Shotoku27
 {

@@ -4,7 +4,6 @@ namespace JalvaTia.Shotoku27
 	using System.Data;
 
 	using JalvaTia.Lambda;
-	using JalvaTia.Lambda.Collection;
 	
 	/// <summary>
 	/// Table_KOA131 の概要の説明です。

@@ -11,7 +11,7 @@ namespace JalvaTia.Shotoku27
     /// <summary>
     /// KOA213 扶養控除申告書(源泉徴収票有)の内訳書
     /// </summary>
-    public class Table_KOA213 : FormMDIBase
+    public partial class Table_KOA213 : FormMDIBase
     {
         private IContainer components;
 

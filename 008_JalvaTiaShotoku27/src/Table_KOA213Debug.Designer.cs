@@ -7,7 +7,6 @@ using JalvaTia.Lambda.Controls;
 using JalvaTia.Lambda;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using JalvaTia.OrderVector;
 namespace JalvaTia.Shotoku27 {
 /// <summary>
 /// Table_KOA213Debug の概要の説明です。

@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using JalvaTia.Lambda;
-using JalvaTia.Lambda.DB;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Common;
 
 
 namespace JalvaTia.Shotoku27

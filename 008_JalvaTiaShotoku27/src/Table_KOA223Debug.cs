@@ -8,10 +8,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using JalvaTia.Shotoku25;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Common;
 namespace JalvaTia.Shotoku27 {
 	public class Table_KOA223Debug : JalvaTia.Lambda.FormMDIBase {
 		private System.ComponentModel.IContainer components;

@@ -15,12 +15,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 
 using JalvaTia.Lambda;
-using JalvaTia.Lambda.Tables;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Dao;
-using JalvaTia.Lambda.Drawing;
-using JalvaTia.Lambda.Export;
-using JalvaTia.Lambda.Encoding;
 // プロセスクラス
 namespace JalvaTia.Shotoku27
 {

@@ -10,10 +10,6 @@ using System.Windows.Forms;
 using JalvaTia;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using FendevioC = JalvaTia.Cipher.BlockCipher;
-using JalvaTia.Shared20;
-using JalvaTia.Shared20.MyNumber;
-using JalvaTia.Shared21;
 
 namespace JalvaTia.Shotoku27
 {

@@ -2,14 +2,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.DB;
-using JalvaTia.Lambda.Procedure.ProcedureMain.BaseProcedure;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinDataSource;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinGrid;
-using MyNumberAPI;
-using JalvaTia.Lambda.Controls.Util;
 
 namespace JalvaTia.Shotoku27
 {

@@ -7,7 +7,6 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using JalvaTia.Lambda;
-using JalvaTia.Lambda.DB;
 using JalvaTia.Lambda.Controls;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

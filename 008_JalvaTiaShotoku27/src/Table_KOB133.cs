@@ -8,9 +8,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
-using JalvaTia.Lambda.BodyParts;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Guides;
 
 namespace JalvaTia.Shotoku27
 {

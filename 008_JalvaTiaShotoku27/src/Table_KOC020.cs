@@ -21,11 +21,7 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinDock;
 using JalvaTia.Shotoku27;
-using Hand.Com.Shin21;
-using Hand.Com.Globals;
 using JalvaTia.Lambda;
-using Hand.Com.Resources;
-using JalvaTia.Shotoku27.Print;
 using JalvaTia.Lambda.Controls;
 
 namespace JalvaTia.Shotoku27

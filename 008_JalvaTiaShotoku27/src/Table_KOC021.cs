@@ -6,7 +6,6 @@
  */
 using System;
 using System.Windows.Forms;
-using JalvaTia.Common;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
 

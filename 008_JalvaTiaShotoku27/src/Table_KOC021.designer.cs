@@ -2,7 +2,6 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using JalvaTia.Common;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
 

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 
 using JalvaTia.Lambda;
-using JalvaTia.Lambda.Tools;
 using JalvaTia.Lambda.Controls;
 
 namespace JalvaTia.Shotoku27

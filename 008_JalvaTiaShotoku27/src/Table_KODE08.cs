@@ -7,9 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Resources;
 
-using JalvaTia.Lambda.DataBase;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.Pdf;
 
 namespace JalvaTia.Shotoku27
 {

@@ -13,8 +13,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 
 using JalvaTia.Lambda;
-using JalvaTia.MyNumber.V20;
-using JalvaTia.MyNumber.V20.GenbaH26.Controls;
 
 
 namespace JalvaTia.Shotoku27

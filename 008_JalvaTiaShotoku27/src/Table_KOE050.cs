@@ -2,16 +2,11 @@ using System.Collections;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using Hand.Com.Fontworks;
 using JalvaTia;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Lambda.CheckMeisai;
-using JalvaTia.Shotoku27.Common;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.AppStyling;
-using JalvaTia.Shotoku27.Report;
-using JalvaTia.DenshiMasterUtil;
 
 namespace JalvaTia.Shotoku27
 {

@@ -1,9 +1,7 @@
 using System;
-using JalvaTia.Common;
 using System.Drawing;
 using System.Data;
 using JalvaTia.Lambda;
-using JalvaTia.ShotokuCommon;
 using JalvaTia.Lambda.Controls;
 using System.Windows.Forms;
 

@@ -8,9 +8,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using JalvaTia.Lambda;
-using JalvaTia.FendevioCommon;
-using Hand.FunctionDef;
-using MS.Kanyaku;
 
 
 namespace JalvaTia.Shotoku27

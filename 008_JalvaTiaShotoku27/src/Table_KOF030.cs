@@ -10,9 +10,6 @@ using Infragistics.Win.UltraWinGrid;
 
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
-using JalvaTia.Occult;
-using JalvaTia.SortingHat.GAIA_Server;
-using STR = JalvaTia.Lambda.BaseC;
 
 namespace JalvaTia.Shotoku27
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Hand.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;

@@ -1,0 +1,16 @@
+using System.Data;
+using JalvaTia.Lambda.Print;
+
+namespace JalvaTia.Shotoku27
+{
+    /// <summary>
+    /// Print job for the list DATLST (データ一覧) from the data set of the list screen.
+    /// </summary>
+    class PrintDATLST : PrintClass
+    {
+        public PrintDATLST(string id_, DataSet ds_) : base(id_, ds_)
+        {
+            drawClasses.Add(new DrawList(id_, "ShotokuPrn27.dll", ds_));
+        }
+    }
+}

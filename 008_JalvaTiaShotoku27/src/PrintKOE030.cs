@@ -1,0 +1,16 @@
+using JalvaTia.Lambda;
+using JalvaTia.Lambda.Print;
+
+namespace JalvaTia.Shotoku27
+{
+    /// <summary>
+    /// Print job for the form KOE030 (電子申告の帳票 KOE030), drawn through ShotokuPrn27.dll with its detail rows.
+    /// </summary>
+    class PrintKOE030 : PrintClass
+    {
+        public PrintKOE030(string id_, DataManager dm_) : base(id_, dm_)
+        {
+            drawClasses.Add(new DrawMeisai(id_, "ShotokuPrn27.dll", dm_));
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using JalvaTia.Lambda;
+using JalvaTia.Lambda.Print;
+
+namespace JalvaTia.Shotoku27
+{
+    /// <summary>
+    /// Print job for the form KOE060 (電子申告の帳票 KOE060), drawn through ShotokuPrn27.dll with its detail rows.
+    /// </summary>
+    class PrintKOE060 : PrintClass
+    {
+        public PrintKOE060(string id_, DataManager dm_) : base(id_, dm_)
+        {
+            drawClasses.Add(new DrawMeisai(id_, "ShotokuPrn27.dll", dm_));
+        }
+    }
+}
