@@ -886,6 +886,14 @@ namespace JalvaTia.Lambda
         }
 
         /// <summary>
+        /// フィールド番号へ移動（RowList版、末尾のプレ行へ）
+        /// </summary>
+        public void MoveFieldNo(RowList rowList_, string fno_)
+        {
+            this.MoveFieldNo(rowList_, fno_, false);
+        }
+
+        /// <summary>
         /// 指定セルの位置へカーソルを移動させます
         /// </summary>
         /// <param name="cell_"></param>

@@ -140,7 +140,7 @@ namespace JalvaTia.Lambda
         /// <summary>
         /// -3 gives 0, and 0 or more is kept.
         /// </summary>
-        public static decimal NegativeToZero(decimal decimal_)
+        public static decimal NegativeToZero(this decimal decimal_)
         {
             if (decimal_ >= 0)
             {
@@ -161,7 +161,7 @@ namespace JalvaTia.Lambda
         }
 
         //Enumerable.Min(decimal[])を使用すると配列の値がZero時に異常な値が発生するような気がするので実装
-        public static decimal Smallest(decimal[] list_)
+        public static decimal Smallest(params decimal[] list_)
         {
             //decimalの最小値にする為
             decimal temp = new decimal(-1, -1, -1, false, 0);
@@ -189,7 +189,7 @@ namespace JalvaTia.Lambda
         }
 
         //切り捨て
-        public static decimal RoundDown(decimal value_, int digit_)
+        public static decimal RoundDown(this decimal value_, int digit_)
         {
             // digit_ is a power of ten. For example, RoundDown(1234.5m, 2) gives 1200, and
             // RoundDown(1.27m, -1) gives 1.2.

@@ -63,6 +63,7 @@ namespace Infragistics.Win.UltraWinTabControl
         }
         public bool Selected { get { return Control != null && Control.SelectedTab == this; } set { if (value && Control != null) Control.SelectedTab = this; } }
         public bool Active { get { return Selected; } set { Selected = value; } }
+        public bool Enabled { get { return Button.Enabled; } set { Button.Enabled = value; if (page != null) page.Enabled = value; } }
     }
 
     public class UltraTabsCollection : IEnumerable<UltraTab>
