@@ -102,6 +102,7 @@ namespace JalvaTia.Shotoku27
             this.buttonClose = new Button();
             ((System.ComponentModel.ISupportInitialize)(this.numericRows)).BeginInit();
             this.panelButton.SuspendLayout();
+            this.panelButton.Size = new System.Drawing.Size(424, 44);
             this.SuspendLayout();
             // 
             // listTables
@@ -152,7 +153,6 @@ namespace JalvaTia.Shotoku27
             this.panelButton.Controls.Add(this.buttonCreate);
             this.panelButton.Controls.Add(this.buttonClose);
             this.panelButton.Dock = DockStyle.Bottom;
-            this.panelButton.Height = 44;
             this.panelButton.Name = "panelButton";
             // 
             // DebugDataCreateForm

@@ -51,7 +51,7 @@ namespace JalvaTia.Shotoku27
                             bool has = dataRow.Table.Columns.Contains(column);
                             bool hasAttribute = dataRow.Table.Columns.Contains("A_" + column);
                             this.gridRows.Rows.Add(row.Name + "[" + (i + 1) + "]", cell.FieldName,
-                                hasAttribute ? Convert.ToString(dataRow["A_" + column]) : cell.Attribute.ToString(),
+                                hasAttribute ? AttributeName(dataRow["A_" + column]) : cell.Attribute.ToString(),
                                 has ? Convert.ToString(dataRow[column]) : "");
                         }
                     }
@@ -68,6 +68,12 @@ namespace JalvaTia.Shotoku27
             }
         }
 
+        /// <summary> 明細の属性列（A_）の値を属性名にする（未設定は空） </summary>
+        private static string AttributeName(object value_)
+        {
+            return value_ == DBNull.Value ? "" : Enum.ToObject(typeof(FieldAttribute), Convert.ToInt32(value_)).ToString();
+        }
+
         private void buttonRefresh_Click(object sender, EventArgs e)
         {
             RowListUp();
@@ -81,6 +87,7 @@ namespace JalvaTia.Shotoku27
             this.buttonClose = new Button();
             ((System.ComponentModel.ISupportInitialize)(this.gridRows)).BeginInit();
             this.panelButton.SuspendLayout();
+            this.panelButton.Size = new System.Drawing.Size(714, 44);
             this.SuspendLayout();
             // 
             // gridRows
@@ -102,7 +109,6 @@ namespace JalvaTia.Shotoku27
             this.panelButton.Controls.Add(this.buttonRefresh);
             this.panelButton.Controls.Add(this.buttonClose);
             this.panelButton.Dock = DockStyle.Bottom;
-            this.panelButton.Height = 44;
             this.panelButton.Name = "panelButton";
             // 
             // buttonRefresh
