@@ -17,18 +17,6 @@ namespace JalvaTia.Tests
 
         public void Dispose() { Directory.Delete(root, true); }
 
-        /// <summary> Runs the calculator of the changed field's form, as CalculateMain does from the first six characters. </summary>
-        private class FormCalc : CalcManager
-        {
-            private readonly ICalculate calc;
-            public FormCalc(DataManager D_, ICalculate calc_) : base(D_) { calc = calc_; }
-            public override void Execute(object sender_, EventArgs e_)
-            {
-                DataItemEventArgs e = e_ as DataItemEventArgs;
-                if (e != null && e.fieldName.Substring(0, 6) == calc.FormName) calc.Calculate(D, e_);
-            }
-        }
-
         /// <summary> A data manager set up as FormMain_Load does, with the schema and menu Shotoku27 embeds. </summary>
         private DataManager Build()
         {
@@ -57,7 +45,8 @@ namespace JalvaTia.Tests
         public void ChangingAFieldRaisesDataChangeAndTheFormsCalculatorWritesTheResult()
         {
             DataManager D = Build();
-            new FormCalc(D, new CalculateTEA060());
+            D.T.Tables["MainMenu"].Select("ID = 'TEA060'")[0]["VISIBLE"] = true;   // the form is on the menu
+            new CalculateMain(D);   // as FormMain_Load joins them
             int changes = 0;
             D.DataChange += (s, e) => changes++;
             D["TEA060_T_4_1_1"].SC = "100-0001";
