@@ -28,9 +28,20 @@ namespace JalvaTia.VelsaLia
         }
         public void Save<T>()
         {
+            Save(typeof(T));
+        }
+        /// <summary>
+        /// Saves with the object's own type, for callers that name no type.
+        /// </summary>
+        public void Save()
+        {
+            Save(GetType());
+        }
+        private void Save(Type type_)
+        {
             try
             {
-                XmlSerializer serializer = new XmlSerializer(typeof(T));
+                XmlSerializer serializer = new XmlSerializer(type_);
                 // FileMode.Create truncates an existing file before writing, so a failure part way
                 // can leave a partial file.
                 using (System.IO.FileStream fs = new System.IO.FileStream(this._FileName, System.IO.FileMode.Create))
