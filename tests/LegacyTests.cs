@@ -1,0 +1,40 @@
+using System;
+using System.IO;
+using System.Text;
+using JalvaTia.Lambda;
+using JalvaTia.Lambda.Legacy;
+using Xunit;
+
+namespace JalvaTia.Tests
+{
+    /// <summary>The old inheritance-tax data folder read by SozokuStorage through SozokuDataReader.</summary>
+    public class LegacyTests : IDisposable
+    {
+        private readonly string root = Path.Combine(Path.GetTempPath(), "legacy" + Guid.NewGuid().ToString("N"));
+
+        public LegacyTests() { Directory.CreateDirectory(root); }
+
+        public void Dispose() { Directory.Delete(root, true); }
+
+        [Fact]
+        public void SozokuLoadReadsTheNameFromTheFixedLengthSkihonRecord()
+        {
+            // SKIHON.DAT: an 8-byte header, then one record of 834 bytes padded with blanks; field 8
+            // (16 bytes) starts after fields 0 to 7 (4+12+2+2+2+24+24+28 = 98 bytes).
+            byte[] file = new byte[8 + 834];
+            for (int i = 8; i < file.Length; i++) file[i] = (byte)' ';
+            byte[] name = Encoding.GetEncoding("Shift_JIS").GetBytes("相続太郎");
+            Array.Copy(name, 0, file, 8 + 98, name.Length);
+            File.WriteAllBytes(Path.Combine(root, "SKIHON.DAT"), file);
+
+            DataManager D = new DataManager();
+            D.Edition = 2015; D.Version = "1.0"; D.Ban = "27";
+            D.StorageForLoad = D.StorageForSave = new LambdaStorage();
+            new SozokuStorage().Load(D, root);   // the other files are missing and skipped
+
+            Assert.Equal("相続太郎", D["SKIHON_00008"].S);
+            Assert.Equal("", D["SKIHON_00009"].S);
+            Assert.Equal("相続太郎", D[LambdaMainProperty.NameField].S);
+        }
+    }
+}
