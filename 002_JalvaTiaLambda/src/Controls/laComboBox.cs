@@ -30,6 +30,7 @@ namespace JalvaTia.Lambda.Controls
 
         public laComboBox()
         {
+            InitializeComponent();
         }
 
         [System.ComponentModel.Browsable(false)]
