@@ -8,9 +8,9 @@ RUNNER=$(ls -d ${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9
 export MONO_IOMAP=all
 XVFB=""; [ -z "$DISPLAY" ] && XVFB="xvfb-run -a -s '-screen 0 1280x1024x24'"
 rm -f bin/results.xml
-# the members server stand-in the cloud tests talk to, with a data file of its own for this run
+# the members and update server stand-ins the cloud and update tests talk to, with data and versions of their own for this run
 export SERVERS_RUN=$(mktemp -d) MEMBERS_PORT=${MEMBERS_PORT:-18084} UPDATE_PORT=${UPDATE_PORT:-18085}
-export MEMBERS_DATA=$SERVERS_RUN/data.json MEMBERS_URL=http://127.0.0.1:$MEMBERS_PORT/ MEMBERS_MAIL=$SERVERS_RUN/data.json.mail
+export MEMBERS_DATA=$SERVERS_RUN/data.json MEMBERS_URL=http://127.0.0.1:$MEMBERS_PORT/ MEMBERS_MAIL=$SERVERS_RUN/data.json.mail UPDATE_VERSIONS=$SERVERS_RUN/versions
 stubs/servers.sh start >/dev/null || exit 1
 trap 'stubs/servers.sh stop; rm -rf "$SERVERS_RUN"' EXIT
 eval $XVFB mono "$RUNNER" bin/Tests.dll -noshadow -parallel none -xml bin/results.xml

@@ -21,7 +21,7 @@ namespace JalvaTia.FendevioUpdate2
         {
             string exe = Path.GetFullPath(args[0]);
             string dir = Path.GetDirectoryName(exe);
-            string updateDir = Path.Combine(dir, "update"); // the folder FormDownload downloads into
+            string updateDir = Path.Combine(dir, "Update"); // the folder FormDownload downloads into
             bool testMode = args.Length > 2 && args[args.Length - 1] == "true";
             string md5 = args.Length > 2 && args[2] != "true" ? args[2] : "";
             string error = testMode ? "テストモードのため更新を中止しました" : "";

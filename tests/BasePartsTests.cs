@@ -16,10 +16,15 @@ namespace JalvaTia.Tests
     {
         private readonly string root = Path.Combine(Path.GetTempPath(), "baseparts" + Guid.NewGuid().ToString("N"));
 
+        // The My Number settings are saved to the shared settings folder: the folder a test points them at is put back.
+        private readonly string myNumberDataDirectory = MynumberConfigManager.GetInstance().Setting.DataDirectory;
+
         public BasePartsTests() { Directory.CreateDirectory(root); }
 
         public void Dispose()
         {
+            MynumberConfigManager.GetInstance().Setting.DataDirectory = myNumberDataDirectory;
+            MynumberConfigManager.GetInstance().Save(true);
             foreach (string d in Directory.GetDirectories(root, "*", SearchOption.AllDirectories)) File.SetAttributes(d, FileAttributes.Directory);
             Directory.Delete(root, true);
         }

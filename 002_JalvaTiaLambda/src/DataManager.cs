@@ -143,6 +143,8 @@ namespace JalvaTia.Lambda
             ListAuthorityErr = new List<string[]>();
             ListNotExistMynumber = new List<string[]>();
             myHash = new Dictionary<string, string[]>();
+            CipherD = new CipherDataManager();
+            LinkD = new LinkDataManager();
         }
 
         /// <summary>

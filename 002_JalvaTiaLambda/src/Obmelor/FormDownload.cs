@@ -126,7 +126,7 @@ namespace JalvaTia.Lambda.Obmelor
 
             #region ディレクトリの決定
             systemPath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-            downloadSystemPath = System.IO.Path.Combine(systemPath, @"update");
+            downloadSystemPath = System.IO.Path.Combine(systemPath, @"Update");
             #endregion
 
             programFiles = new ProgramFiles(this, ultraGrid1, ultraProgressBarTotal, serverURL, systemPath, downloadSystemPath);
