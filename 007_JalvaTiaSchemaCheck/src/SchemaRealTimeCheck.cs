@@ -25,7 +25,7 @@ namespace JalvaTia.SchemaCheck
         {
             // Saves the value before the edit so AfterCalculate can tell whether the input
             // changed; for detail fields the fourth '_' segment names the row column.
-            dataManager_["Before_"+fieldNo_].SS = fieldNo_.Split('_')[1]=="D" ? (string)row_[fieldNo_.Split('_')[3]] : dataManager_[fieldNo_].S;
+            dataManager_["Before_"+fieldNo_].SS = fieldNo_.Split('_')[1]=="D" ? Convert.ToString(row_[fieldNo_.Split('_')[3]]) : dataManager_[fieldNo_].S;
         }
         public string AfterCalculate(DataManager dataManager_, SchemaClass schemaClass_,string ID_, string fieldNo_, DataRow row_)
         {
@@ -34,9 +34,9 @@ namespace JalvaTia.SchemaCheck
             {
                 if (schemaClass_ != null)
                 {
-                    // Builds the set of systems to check from the two flags; a flag value of 0
-                    // turns that system on.
-                    STargets target = SchemaUtility.GetSTargets(dataManager_["X_KokuzeiCheck"].I == 0, dataManager_["X_TihozeiCheck"].I == 0);
+                    // Builds the set of systems to check from the two flags, 1 turning a system
+                    // on, as the batch check reads them.
+                    STargets target = SchemaUtility.GetSTargets(dataManager_["X_KokuzeiCheck"].I == 1, dataManager_["X_TihozeiCheck"].I == 1);
                     //今回チェックする電子申告の種類を取得
                     if (target == STargets.なし) { return msg; }
                     //納税申告書種類、91利子所得、92配当所得の判定

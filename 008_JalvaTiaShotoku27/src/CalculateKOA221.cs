@@ -18,6 +18,25 @@ namespace JalvaTia.Shotoku27
         {
             try
             {
+                // The heading and the filing date from 基本情報, at the places KOA131 (the white
+                // return's 不動産 page 1) uses, as KOA211 and KOA241 match KOA111 and KOA121.
+                if (Utility.DataFieldInputCheck(D, "KOA221_T_1_1_1"))
+                    D["KOA221_T_1_1_1"].SS = D["KKIHON_T_1_5_1"].S;
+                if (Utility.DataFieldInputCheck(D, "KOA221_T_1_1_2"))
+                    D["KOA221_T_1_1_2"].SS = D["X_SHOKUGYO"].S;
+                if (Utility.DataFieldInputCheck(D, "KOA221_T_1_1_3"))
+                    D["KOA221_T_1_1_3"].SS = D["KKIHON_T_1_7_1"].S;
+                if (Utility.DataFieldInputCheck(D, "KOA221_T_1_2_3"))
+                    D["KOA221_T_1_2_3"].SS = D["KKIHON_T_1_7_2"].S;
+                if (Utility.DataFieldInputCheck(D, "KOA221_T_1_3_3"))
+                    D["KOA221_T_1_3_3"].SS = D["KKIHON_T_1_7_3"].S;
+                if (Utility.DataFieldInputCheck(D, "KOA221_T_2_0_1"))
+                    D["KOA221_T_2_0_1"].SS = D["X_TEISYUTSUDAYyy"].S;
+                if (Utility.DataFieldInputCheck(D, "KOA221_T_2_0_2"))
+                    D["KOA221_T_2_0_2"].SS = D["X_TEISYUTSUDAYmm"].S;
+                if (Utility.DataFieldInputCheck(D, "KOA221_T_2_0_3"))
+                    D["KOA221_T_2_0_3"].SS = D["X_TEISYUTSUDAYdd"].S;
+
                 //収入金額
                 D["KOA221_T_2_2_1"].C = D["KOA222_T_1_1_2"].C;
                 D["KOA221_T_2_2_2"].C = D["KOA222_T_1_2_1"].C + D["KOA222_T_1_2_2"].C;
@@ -29,6 +48,8 @@ namespace JalvaTia.Shotoku27
 
                 if (Utility.DataFieldInputCheck(D, "KOA221_T_2_2_10"))
                     D["KOA221_T_2_2_10"].C = D["KOA223_T_2_5_2"].C + D["KOA223_T_2_5_4"].C;
+                //給料賃金
+                D["KOA221_T_2_2_11"].C = D["KOA222_T_2_6_1"].C;
 
                 decimal sum = 0;
                 for (int i = 5; i <= 12; i++)

@@ -467,6 +467,8 @@ namespace JalvaTia.Shotoku27
 			mdi_.ChangeCellEditState += new FormMDIBase.InvokeChangeCellEditState(this.ChangeCellEditState);
 			mdi_.ChangeSaveState += new FormMDIBase.InvokeChangeSaveState(this.ChangeSaveState);
 			mdi_.ChangePageState += new FormMDIBase.InvokeChangePageState(this.ChangePageState);
+			mdi_.BeforeCalcurate += new FormMDIBase.InvokeBeforeCalcurate(this.SchemaBeforeCalcurate);
+			mdi_.AfterCalcurate += new FormMDIBase.InvokeAfterCalcurate(this.SchemaAfterCalcurate);
 			mdi_.KeyDown += new KeyEventHandler(mdi_KeyDown);
 
 			//デフォルトのアイコンを入力項目に応じて変更する

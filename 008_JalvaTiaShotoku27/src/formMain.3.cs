@@ -711,6 +711,10 @@ namespace JalvaTia.Shotoku27
                     _schemaIkkatsu.GetDatas += new SchemaIkkatsuCheck.InvokeGetDatas(GetDatas);
                     _schemaIkkatsu.AfterExecute += new SchemaIkkatsuCheck.InvokeAfterExecute(AfterExecuteProcess);
 
+                    _schemaRealTime.TyohyoKobetuCheck = delegate(string ID_, ref STargets target_) { return TyohyoKobetuCheck(ID_, _schemaClass.Tyohyos[ID_].Kubun, ref target_); };
+                    _schemaRealTime.RowKobetuCheck = new SchemaRealTimeCheck.InvokeRowKobetu(RowKobetuCheck);
+                    _schemaRealTime.GetDatas = new SchemaRealTimeCheck.InvokeGetDatas(GetDatas);
+
                     ucSchemaError.MessageMan = messageManagerLambda;
                     ucSchemaError.IkkatsuCheck = _schemaIkkatsu;
                     ucSchemaError.SetTabPageSetting(_schemaClass.ErrorTabPages.ToArray());
@@ -730,6 +734,25 @@ namespace JalvaTia.Shotoku27
                 throw;
             }
         }
+
+        private SchemaRealTimeCheck _schemaRealTime = new SchemaRealTimeCheck();
+
+        /// <summary>
+        /// 入力直後の電子申告データチェック: the value before the entry is kept, and after the
+        /// calculation an entry that e-filing would reject is shown with message M127.
+        /// </summary>
+        private void SchemaBeforeCalcurate(string fieldNo_, DataRow row_)
+        {
+            if (_schemaClass != null) _schemaRealTime.BeforeCalculate(_dataManager, fieldNo_, row_);
+        }
+
+        private void SchemaAfterCalcurate(string ID_, string fieldNo_, DataRow row_)
+        {
+            if (_schemaClass == null) return;
+            string msg = _schemaRealTime.AfterCalculate(_dataManager, _schemaClass, ID_, fieldNo_, row_);
+            if (msg != "") messageManagerLambda.MessageShow("M127", new string[] { msg });
+        }
+
         /// <summary>
         /// エラーリストから帳票を開き、該当フィールドへ移動する
         /// </summary>
