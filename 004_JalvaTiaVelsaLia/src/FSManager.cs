@@ -45,6 +45,7 @@ namespace JalvaTia.VelsaLia
         /// </summary>
         public static FileSystemError FolderCheck(string path_)
         {
+            if (path_ == null) return FileSystemError.UnknownError;   // no path to check (a control's designer clears its folder with null)
             if (string.IsNullOrEmpty(path_)) return FileSystemError.フォルダが存在しません;
 
             string full;

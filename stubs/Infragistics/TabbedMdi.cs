@@ -60,10 +60,10 @@ namespace Infragistics.Win.UltraWinTabbedMdi
             get { return parent; }
             set
             {
-                if (parent != null) { parent.MdiChildActivate -= OnChange; parent.Controls.Remove(strip); }
+                if (parent != null) { parent.MdiChildActivate -= OnActivate; parent.Controls.Remove(strip); }
                 parent = value;
                 if (parent == null) return;
-                parent.MdiChildActivate += OnChange;
+                parent.MdiChildActivate += OnActivate;
                 parent.Controls.Add(strip);
                 parent.Controls.SetChildIndex(strip, 0);
             }
@@ -88,7 +88,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
             {
                 enabled = value;
                 if (!value && parent != null) foreach (Form f in parent.MdiChildren) if (f.WindowState == FormWindowState.Maximized) f.WindowState = FormWindowState.Normal;
-                Sync();
+                OnActivate(this, EventArgs.Empty);
             }
         }
 
@@ -98,6 +98,18 @@ namespace Infragistics.Win.UltraWinTabbedMdi
             f.FormClosed += (s, e) => { if (parent != null && parent.IsHandleCreated) parent.BeginInvoke((Action)Sync); };
         }
         void OnChange(object sender, EventArgs e) { Sync(); }
+        /// <summary>Maximizes the child that becomes active: Mono marks a child shown while another is maximized as
+        /// maximized but leaves it at its normal bounds, so such a child is restored and maximized again.</summary>
+        void OnActivate(object sender, EventArgs e)
+        {
+            Form f = parent?.ActiveMdiChild;
+            if (enabled && f != null && (f.WindowState != FormWindowState.Maximized || !f.Bounds.Contains(f.Parent.ClientRectangle)))
+            {
+                f.WindowState = FormWindowState.Normal;
+                f.WindowState = FormWindowState.Maximized;
+            }
+            Sync();
+        }
 
         void Sync()
         {
@@ -114,7 +126,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
                     if (page == null) tabs.TabPages.Add(page = new TabPage { Tag = f });
                     page.Text = f.Text;
                     page.ToolTipText = f.Text;
-                    if (enabled && f.WindowState != FormWindowState.Maximized) f.WindowState = FormWindowState.Maximized;
                 }
                 TabPage active = tabs.TabPages.Cast<TabPage>().FirstOrDefault(p => p.Tag == parent.ActiveMdiChild);
                 if (active != null) tabs.SelectedTab = active;

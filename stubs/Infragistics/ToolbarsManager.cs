@@ -204,9 +204,10 @@ namespace Infragistics.Win.UltraWinToolbars
                 UltraToolbar menuBar = row.FirstOrDefault(t => t.IsMainMenuBar);
                 if (menuBar != null)
                 {
-                    var ms = new MenuStrip { Dock = DockStyle.Top, Text = menuBar.Text, ShowItemToolTips = ShowToolTips };
+                    var ms = new MenuStrip { Dock = DockStyle.Top, Text = menuBar.Text, ShowItemToolTips = ShowToolTips, LayoutStyle = ToolStripLayoutStyle.Flow };
                     Fill(ms, menuBar, Place.MenuBar);
                     if (container is Form f) f.MainMenuStrip = ms;
+                    if (top.Dock == DockStyle.Top) ms.SizeChanged += (s, e) => top.Height = top.Controls.Cast<Control>().Sum(c => c.Height);   // the bar wraps to the width
                     rowControl = ms;
                 }
                 else
