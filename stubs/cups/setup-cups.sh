@@ -11,7 +11,8 @@ fi
 # Every job's PDF goes to one folder, whoever prints (cups-pdf would use each user's ~/PDF).
 mkdir -p "$PDF_DIR"; chmod 1777 "$PDF_DIR"
 sed -i "s|^#\?Out .*|Out $PDF_DIR|; s|^#\?AnonDirName .*|AnonDirName $PDF_DIR|" /etc/cups/cups-pdf.conf
-lpstat -r >/dev/null 2>&1 || { cupsd; i=0; until lpstat -r >/dev/null 2>&1 || [ $i -ge 20 ]; do sleep 0.5; i=$((i+1)); done; }
+running() { LC_ALL=C lpstat -r 2>/dev/null | grep -qx 'scheduler is running'; }  # lpstat -r exits 0 either way
+running || { cupsd; i=0; until running || [ $i -ge 20 ]; do sleep 0.5; i=$((i+1)); done; }
 lpstat -p "$PRINTER" >/dev/null 2>&1 || lpadmin -p "$PRINTER" -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd -o PageSize=A4
 lpadmin -d "$PRINTER"
 lpstat -d

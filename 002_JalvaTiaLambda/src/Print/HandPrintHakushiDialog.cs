@@ -47,6 +47,7 @@ namespace JalvaTia.Lambda.Print
             : base()
         {
             this.InitializeComponent();
+            this.Text = "白紙印刷";
             this.PrintMode = PrintMode.白紙;
         }
 
