@@ -66,6 +66,24 @@ namespace JalvaTia.Tests
         }
 
         [Fact]
+        public void WithoutRealTimeCalculationAChangeWaitsForTheRecalculateButton()
+        {
+            DataManager D = Build();
+            D.T.Tables["MainMenu"].Select("ID = 'TEA060'")[0]["VISIBLE"] = true;
+            new CalculateMain(D);
+            D.calculateAllExecute = CalculateMain.AllExecute;   // as FormMain's constructor sets it
+            bool buttonShown = false;
+            D.ChangeRecalcState += shown => buttonShown = shown;
+            D.AllCalculate = false;   // the リアルタイム計算 option off
+            D["TEA060_T_4_1_1"].SC = "100-0001";
+            Assert.True(buttonShown);
+            Assert.Equal("", D["TEA060_T_4_1_4"].S);
+            D.Recalculate();   // FormMain.RecalculationProc, the 再計算 button
+            Assert.False(buttonShown);
+            Assert.StartsWith("100-0001\r\n", D["TEA060_T_4_1_4"].S);
+        }
+
+        [Fact]
         public void ASavedFileOpensAgainWithTheSameItemsAndTableRows()
         {
             DataManager D = Build();

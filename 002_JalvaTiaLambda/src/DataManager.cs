@@ -256,10 +256,16 @@ namespace JalvaTia.Lambda
                 allCalculate = value;
                 if (value && recalculateFlag)
                 {
-                    RunCalculation(calculateAllExecute);
-                    RecalculateFlag = false;
+                    Recalculate();
                 }
             }
+        }
+
+        /// <summary> 再計算: runs the full calculation and clears the wait for recalculation. </summary>
+        public void Recalculate()
+        {
+            RunCalculation(calculateAllExecute);
+            RecalculateFlag = false;
         }
 
         /// <summary> 再計算待ち。変わると ChangeRecalcState で再計算ボタンを出し入れする。 </summary>

@@ -22,6 +22,15 @@ namespace JalvaTia.Shotoku27
 		#region メソッド
 
 		/// <summary>
+		/// 再計算（リアルタイム計算でないときの再計算ボタン）: the whole data is calculated, then the open screens are drawn again.
+		/// </summary>
+		public override void RecalculationProc()
+		{
+			_dataManager.Recalculate();
+			RedrawMDIChildren();
+		}
+
+		/// <summary>
 		/// ディフォルト値設定実処理
 		/// </summary>
 		/// <param name="newTable_">新ＣＳＶファイルデータテーブル</param>

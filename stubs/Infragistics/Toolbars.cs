@@ -176,7 +176,16 @@ namespace Infragistics.Win.UltraWinToolbars
         internal ToolBase Find(string key) { return List.Find(t => t.Key == key); }
         public bool Exists(string key) { return Find(key) != null; }
         public int IndexOf(string key) { return List.FindIndex(t => t.Key == key); }
-        public void AddRange(ToolBase[] tools) { foreach (ToolBase t in tools) { t.Owner = this; List.Add(t); } Manager?.StructureChanged(); }
+        public void AddRange(ToolBase[] tools)
+        {
+            foreach (ToolBase t in tools)
+            {
+                // the manager holds one definition per key, as the suite does
+                if (this is RootToolsCollection && Exists(t.Key)) throw new ArgumentException("Key already exists: " + t.Key);
+                t.Owner = this; List.Add(t);
+            }
+            Manager?.StructureChanged();
+        }
         internal ToolBase Insert(int index, ToolBase t) { t.Owner = this; List.Insert(Math.Max(0, Math.Min(index, List.Count)), t); Manager?.StructureChanged(); return t; }
         /// <summary>Removes the tool, or the tool of its key.</summary>
         public void Remove(ToolBase tool)
