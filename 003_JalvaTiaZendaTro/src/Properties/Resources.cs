@@ -1,7 +1,12 @@
 using System.Drawing;
 using System.Drawing.Drawing2D;
 
+// Compiled into ZendaTro and (linked, with MYNUMBERAPI defined) into MyNumberAPI: each designer names its own assembly's Resources.
+#if MYNUMBERAPI
+namespace JalvaTia.MyNumberAPI.Properties
+#else
 namespace JalvaTia.ZendaTro.Properties
+#endif
 {
     /// <summary>
     /// このアセンブリの画像（ヘルプボタンの通常時・ホット時）。図柄は丸に「?」で描く。
