@@ -18,7 +18,7 @@ namespace JalvaTia.Tests
         public void Dispose() { Directory.Delete(root, true); }
 
         /// <summary> A data manager set up as FormMain_Load does, with the schema and menu Shotoku27 embeds. </summary>
-        private DataManager Build()
+        internal static DataManager Build()
         {
             DataManager D = new DataManager();
             D.Edition = 2015; D.Version = "1.0"; D.Ban = "27";

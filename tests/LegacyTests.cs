@@ -27,9 +27,7 @@ namespace JalvaTia.Tests
             Array.Copy(name, 0, file, 8 + 98, name.Length);
             File.WriteAllBytes(Path.Combine(root, "SKIHON.DAT"), file);
 
-            DataManager D = new DataManager();
-            D.Edition = 2015; D.Version = "1.0"; D.Ban = "27";
-            D.StorageForLoad = D.StorageForSave = new LambdaStorage();
+            DataManager D = DataManagerTests.Build();
             new SozokuStorage().Load(D, root);   // the other files are missing and skipped
 
             Assert.Equal("相続太郎", D["SKIHON_00008"].S);

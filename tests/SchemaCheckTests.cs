@@ -12,21 +12,13 @@ namespace JalvaTia.Tests
     /// <summary>The e-filing data check (issue 10), run as the DCHECK menu runs it with the shipped check files.</summary>
     public class SchemaCheckTests
     {
-        /// <summary> A data manager set up as FormMain_Load does, with the schema and menu Shotoku27 embeds. </summary>
+        /// <summary> A data manager set up as FormMain_Load does, for this product and edition (check-map version 2.2). </summary>
         private static DataManager Build()
         {
             LambdaMainProperty.ProductType = ProductType.自動計算;
-            DataManager D = new DataManager();
+            DataManager D = DataManagerTests.Build();
             D.Product = ProductType.自動計算;
-            D.Edition = 2015; D.Version = "2.2"; D.Ban = "27";
-            D.OldTSetVersionUpType = OldTSetVersionUpType.False;
-            D.StorageForLoad = D.StorageForSave = new LambdaStorage();
-            System.Reflection.Assembly a = typeof(CalculateTEA060).Assembly;
-            MainMenuDataSet menu = new MainMenuDataSet();
-            using (Stream s = a.GetManifestResourceStream("JalvaTia.Shotoku27.MenuData.xml")) menu.ReadXml(s);
-            using (Stream s = a.GetManifestResourceStream("JalvaTia.Shotoku27.Shotoku2015.xsd")) D.T.ReadXmlSchema(s);
-            D.DBChangeEventEntry();
-            D.T.Tables.Add(menu.Tables["MainMenu"].Copy());
+            D.Version = "2.2";
             return D;
         }
 
