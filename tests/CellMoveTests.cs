@@ -1,0 +1,36 @@
+using System.Reflection;
+using System.Windows.Forms;
+using JalvaTia.Lambda;
+using JalvaTia.Lambda.Controls;
+using JalvaTia.Shotoku27;
+using Xunit;
+
+namespace JalvaTia.Tests
+{
+    /// <summary>Tab/Enter order on the table screens (issue 20 item 1): the cell layouts name each entry cell's next and previous cell.</summary>
+    public class CellMoveTests
+    {
+        [Fact]
+        public void TabOn基本情報GoesToTheNextEntryCellPastACalculatedOneAndShiftTabBack()
+        {
+            using (Table_KKIHON form = new Table_KKIHON(DataManagerTests.Build()))
+            {
+                // as FormMain.SettingMdi opens a screen: rows joined to the form, the main window's state displays
+                // (none here), then Load joins the rows to the data
+                form.ControlScroll();
+                form.Name = "KKIHON_KIHON";
+                form.ChangeOverWriteState += b => { }; form.ChangeSelectComboBox += b => { }; form.ChangeSaveState += () => { };
+                form.ChangeRowEditState += s => { }; form.ChangeCellEditState += s => { }; form.ChangePageState += s => { };
+                form.Show();
+                Row row1 = (Row)typeof(Table_KKIHON).GetField("row1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                row1.MoveFieldNo("KKIHON_T_1_3_1");
+
+                // KKIHON_T_1_3_2 to its right is calculated: Tab goes on to KKIHON_T_1_3_3
+                row1.MoveCell("KKIHON_T_1_3_1", CellMove.cmNext, new KeyEventArgs(Keys.Tab));
+                Assert.Equal("KKIHON_T_1_3_3", ((IInputCompo)row1.Editor).GetFldNo());
+                row1.MoveCell("KKIHON_T_1_3_3", CellMove.cmPrev, new KeyEventArgs(Keys.Tab | Keys.Shift));
+                Assert.Equal("KKIHON_T_1_3_1", ((IInputCompo)row1.Editor).GetFldNo());
+            }
+        }
+    }
+}
