@@ -334,7 +334,7 @@ namespace JalvaTia.Lambda
         itXmlDoc.XmlResolver = null;
         itXmlDocSub.XmlResolver = null;
         XmlNamespaceManager nm = new XmlNamespaceManager(itXmlDoc.NameTable);
-        nm.AddNamespace("maho", "http://www.datavendor.example/XSD/schema");
+        nm.AddNamespace("maho", "http://xsd.vendor.example/XSD/main");
         // Whitespace is preserved so that the rewritten file keeps its original layout, apart from
         // the edited fields.
         itXmlDoc.PreserveWhitespace = true;
