@@ -84,14 +84,12 @@ namespace JalvaTia.Shotoku27
         public static void FirstSyusei(DataManager D)
         {
             // The amended-return kind is set twice, once as an int in the working field and once
-            // as its numeric text in the form field.
+            // as its name in the form field.
             D["X_SHINKOKUKBNkubunCD"]
                 .I = (int)ShinkokuKubunCD.訂正申告;
 
-            // The enum is cast to int before ToString, so the field holds the numeric code rather
-            // than the member name.
             D["KKIHON_T_1_21_1"]
-                .SS = ((int)ShinkokuKubunCD.訂正申告).ToString();
+                .SS = "修正";
 
             // 確定時の内容の保持
             D["KOA029_T_1_1_10"].SS = D["KODE08_T_2_1_1"].S;
