@@ -3324,6 +3324,17 @@ namespace JalvaTia.Lambda
                     retCombiDetail[6] = (D.CipherD == null) ? string.Empty : D.CipherD.FilePath;
                     retCombiDetail[7] = FileName_;
                     break;
+                case ProductType.自動計算:
+                    retCombiDetail = new string[8];
+                    retCombiDetail[0] = FendevioLogCommon.MyNumberReplece(D["X_Number"].S, false);
+                    retCombiDetail[1] = FendevioLogCommon.MyNumberReplece(D["X_NOZEISHANM"].S, true);
+                    retCombiDetail[2] = JigyouNendoFormat(new int[] { D["X_NENBUNyy"].I }, D.Product);
+                    retCombiDetail[3] = D["X_SHINKOKUKBNkubunCD"].S;
+                    retCombiDetail[4] = TableNameorTyhyoName_;
+                    retCombiDetail[5] = (D == null) ? string.Empty : D.FilePath;
+                    retCombiDetail[6] = (D.CipherD == null) ? string.Empty : D.CipherD.FilePath;
+                    retCombiDetail[7] = FileName_;
+                    break;
                 case ProductType.親族関係書類:
                     retCombiDetail = new string[8];
                     retCombiDetail[0] = FendevioLogCommon.MyNumberReplece(D["X_Number"].S, false);
@@ -3406,6 +3417,7 @@ namespace JalvaTia.Lambda
                     }
                     break;
                 case ProductType.申告５続紙:
+                case ProductType.自動計算:
                     if (values_.Length == 1)
                     {
                         if (isInput)
