@@ -212,9 +212,11 @@ namespace Infragistics.Win.UltraWinGrid
         internal ColumnsCollection(UltraGridBand band) { this.band = band; }
         public int Count { get { return List.Count; } }
         public UltraGridColumn this[int index] { get { return List[index]; } }
-        public UltraGridColumn this[string key] { get { return List.Find(c => c.Key == key) ?? throw new ArgumentException("No column with key " + key); } }
-        public bool Exists(string key) { return List.Exists(c => c.Key == key); }
-        public int IndexOf(string key) { return List.FindIndex(c => c.Key == key); }
+        /// <summary>Keys match whatever their case, as in the suite.</summary>
+        public UltraGridColumn this[string key] { get { return List.Find(c => Same(c.Key, key)) ?? throw new ArgumentException("No column with key " + key); } }
+        public bool Exists(string key) { return List.Exists(c => Same(c.Key, key)); }
+        public int IndexOf(string key) { return List.FindIndex(c => Same(c.Key, key)); }
+        static bool Same(string a, string b) { return string.Equals(a, b, StringComparison.OrdinalIgnoreCase); }
         public UltraGridColumn Add(string key) { var c = new UltraGridColumn(key); Attach(c); band.Grid?.InvalidateView(true); return c; }
         public void AddRange(object[] columns)
         {
