@@ -238,7 +238,7 @@ namespace JalvaTia.Lambda
                                 // entities while they are parsed.
                                 xmlDoc.XmlResolver = null;
                                 XmlNamespaceManager xnm = new XmlNamespaceManager(xmlDoc.NameTable);
-                                xnm.AddNamespace("maho", @"http://www.fendevio.co.jp/XSD/fendevio");
+                                xnm.AddNamespace("maho", @"http://xsd.vendor.example/XSD/main");
                                 xmlDoc.PreserveWhitespace = true;
                                 xmlDocIt.PreserveWhitespace = true;
 
