@@ -78,7 +78,10 @@ namespace Infragistics.Win.UltraWinGrid
             get
             {
                 if (Column.Descriptor != null && Row.Item != null) return Column.Descriptor.GetValue(Row.Item) ?? DBNull.Value;
-                object v; return Row.Unbound.TryGetValue(Column, out v) ? v : DBNull.Value;
+                object v; if (Row.Unbound.TryGetValue(Column, out v)) return v;
+                // An unset cell of an unbound column holds the column's DefaultCellValue, else its type's empty value (false for a check box).
+                Type t = Column.DataType;
+                return Column.DefaultCellValue ?? (t.IsValueType && System.Nullable.GetUnderlyingType(t) == null ? Activator.CreateInstance(t) : null);
             }
             set { SetValue(value, true); }
         }
