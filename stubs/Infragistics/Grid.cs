@@ -280,7 +280,7 @@ namespace Infragistics.Win.UltraWinGrid
             activeCell = cell; activeRow = cell.Row;
             PushCurrent();
             AfterCellActivate?.Invoke(this, EventArgs.Empty);
-            if (rowChanged) AfterRowActivate?.Invoke(this, EventArgs.Empty);
+            if (rowChanged) RowActivated();
         }
 
         internal void ActivateRow(UltraGridRow row)
@@ -289,7 +289,20 @@ namespace Infragistics.Win.UltraWinGrid
             activeRow = row;
             if (activeCell != null && activeCell.Row != row) activeCell = null;
             PushCurrent();
-            if (rowChanged) AfterRowActivate?.Invoke(this, EventArgs.Empty);
+            if (rowChanged) RowActivated();
+        }
+
+        /// <summary>Moves the bound list's position (the form's BindingContext) to the active row, so controls bound to the
+        /// same list show it, then raises AfterRowActivate.</summary>
+        void RowActivated()
+        {
+            CurrencyManager cm = null;
+            try { if (activeRow != null && dataSource != null) cm = BindingContext?[dataSource, dataMember ?? ""] as CurrencyManager; }
+            catch (ArgumentException) { }
+            DataRow dr = (activeRow?.Item as DataRowView)?.Row;
+            for (int i = 0; cm != null && i < cm.Count; i++)
+                if (cm.List[i] == activeRow.Item || (dr != null && (cm.List[i] as DataRowView)?.Row == dr)) { cm.Position = i; break; }
+            AfterRowActivate?.Invoke(this, EventArgs.Empty);
         }
 
         void PushCurrent()
@@ -307,12 +320,16 @@ namespace Infragistics.Win.UltraWinGrid
             finally { settingView = false; }
         }
 
+        /// <summary>A selection set by code shows in the view and raises AfterSelectChange, as the user's does.</summary>
         internal void RowSelectedChanged(UltraGridRow r)
         {
             DataGridViewRow vr = ViewRow(r);
-            if (vr == null) return;
-            settingView = true;
-            try { vr.Selected = r.selected; } finally { settingView = false; }
+            if (vr != null)
+            {
+                settingView = true;
+                try { vr.Selected = r.selected; } finally { settingView = false; }
+            }
+            AfterSelectChange?.Invoke(this, new AfterSelectChangeEventArgs());
         }
         #endregion
 
@@ -688,7 +705,7 @@ namespace Infragistics.Win.UltraWinGrid
             bool rowChanged = row != activeRow;
             activeCell = cell; activeRow = row;
             if (cell != null) AfterCellActivate?.Invoke(this, EventArgs.Empty);
-            if (rowChanged) AfterRowActivate?.Invoke(this, EventArgs.Empty);
+            if (rowChanged) RowActivated();
         }
 
         /// <summary>Draws the value of a column shown through a progress bar control as a bar (0 to 100).</summary>
