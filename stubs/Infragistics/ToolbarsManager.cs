@@ -204,7 +204,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 UltraToolbar menuBar = row.FirstOrDefault(t => t.IsMainMenuBar);
                 if (menuBar != null)
                 {
-                    var ms = new MenuStrip { Dock = DockStyle.Top, Text = menuBar.Text, ShowItemToolTips = ShowToolTips, LayoutStyle = ToolStripLayoutStyle.Flow };
+                    var ms = new BarMenuStrip { Dock = DockStyle.Top, Text = menuBar.Text, ShowItemToolTips = ShowToolTips, LayoutStyle = ToolStripLayoutStyle.Flow };
                     Fill(ms, menuBar, Place.MenuBar);
                     if (container is Form f) f.MainMenuStrip = ms;
                     if (top.Dock == DockStyle.Top) ms.SizeChanged += (s, e) => top.Height = top.Controls.Cast<Control>().Sum(c => c.Height);   // the bar wraps to the width
@@ -212,7 +212,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 }
                 else
                 {
-                    var ts = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, ShowItemToolTips = ShowToolTips };
+                    var ts = new BarStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, ShowItemToolTips = ShowToolTips };
                     foreach (UltraToolbar bar in row.OrderBy(t => t.DockedColumn))
                     {
                         if (ts.Items.Count > 0) ts.Items.Add(new ToolStripSeparator());
@@ -423,6 +423,12 @@ namespace Infragistics.Win.UltraWinToolbars
             Clicked(t);
             return true;
         }
+
+        /// <summary>Accelerators ('&amp;' in the captions) act only with Alt or while the bar is entered (an item selected),
+        /// as the suite's do; a plain letter typed into the form runs nothing.</summary>
+        static bool TakesMnemonic(ToolStrip strip) { return (Control.ModifierKeys & Keys.Alt) != 0 || strip.Items.Cast<ToolStripItem>().Any(i => i.Selected); }
+        sealed class BarMenuStrip : MenuStrip { protected override bool ProcessMnemonic(char charCode) { return TakesMnemonic(this) && base.ProcessMnemonic(charCode); } }
+        sealed class BarStrip : ToolStrip { protected override bool ProcessMnemonic(char charCode) { return TakesMnemonic(this) && base.ProcessMnemonic(charCode); } }
 
         sealed class ShortcutFilter : IMessageFilter
         {
