@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinGrid;
+using JalvaTia.Lambda;
+using JalvaTia.VelsaLia;
+using Xunit;
+
+namespace JalvaTia.Tests
+{
+    /// <summary>The accountant master and its import dialog, on the grids they are built from.</summary>
+    public class ZeirishiGridTests : IDisposable
+    {
+        // The master is one file in the shared settings folder: it is put back as it was.
+        private readonly string master = ZeirishiManager.NewZeirishiFileName;
+        private readonly byte[] saved;
+        private readonly string importFile = Path.Combine(Path.GetTempPath(), "zeirishiimport" + Guid.NewGuid().ToString("N") + ".xml");
+        private readonly List<Form> forms = new List<Form>();
+
+        public ZeirishiGridTests()
+        {
+            saved = File.Exists(master) ? File.ReadAllBytes(master) : null;
+            WriteAccountants(master, "Yamada Taro", "Suzuki Hanako");
+            WriteAccountants(importFile, "Import One", "Import Two");
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in forms) f.Dispose();
+            if (saved != null) File.WriteAllBytes(master, saved); else File.Delete(master);
+            File.Delete(importFile);
+        }
+
+        private static void WriteAccountants(string path, params string[] names)
+        {
+            ZeirishiDB db = new ZeirishiDB();
+            for (int i = 0; i < names.Length; i++)
+            {
+                DataRow r = db.ZeirishiTable.NewRow();
+                r["ViewIndex"] = i; r["Kubun"] = "0"; r["Name"] = names[i]; r["CorpName"] = names[i] + " Office";
+                db.ZeirishiTable.Rows.Add(r);
+            }
+            db.WriteXml(path, XmlWriteMode.WriteSchema);
+        }
+
+        private T Shown<T>(T f) where T : Form { forms.Add(f); f.Show(); Application.DoEvents(); return f; }
+
+        private static T Find<T>(Control c, string name) where T : Control { return (T)c.Controls.Find(name, true).Single(); }
+
+        /// <summary>The import dialog at its selection page, the import file read into its grid.</summary>
+        private FormZeirishiIO ImportSelectionPage()
+        {
+            FormZeirishiIO f = Shown(new FormZeirishiIO(new MessageManager(), true));
+            Find<TextBox>(f, "textImportFile").Text = importFile;
+            Find<UltraButton>(f, "buttonOK").PerformClick();   // 次へ
+            Assert.Equal(FormZeirishiIO.PageType.Import2, f.PageNo);
+            return f;
+        }
+
+        [Fact]
+        public void SpaceOnASelectedRowTurnsItsCheckOff()
+        {
+            FormZeirishiIO f = ImportSelectionPage();
+            UltraGrid grid = Find<UltraGrid>(f, "ultraGridZeirishi");
+            grid.Rows[0].Cells["check"].Value = true;
+            grid.Rows[0].Selected = true;
+            f.AllSelectedRowCheckChange();   // reads the column "check" as "Check"
+            Assert.False((bool)grid.Rows[0].Cells["check"].Value);
+        }
+
+        [Fact]
+        public void ImportTakesTheOneTickedAccountantOnly()
+        {
+            FormZeirishiIO f = ImportSelectionPage();
+            UltraGrid grid = Find<UltraGrid>(f, "ultraGridZeirishi");
+            grid.Rows[1].Selected = true;
+            f.AllSelectedRowCheckChange();   // ticks the untouched second row; the first stays untouched
+            Find<UltraButton>(f, "buttonOK").PerformClick();   // 実行
+            Assert.Equal(FormZeirishiIO.PageType.Import3, f.PageNo);
+            ZeirishiManager.Load();
+            Assert.Equal(new[] { "Yamada Taro", "Suzuki Hanako", "Import Two" },
+                ZeirishiManager.IsZeirishiTableDataTable.Rows.Cast<DataRow>().Select(r => r["Name"].ToString()).ToArray());
+        }
+
+        [Fact]
+        public void SelectedAccountantFillsTheDetailsAndButtons()
+        {
+            FormZeirishiMaster f = Shown(new FormZeirishiMaster(null, true));
+            UltraGrid grid = Find<UltraGrid>(f, "ultraGridZeirishi");
+            grid.Selected.Rows.Clear();
+            grid.Rows[1].Selected = true;   // as ZeirishiRowSelect selects a row
+            Application.DoEvents();
+            Assert.Equal("Suzuki Hanako", Find<UltraLabel>(f, "labelName").Text);
+            Assert.Equal("Suzuki Hanako Office", Find<UltraLabel>(f, "labelCorpName").Text);
+            Assert.True(Find<UltraButton>(f, "buttonEdit").Enabled);
+            Assert.True(Find<UltraButton>(f, "buttonUP").Enabled);
+            Assert.False(Find<UltraButton>(f, "buttonDown").Enabled);
+        }
+    }
+}
