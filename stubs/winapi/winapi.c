@@ -2,8 +2,8 @@
    libwinapi.so for Mono on Linux: the <dllmap> entries in dllmap.config (copied beside each calling assembly) send
    those DLL names here. It exports exactly the functions the code declares, under the names Mono resolves them to
    (ANSI and Auto strings arrive as UTF-8, CharSet.Unicode ones as UTF-16), and does the real work where Linux can:
-   starting programs, special folders, INI files, PE resources. Window and DDE calls answer as Windows does when there
-   is no window or DDE server to act on. */
+   starting programs, special folders, INI files, PE resources, the edit messages SendMessage sends to Mono's controls.
+   Other window calls and DDE answer as Windows does when there is no window or DDE server to act on. */
 #define _GNU_SOURCE
 #include <ctype.h>
 #include <errno.h>
@@ -259,7 +259,55 @@ unsigned WNetGetUniversalName(const uint16_t *path, unsigned level, void *buf, u
 
 /* ---- user32: windows (Mono's window handles are none that Windows could act on) ---- */
 
-intptr_t SendMessage(void *hwnd, unsigned msg, intptr_t wp, intptr_t lp) { return 0; }
+/* The parts of Mono's embedding API (exported by the mono runtime the program runs in) that reach its controls. */
+typedef void MonoObject;
+extern void *mono_image_loaded(const char *name), *mono_object_get_class(MonoObject *o);
+extern void *mono_class_from_name(void *image, const char *ns, const char *name), *mono_object_unbox(MonoObject *o);
+extern void *mono_class_get_method_from_name(void *klass, const char *name, int params), *mono_object_get_virtual_method(MonoObject *o, void *method);
+extern void *mono_class_get_field_from_name(void *klass, const char *name), *mono_class_get_property_from_name(void *klass, const char *name);
+extern MonoObject *mono_runtime_invoke(void *method, void *obj, void **params, MonoObject **exc), *mono_object_isinst(MonoObject *o, void *klass);
+extern MonoObject *mono_property_get_value(void *prop, void *obj, void **params, MonoObject **exc);
+extern void mono_property_set_value(void *prop, void *obj, void **params, MonoObject **exc);
+extern void mono_field_get_value(MonoObject *o, void *field, void *value), mono_field_set_value(MonoObject *o, void *field, void *value);
+
+static void *swf_class(const char *name) { return mono_class_from_name(mono_image_loaded("System.Windows.Forms"), "System.Windows.Forms", name); }
+static MonoObject *call(MonoObject *o, void *klass, const char *name, int n, void **args)
+{ MonoObject *exc = NULL, *r = mono_runtime_invoke(mono_class_get_method_from_name(klass, name, n), o, args, &exc); return exc ? NULL : r; }
+static int prop_is(MonoObject *o, const char *name, int size)   /* a bool or char property is set */
+{
+    MonoObject *exc = NULL, *v; void *p = mono_class_get_property_from_name(mono_object_get_class(o), name);
+    return p && (v = mono_property_get_value(p, o, NULL, &exc)) && !exc && (size == 1 ? *(uint8_t *)mono_object_unbox(v) : *(uint16_t *)mono_object_unbox(v));
+}
+
+/* A message to a control of the running program (Control.FromHandle) goes through its WndProc, as on Windows, so its
+   overrides see it first; what reaches the default window procedure (which sets Message.Result over the mark put
+   there) is done as the Windows edit and combo box controls do it: WM_CUT, WM_COPY, WM_PASTE (not cut or paste in a
+   read-only box, not cut or copy from a password box; a combo box's edit part) and CB_SETITEMHEIGHT (the item height). */
+intptr_t SendMessage(void *hwnd, unsigned msg, intptr_t wp, intptr_t lp)
+{
+    void *control, *message, *combo, *args[4] = { &hwnd, &msg, &wp, &lp };
+    MonoObject *c, *m, *exc = NULL; intptr_t mark = (intptr_t)0x5EEDF00D, result;
+    if (!mono_image_loaded("System.Windows.Forms") || !(c = call(NULL, control = swf_class("Control"), "FromHandle", 1, args))) return 0;
+    if (!(m = call(NULL, message = swf_class("Message"), "Create", 4, args))) return 0;
+    mono_field_set_value(m, mono_class_get_field_from_name(message, "result"), &mark);
+    args[0] = mono_object_unbox(m);
+    mono_runtime_invoke(mono_object_get_virtual_method(c, mono_class_get_method_from_name(control, "WndProc", 1)), c, args, &exc);
+    mono_field_get_value(m, mono_class_get_field_from_name(message, "result"), &result);
+    if (exc || result == mark) return 0;                         /* an exception, or an override kept the message */
+    if (mono_object_isinst(c, combo = swf_class("ComboBox"))) {
+        if (msg == 0x0153) {                                        /* CB_SETITEMHEIGHT */
+            int h = (int)lp; args[0] = &h;
+            mono_property_set_value(mono_class_get_property_from_name(combo, "ItemHeight"), c, args, &exc);
+            return exc ? -1 : 0;                                    /* CB_ERR for a height the box refuses */
+        }
+        mono_field_get_value(c, mono_class_get_field_from_name(combo, "textbox_ctrl"), &c);
+    }
+    if (!c || !mono_object_isinst(c, swf_class("TextBoxBase"))) return result;
+    if (msg == 0x300 && !prop_is(c, "ReadOnly", 1) && !prop_is(c, "PasswordChar", 2)) call(c, swf_class("TextBoxBase"), "Cut", 0, NULL);
+    if (msg == 0x301 && !prop_is(c, "PasswordChar", 2)) call(c, swf_class("TextBoxBase"), "Copy", 0, NULL);
+    if (msg == 0x302 && !prop_is(c, "ReadOnly", 1)) call(c, swf_class("TextBoxBase"), "Paste", 0, NULL);
+    return result;
+}
 BOOL SetForegroundWindow(void *hwnd) { return 0; }
 BOOL ShowWindowAsync(void *hwnd, int show) { return 0; }
 BOOL IsIconic(void *hwnd) { return 0; }
