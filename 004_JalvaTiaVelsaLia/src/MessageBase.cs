@@ -25,7 +25,7 @@ namespace JalvaTia.VelsaLia
         public string AcceptButtonID { get; set; }
         public string CancelButtonID { get; set; }
         public string CheckBoxText { get; set; }
-        public bool IsDetailMessageDisp { get; set; }
+        public bool IsDetailMessageDisp { get; set; } = true;
         public bool IsShowTooltip { get; set; }
 
         /// <summary>
