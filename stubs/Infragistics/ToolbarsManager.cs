@@ -268,12 +268,30 @@ namespace Infragistics.Win.UltraWinToolbars
                         di.DropDown.Opening += (s, e) => { Unregister(di.DropDownItems); di.DropDownItems.Clear(); di.DropDownItems.AddRange(MakeItems(p.Tools, Place.Menu, null, depth + 1).ToArray()); };
                 }
                 else if (root.Control != null)
-                    di.DropDownItems.Add(new ToolStripControlHost(root.Control) { AutoSize = false, Size = root.Control.Size });
+                {
+                    // the suite drops the control down, shown, in a window of the control's size that a docked control fills
+                    var holder = new Panel { Size = root.Control.Size };
+                    holder.Controls.Add(root.Control);
+                    di.DropDown = new ToolStripDropDown { Padding = Padding.Empty };
+                    di.DropDownItems.Add(new ToolStripControlHost(holder) { AutoSize = false, Size = holder.Size, Margin = Padding.Empty });
+                }
                 di.DropDown.Opening += (s, e) =>
                 {
+                    var h = di.DropDownItems.Count > 0 ? di.DropDownItems[0] as ToolStripControlHost : null;
+                    h?.Control.SuspendLayout();   // the size the handler gives a docked control holds until the window takes it
                     var a = new BeforeToolDropdownEventArgs(inst);
                     BeforeToolDropdown?.Invoke(this, a);
-                    if (di.DropDownItems.Count > 0 && di.DropDownItems[0] is ToolStripControlHost h) h.Size = h.Control.Size;
+                    if (h != null)
+                    {
+                        h.Size = h.Control.Size = root.Control.Size;
+                        root.Control.Visible = true;
+                        h.Control.ResumeLayout();
+                        di.DropDown.PerformLayout();
+                        h.Control.Location = Point.Empty;
+                        // placed before it took its size: kept on the screen
+                        Rectangle wa = Screen.FromPoint(di.DropDown.Location).WorkingArea;
+                        di.DropDown.Location = new Point(Math.Max(wa.Left, Math.Min(di.DropDown.Left, wa.Right - di.DropDown.Width)), Math.Max(wa.Top, Math.Min(di.DropDown.Top, wa.Bottom - di.DropDown.Height)));
+                    }
                     e.Cancel = a.Cancel;
                 };
                 it = di;
