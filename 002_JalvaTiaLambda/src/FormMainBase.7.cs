@@ -497,21 +497,21 @@ namespace JalvaTia.Lambda
         private void ultraDockManager1_AfterDockChange(object sender, PaneEventArgs e)
         {
             this.DockPaneLimitSizeSetProc();
-            // The limit is the form's width by the height of the top toolbar dock area. Every dock
-            // event below passes the same limit to DockPaneMaxSizeRimit.
-            System.Drawing.Size rimitSize = new System.Drawing.Size(this.Width, this.ultraToolbarsManager1.GetDockHeight(DockedPosition.Top));
+            // The limit is the form's size. Every dock event below passes the same limit to
+            // DockPaneMaxSizeRimit.
+            System.Drawing.Size rimitSize = new System.Drawing.Size(this.Width, this.Height);
             UtilityDockMan.DockPaneMaxSizeRimit(this.ultraDockManager1, e.Pane, rimitSize);
         }
         private void ultraDockManager1_AfterPaneButtonClick(object sender, PaneButtonEventArgs e)
         {
             this.DockPaneLimitSizeSetProc();
-            System.Drawing.Size rimitSize = new System.Drawing.Size(this.Width, this.ultraToolbarsManager1.GetDockHeight(DockedPosition.Top));
+            System.Drawing.Size rimitSize = new System.Drawing.Size(this.Width, this.Height);
             UtilityDockMan.DockPaneMaxSizeRimit(this.ultraDockManager1, e.Pane, rimitSize);
         }
         private void ultraDockManager1_AfterToggleDockState(object sender, PaneEventArgs e)
         {
             this.DockPaneLimitSizeSetProc();
-            System.Drawing.Size rimitSize = new System.Drawing.Size(this.Width, this.ultraToolbarsManager1.GetDockHeight(DockedPosition.Top));
+            System.Drawing.Size rimitSize = new System.Drawing.Size(this.Width, this.Height);
             UtilityDockMan.DockPaneMaxSizeRimit(this.ultraDockManager1, e.Pane, rimitSize);
         }
         private void DockPaneLimitSizeSetProc()
@@ -555,12 +555,12 @@ namespace JalvaTia.Lambda
                 return;
             }
 
-            System.Drawing.Size rimitSize = new System.Drawing.Size(this.Width, this.ultraToolbarsManager1.GetDockHeight(DockedPosition.Top));
+            System.Drawing.Size rimitSize = new System.Drawing.Size(this.Width, this.Height);
             UtilityDockMan.DockPaneMaxSizeRimit(this.ultraDockManager1, e.Panes[0], rimitSize);
         }
         private void ultraDockManager1_PaneDisplayed(object sender, PaneDisplayedEventArgs e)
         {
-            System.Drawing.Size rimitSize = new System.Drawing.Size(this.Width, this.ultraToolbarsManager1.GetDockHeight(DockedPosition.Top));
+            System.Drawing.Size rimitSize = new System.Drawing.Size(this.Width, this.Height);
             UtilityDockMan.DockPaneMaxSizeRimit(this.ultraDockManager1, e.Pane, rimitSize);
         }
 

@@ -730,7 +730,7 @@ namespace JalvaTia.Lambda
 			CommonUtility.FormSizeAdjust(this);
 
 			// ビューのリサイズ
-			Size screenSize = new Size(this.Width, toolbars.GetDockHeight(DockedPosition.Top));
+			Size screenSize = new Size(this.Width, this.Height);
 			UtilityDockMan.DockPaneMaxSizeRimit(this.ultraDockManager1, screenSize);
 		}
 

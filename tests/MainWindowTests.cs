@@ -1,0 +1,48 @@
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using Infragistics.Win.UltraWinDock;
+using JalvaTia.Lambda;
+using JalvaTia.Shotoku27;
+using Xunit;
+
+namespace JalvaTia.Tests
+{
+    /// <summary>The main window's panes, menus and screens as FormMain sets them up (not shown: no start page, no dialogs).</summary>
+    public class MainWindowTests
+    {
+        static object Field(object o, string name)
+        {
+            for (var t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return f.GetValue(o);
+            }
+            return null;
+        }
+
+        static void Call(object o, string name, params object[] args)
+        {
+            for (var t = o.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (m != null) { m.Invoke(o, args); return; }
+            }
+        }
+
+        [Fact]
+        public void ErrorListKeepsTheHeightItsSplitterIsDraggedTo()
+        {
+            using (var form = new FormMain())
+            {
+                form.Size = new Size(1200, 900);
+                var dock = (UltraDockManager)Field(form, "ultraDockManager1");
+                UtilityDockMan.SchemaCheckPaneForceOpenClose(dock, true);
+                DockAreaPane area = UtilityDockMan.GetSchemaCheckDockAreaPane(dock);
+                area.Size = new Size(area.Size.Width, 300);   // where the user let go of the splitter
+                Call(form, "ultraDockManager1_AfterSplitterDrag", dock, new PanesEventArgs(area.Panes.ToArray()));
+                Assert.Equal(300, area.Size.Height);
+            }
+        }
+    }
+}
