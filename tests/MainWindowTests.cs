@@ -1,7 +1,9 @@
 using System.Drawing;
+using System.Windows.Forms;
 using System.Linq;
 using System.Reflection;
 using Infragistics.Win.UltraWinDock;
+using Infragistics.Win.UltraWinToolbars;
 using JalvaTia.Lambda;
 using JalvaTia.Shotoku27;
 using Xunit;
@@ -42,6 +44,32 @@ namespace JalvaTia.Tests
                 area.Size = new Size(area.Size.Width, 300);   // where the user let go of the splitter
                 Call(form, "ultraDockManager1_AfterSplitterDrag", dock, new PanesEventArgs(area.Panes.ToArray()));
                 Assert.Equal(300, area.Size.Height);
+            }
+        }
+
+        [Fact]
+        public void RecentDataDropsDownItsListShownAtTheSizeTheFormGivesIt()
+        {
+            using (var form = new FormMain())
+            {
+                form.Size = new Size(1000, 800);
+                // as MainForm_Load sets the tool's control up
+                typeof(FormMainBase).GetField("configManager", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, ConfigManager.GetInstance());
+                Call(form, "RecentDataListInitialize");
+                var list = (UserControlDataList)Field(form, "UCDataListRecentOpen");
+                ConfigManager.GetInstance().Setting.OpenFileLogDataListControl = list;
+                var manager = (UltraToolbarsManager)Field(form, "ultraToolbarsManager1");
+                Assert.NotEqual(System.IntPtr.Zero, form.Handle);
+                manager.GetDockHeight(DockedPosition.Top);   // the bars and menus are built
+                ToolStripMenuItem recent = form.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
+                    .SelectMany(i => i.DropDownItems.OfType<ToolStripMenuItem>()).First(i => i.Text.StartsWith("最近開いたデータ"));
+                recent.ShowDropDown();
+                try
+                {
+                    Assert.True(list.Visible);
+                    Assert.Equal(new Size(700, 560), list.Size);   // 0.7 of the form, as BeforeToolDropdown sets it
+                }
+                finally { recent.HideDropDown(); ConfigManager.GetInstance().Setting.OpenFileLogDataListControl = null; }
             }
         }
     }
