@@ -48,8 +48,8 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         readonly ToolBase owner; bool first; int width;
         internal InstanceProps(ToolBase owner) { this.owner = owner; }
-        public bool IsFirstInGroup { get { return first; } set { first = value; owner.Manager?.StructureChanged(); } }
-        public int Width { get { return width; } set { width = value; owner.Manager?.StructureChanged(); } }
+        public bool IsFirstInGroup { get { return first; } set { if (first != value) { first = value; owner.Manager?.StructureChanged(); } } }
+        public int Width { get { return width; } set { if (width != value) { width = value; owner.Manager?.StructureChanged(); } } }
     }
 
     /// <summary>A tool. The manager's Tools hold the definition of each key; toolbars and menus hold instances with the
