@@ -191,6 +191,7 @@ namespace Infragistics.Win.UltraWinToolbars
             if (container == null || initCount > 0) return;
             dirty = false;
             items.Clear();
+            container.SuspendLayout();   // the window is laid out once, for the bars as built, not for each step
             if (Areas.Count == 0)
                 foreach (DockedPosition p in new[] { DockedPosition.Left, DockedPosition.Right, DockedPosition.Top, DockedPosition.Bottom })
                     container.Controls.Add(new UltraToolbarsDockArea { DockedPosition = p, ToolbarsManager = this });
@@ -229,6 +230,7 @@ namespace Infragistics.Win.UltraWinToolbars
             if (top.Dock == DockStyle.Left || top.Dock == DockStyle.Right) top.Width = height; else top.Height = height;
             foreach (var a in Areas) { a.ResumeLayout(); a.Visible = visible; }
             foreach (var kv in contextMenus) FillContext(kv.Key, kv.Value);
+            container.ResumeLayout();
         }
 
         void Fill(ToolStrip strip, UltraToolbar bar, Place place) { strip.Items.AddRange(MakeItems(bar.Tools, place, bar, 0).ToArray()); }
