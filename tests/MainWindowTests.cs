@@ -72,5 +72,31 @@ namespace JalvaTia.Tests
                 finally { recent.HideDropDown(); ConfigManager.GetInstance().Setting.OpenFileLogDataListControl = null; }
             }
         }
+
+        class PaintedRow : JalvaTia.Lambda.Controls.Row
+        {
+            public int Paints;
+            protected override void OnPaint(PaintEventArgs pe) { Paints++; base.OnPaint(pe); }
+        }
+
+        [Fact]
+        public void ReDrawRepaintsTheRowsInsideTabsAndLists()
+        {
+            // After a row edit or a calculation the main window calls each screen's ReDraw; a row inside a tab
+            // page or a list showed the old values until a scroll or a tab switch repainted it.
+            using (var screen = new FormMDIBase { Size = new Size(400, 300) })
+            {
+                var row = new PaintedRow { Size = new Size(200, 100) };
+                var page = new Panel { Dock = DockStyle.Fill };
+                page.Controls.Add(row);
+                screen.Controls.Add(page);
+                screen.RowList.Add(row);
+                screen.Show();
+                Application.DoEvents();
+                row.Paints = 0;
+                screen.ReDraw();
+                Assert.True(row.Paints > 0);
+            }
+        }
     }
 }

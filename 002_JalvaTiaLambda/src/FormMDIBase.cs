@@ -729,6 +729,7 @@ namespace JalvaTia.Lambda
                 {
                     DBReDraw();
                     this.Refresh();
+                    foreach (Row r in rowList) r.Refresh();   // Mono's Refresh repaints the form's own children only, not the rows in tabs and lists
 
                     #region (追加分)ラベルの下位に表示していたテキストボックスが再表示されるバグ解消
                     // After a redraw the active editor refreshes its cell. Errors there are
