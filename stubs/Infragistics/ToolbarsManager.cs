@@ -191,6 +191,7 @@ namespace Infragistics.Win.UltraWinToolbars
             if (container == null || initCount > 0) return;
             dirty = false;
             items.Clear();
+            container.SuspendLayout();   // the window is laid out once, for the bars as built, not for each step
             if (Areas.Count == 0)
                 foreach (DockedPosition p in new[] { DockedPosition.Left, DockedPosition.Right, DockedPosition.Top, DockedPosition.Bottom })
                     container.Controls.Add(new UltraToolbarsDockArea { DockedPosition = p, ToolbarsManager = this });
@@ -229,6 +230,7 @@ namespace Infragistics.Win.UltraWinToolbars
             if (top.Dock == DockStyle.Left || top.Dock == DockStyle.Right) top.Width = height; else top.Height = height;
             foreach (var a in Areas) { a.ResumeLayout(); a.Visible = visible; }
             foreach (var kv in contextMenus) FillContext(kv.Key, kv.Value);
+            container.ResumeLayout();
         }
 
         void Fill(ToolStrip strip, UltraToolbar bar, Place place) { strip.Items.AddRange(MakeItems(bar.Tools, place, bar, 0).ToArray()); }
@@ -268,12 +270,30 @@ namespace Infragistics.Win.UltraWinToolbars
                         di.DropDown.Opening += (s, e) => { Unregister(di.DropDownItems); di.DropDownItems.Clear(); di.DropDownItems.AddRange(MakeItems(p.Tools, Place.Menu, null, depth + 1).ToArray()); };
                 }
                 else if (root.Control != null)
-                    di.DropDownItems.Add(new ToolStripControlHost(root.Control) { AutoSize = false, Size = root.Control.Size });
+                {
+                    // the suite drops the control down, shown, in a window of the control's size that a docked control fills
+                    var holder = new Panel { Size = root.Control.Size };
+                    holder.Controls.Add(root.Control);
+                    di.DropDown = new ToolStripDropDown { Padding = Padding.Empty };
+                    di.DropDownItems.Add(new ToolStripControlHost(holder) { AutoSize = false, Size = holder.Size, Margin = Padding.Empty });
+                }
                 di.DropDown.Opening += (s, e) =>
                 {
+                    var h = di.DropDownItems.Count > 0 ? di.DropDownItems[0] as ToolStripControlHost : null;
+                    h?.Control.SuspendLayout();   // the size the handler gives a docked control holds until the window takes it
                     var a = new BeforeToolDropdownEventArgs(inst);
                     BeforeToolDropdown?.Invoke(this, a);
-                    if (di.DropDownItems.Count > 0 && di.DropDownItems[0] is ToolStripControlHost h) h.Size = h.Control.Size;
+                    if (h != null)
+                    {
+                        h.Size = h.Control.Size = root.Control.Size;
+                        root.Control.Visible = true;
+                        h.Control.ResumeLayout();
+                        di.DropDown.PerformLayout();
+                        h.Control.Location = Point.Empty;
+                        // placed before it took its size: kept on the screen
+                        Rectangle wa = Screen.FromPoint(di.DropDown.Location).WorkingArea;
+                        di.DropDown.Location = new Point(Math.Max(wa.Left, Math.Min(di.DropDown.Left, wa.Right - di.DropDown.Width)), Math.Max(wa.Top, Math.Min(di.DropDown.Top, wa.Bottom - di.DropDown.Height)));
+                    }
                     e.Cancel = a.Cancel;
                 };
                 it = di;
