@@ -18,7 +18,7 @@ namespace JalvaTia.Tests
         /// repository, so each test adds the tables it uses; MainMenu hides every calculator form
         /// but run_, and Execute skips hidden forms.
         /// </summary>
-        private static CalculateMain Build(DataManager D, params string[] run_)
+        internal static CalculateMain Build(DataManager D, params string[] run_)
         {
             D.InvokeEvent = false;
             CalculateMain calc = new CalculateMain(D);

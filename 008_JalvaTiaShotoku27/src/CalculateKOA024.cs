@@ -164,53 +164,53 @@ namespace JalvaTia.Shotoku27
                 {
                     decimal S = 0, K = 0;
 
-                    // The new-type premium is converted in bands. Up to 25,000 it counts in full,
+                    // The old-type premium is converted in bands. Up to 25,000 it counts in full,
                     // and the deduction is capped at 50,000 above 100,000.
-                    if (D["KOA024_T_5_2_6"].C <= 25000)
+                    if (D["KOA024_T_5_2_16"].C <= 25000)
                     {
-                        S = (decimal)D["KOA024_T_5_2_6"].C;                                                           // ｲ
+                        S = (decimal)D["KOA024_T_5_2_16"].C;                                                           // ｴ
                     }
-                    else if (25000 < D["KOA024_T_5_2_6"].C && D["KOA024_T_5_2_6"].C <= 50000)                 // 25000円超50000円
+                    else if (25000 < D["KOA024_T_5_2_16"].C && D["KOA024_T_5_2_16"].C <= 50000)                 // 25000円超50000円
                     {
                         // Middle band, one half of the premium rounded up plus 12,500. Example:
                         // 30,001 becomes 15,001 + 12,500 = 27,501. This joins the first band at
                         // 25,000 and the next band at 50,000 with no jump.
-                        S = Utility.RoundUp((decimal)D["KOA024_T_5_2_6"].C / 2, 0) + 12500;
+                        S = Utility.RoundUp((decimal)D["KOA024_T_5_2_16"].C / 2, 0) + 12500;
                     }
-                    else if (50000 < D["KOA024_T_5_2_6"].C && D["KOA024_T_5_2_6"].C <= 100000)                // 50000円超100000円
+                    else if (50000 < D["KOA024_T_5_2_16"].C && D["KOA024_T_5_2_16"].C <= 100000)                // 50000円超100000円
                     {
                         // Upper band, one quarter of the premium rounded up plus 25,000. Example:
                         // 80,000 becomes 20,000 + 25,000 = 45,000, reaching 50,000 at exactly
                         // 100,000.
-                        S = Utility.RoundUp((decimal)D["KOA024_T_5_2_6"].C / 4, 0) + 25000;
+                        S = Utility.RoundUp((decimal)D["KOA024_T_5_2_16"].C / 4, 0) + 25000;
                     }
-                    else if (100000 < D["KOA024_T_5_2_6"].C)                                                      // 100000円超
+                    else if (100000 < D["KOA024_T_5_2_16"].C)                                                      // 100000円超
                     {
                         S = 50000;
                     }
 
-                    // The old-type bands are 20,000, 40,000 and 80,000, with a cap of 40,000.
-                    if (D["KOA024_T_5_2_16"].C <= 20000)
+                    // The new-type bands are 20,000, 40,000 and 80,000, with a cap of 40,000.
+                    if (D["KOA024_T_5_2_6"].C <= 20000)
                     {
-                        K = (decimal)D["KOA024_T_5_2_16"].C;                                                          // ｴ
+                        K = (decimal)D["KOA024_T_5_2_6"].C;                                                          // ｲ
                     }
-                    else if (20000 < D["KOA024_T_5_2_16"].C && D["KOA024_T_5_2_16"].C <= 40000)                 // 20000円超40000円
+                    else if (20000 < D["KOA024_T_5_2_6"].C && D["KOA024_T_5_2_6"].C <= 40000)                 // 20000円超40000円
                     {
-                        // Old-type middle band, one half rounded up plus 10,000. Example: 30,000
+                        // New-type middle band, one half rounded up plus 10,000. Example: 30,000
                         // becomes 25,000. The band boundaries are 20,000, 40,000 and 80,000, half
-                        // those of the new type.
-                        K = Utility.RoundUp((decimal)D["KOA024_T_5_2_16"].C / 2, 0) + 10000;
+                        // those of the old type.
+                        K = Utility.RoundUp((decimal)D["KOA024_T_5_2_6"].C / 2, 0) + 10000;
                     }
-                    else if (40000 < D["KOA024_T_5_2_16"].C && D["KOA024_T_5_2_16"].C <= 80000)                // 40000円超80000円
+                    else if (40000 < D["KOA024_T_5_2_6"].C && D["KOA024_T_5_2_6"].C <= 80000)                // 40000円超80000円
                     {
-                        K = Utility.RoundUp((decimal)D["KOA024_T_5_2_16"].C / 4, 0) + 20000;
+                        K = Utility.RoundUp((decimal)D["KOA024_T_5_2_6"].C / 4, 0) + 20000;
                     }
-                    else if (80000 < D["KOA024_T_5_2_16"].C)                                                      // 80000円超
+                    else if (80000 < D["KOA024_T_5_2_6"].C)                                                      // 80000円超
                     {
                         K = 40000;
                     }
 
-                    // Combines the new-type and old-type amounts: if the new-type amount S alone
+                    // Combines the new-type and old-type amounts: if the old-type amount S alone
                     // reaches 40,000 it is used as is; otherwise S plus the old-type amount K is
                     // taken, capped at 40,000. Example: S = 30,000 and K = 25,000 give 40,000,
                     // while S = 45,000 gives 45,000.
@@ -239,36 +239,36 @@ namespace JalvaTia.Shotoku27
                     decimal S = 0, K = 0;
 
                     // Same banding as the life-insurance block above, applied to the 5_4 rows.
-                    if (D["KOA024_T_5_4_6"].C <= 25000)
+                    if (D["KOA024_T_5_4_16"].C <= 25000)
                     {
-                        S = (decimal)D["KOA024_T_5_4_6"].C;                                                           // ｲ
+                        S = (decimal)D["KOA024_T_5_4_16"].C;                                                           // ｴ
                     }
-                    else if (25000 < D["KOA024_T_5_4_6"].C && D["KOA024_T_5_4_6"].C <= 50000)                 // 25000円超50000円
+                    else if (25000 < D["KOA024_T_5_4_16"].C && D["KOA024_T_5_4_16"].C <= 50000)                 // 25000円超50000円
                     {
-                        S = Utility.RoundUp((decimal)D["KOA024_T_5_4_6"].C / 2, 0) + 12500;
+                        S = Utility.RoundUp((decimal)D["KOA024_T_5_4_16"].C / 2, 0) + 12500;
                     }
-                    else if (50000 < D["KOA024_T_5_4_6"].C && D["KOA024_T_5_4_6"].C <= 100000)                // 50000円超100000円
+                    else if (50000 < D["KOA024_T_5_4_16"].C && D["KOA024_T_5_4_16"].C <= 100000)                // 50000円超100000円
                     {
-                        S = Utility.RoundUp((decimal)D["KOA024_T_5_4_6"].C / 4, 0) + 25000;
+                        S = Utility.RoundUp((decimal)D["KOA024_T_5_4_16"].C / 4, 0) + 25000;
                     }
-                    else if (100000 < D["KOA024_T_5_4_6"].C)                                                      // 100000円超
+                    else if (100000 < D["KOA024_T_5_4_16"].C)                                                      // 100000円超
                     {
                         S = 50000;
                     }
 
-                    if (D["KOA024_T_5_4_16"].C <= 20000)
+                    if (D["KOA024_T_5_4_6"].C <= 20000)
                     {
-                        K = (decimal)D["KOA024_T_5_4_16"].C;                                                          // ｴ
+                        K = (decimal)D["KOA024_T_5_4_6"].C;                                                          // ｲ
                     }
-                    else if (20000 < D["KOA024_T_5_4_16"].C && D["KOA024_T_5_4_16"].C <= 40000)                 // 20000円超40000円
+                    else if (20000 < D["KOA024_T_5_4_6"].C && D["KOA024_T_5_4_6"].C <= 40000)                 // 20000円超40000円
                     {
-                        K = Utility.RoundUp((decimal)D["KOA024_T_5_4_16"].C / 2, 0) + 10000;
+                        K = Utility.RoundUp((decimal)D["KOA024_T_5_4_6"].C / 2, 0) + 10000;
                     }
-                    else if (40000 < D["KOA024_T_5_4_16"].C && D["KOA024_T_5_4_16"].C <= 80000)                // 40000円超80000円
+                    else if (40000 < D["KOA024_T_5_4_6"].C && D["KOA024_T_5_4_6"].C <= 80000)                // 40000円超80000円
                     {
-                        K = Utility.RoundUp((decimal)D["KOA024_T_5_4_16"].C / 4, 0) + 20000;
+                        K = Utility.RoundUp((decimal)D["KOA024_T_5_4_6"].C / 4, 0) + 20000;
                     }
-                    else if (80000 < D["KOA024_T_5_4_16"].C)                                                      // 80000円超
+                    else if (80000 < D["KOA024_T_5_4_6"].C)                                                      // 80000円超
                     {
                         K = 40000;
                     }
