@@ -142,12 +142,15 @@ namespace JalvaTia.Lambda
 
         /// <summary>
         /// Opens the recovery (auto-saved) file like Open, but leaves it unlocked; the caller then
-        /// points FilePath at the original file.
+        /// points FilePath at the original file. Data never saved (no X_FileName) gets a new file
+        /// name in the work folder, as New() gives it.
         /// </summary>
         public void RecoveryOpen(string path_, bool executeAfterLoad_)
         {
             Open(path_, executeAfterLoad_);
             UnLock();
+            if (this["X_FileName"].S == "")
+                filePath = Path.Combine(ConfigManager.GetInstance().Setting.WorkDirectory, NewFileName());
         }
 
         private void Load(string path_, bool executeAfterLoad_)
