@@ -605,11 +605,16 @@ namespace JalvaTia.Lambda
             string common = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData);
             // Resolving "." against the system folder URI gives its parent folder, the Windows
             // folder. The trailing backslash is stripped so the later Contains test matches both
-            // the folder itself and paths below it.
-            System.Uri u = new System.Uri(system);
-            System.Uri w = new System.Uri(u, @".");
-            string windows = w.LocalPath.EndsWith(@"\") ? w.LocalPath.Remove(
-                w.LocalPath.Length - 1) : w.LocalPath;
+            // the folder itself and paths below it. A folder the host lacks (Mono gives "" for
+            // System and ProgramFiles) rejects nothing.
+            string windows = "";
+            if (system != "")
+            {
+                System.Uri u = new System.Uri(system);
+                System.Uri w = new System.Uri(u, @".");
+                windows = w.LocalPath.EndsWith(@"\") ? w.LocalPath.Remove(
+                    w.LocalPath.Length - 1) : w.LocalPath;
+            }
 
             // The comparisons are made on upper-cased text so that differences in letter case do
             // not let a system path pass. The drive root of the system disk is rejected only on an
@@ -620,10 +625,10 @@ namespace JalvaTia.Lambda
             // Returns false for the system drive root or any path containing Program Files, the
             // common application data folder or the Windows folder. Every other path, including a
             // nonexistent one, returns true.
-            if (directoryName_ == Path.GetPathRoot(system.ToUpper()) ||
-                directoryName_.Contains(programFiles.ToUpper()) ||
+            if ((system != "" && directoryName_ == Path.GetPathRoot(system.ToUpper())) ||
+                (programFiles != "" && directoryName_.Contains(programFiles.ToUpper())) ||
                 directoryName_.Contains(common.ToUpper()) ||
-                directoryName_.Contains(windows.ToUpper()))
+                (windows != "" && directoryName_.Contains(windows.ToUpper())))
             {
                 return false;
             }
