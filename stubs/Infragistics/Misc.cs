@@ -40,6 +40,27 @@ namespace Infragistics.Win.Misc
         public DefaultableBoolean UseHotTracking { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
         public bool WrapText { get; set; }
+
+        /// <summary>
+        /// As on Windows, the form holds the button's DialogResult while the Click handlers run and a modal form closes
+        /// only after them, so a handler that sets it back to None keeps the form open. Mono's Button closes the form the
+        /// moment it sets the result, before the handlers; so the result is stored without closing, and the form is
+        /// closed after the handlers with whatever result they left.
+        /// </summary>
+        protected override void OnClick(EventArgs e)
+        {
+            Form form = FindForm();
+            DialogResult result = DialogResult;
+            if (form == null || !form.Modal || result == DialogResult.None) { base.OnClick(e); return; }
+            FormResult.SetValue(form, result);
+            DialogResult = DialogResult.None;
+            try { base.OnClick(e); }
+            finally { DialogResult = result; }
+            if (form.DialogResult != DialogResult.None) form.DialogResult = form.DialogResult;
+        }
+        /// <summary>Mono's field behind Form.DialogResult, set without the closing its setter starts on a modal form.</summary>
+        static readonly System.Reflection.FieldInfo FormResult = typeof(Form).GetField("dialog_result",
+            System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
     }
 
     /// <summary>A text label.</summary>
