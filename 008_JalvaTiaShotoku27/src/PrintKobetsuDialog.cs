@@ -240,12 +240,14 @@ namespace JalvaTia.Shotoku27
                     drawClass.TargetFlags = (Target & drawClass.Target.Target);
                 }
                 // The printer and printable area chosen in the base dialog are copied onto the
-                // document before any range is set on it.
+                // document before any range is set on it. Its page settings are the printer's, as
+                // .NET's setter makes them and Mono's does not.
                 this.Document.PrinterSettings = this.Printer.PrinterSettings;
+                this.Document.DefaultPageSettings = this.Printer.PrinterSettings.DefaultPageSettings;
                 this.Document.PrintableRect = this.Printer.PrintableRect;
                 if (radioButtonPage.Checked)
                 {
-                    this.Document.DefaultPageSettings.PrinterSettings.PrintRange = System.Drawing.Printing.PrintRange.CurrentPage;
+                    this.Document.DefaultPageSettings.PrinterSettings.PrintRange = System.Drawing.Printing.PrintRange.SomePages;
                     this.Document.PrinterSettings.FromPage = this.CurrentPageNo;
                     this.Document.PrinterSettings.ToPage = this.CurrentPageNo;
                 }

@@ -190,7 +190,8 @@ namespace JalvaTia.Lambda.Print
             // always covers all pages.
             this.EndPageNo = this.MaxPageNo;
 			// 印刷先がプリンターの場合(印刷のみ)
-			if (e.PrintAction == PrintAction.PrintToPrinter)
+			// (told by the controller: Mono reports every action as PrintToFile)
+			if (!this.PrintController.IsPreview)
 			    {
 				switch(this.PrinterSettings.PrintRange) 
 					{
