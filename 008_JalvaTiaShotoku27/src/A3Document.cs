@@ -47,6 +47,8 @@ namespace JalvaTia.Shotoku27
 		protected override void OnBeginPrint(PrintEventArgs e)
 		{
 			base.OnBeginPrint(e);
+			// The sheet is the printer's page (A3), as .NET's PrinterSettings setter makes it and Mono's does not.
+			this.DefaultPageSettings = this.PrinterSettings.DefaultPageSettings;
 			this.IsAbort = false;
 			// A new dialog is created for each print run, because the one from the last run was
 			// closed in OnEndPrint.

@@ -49,8 +49,8 @@ namespace JalvaTia.Shotoku27
                     this.PrintMode = PrintMode.OCRCompress_A3;
 
                     // Only when this file is missing or zero-length, the printer is switched to
-                    // its A3 paper size. If the printer lists no A3 size, the paper setting is
-                    // left as it was.
+                    // its A3 paper size (Mono lists it as a custom size of A3's measures). If the
+                    // printer lists no A3 size, the paper setting is left as it was.
                     string PrnFileName = Path.Combine(Application.StartupPath, "ocrA3.psd");
                     if(File.Exists(PrnFileName) == false || new FileInfo(PrnFileName).Length == 0)
                     {
@@ -58,7 +58,7 @@ namespace JalvaTia.Shotoku27
                         PaperKind TargetKind_ = PaperKind.A3;
                         foreach (PaperSize ps in this.Printer.PrinterSettings.PaperSizes)
                         {
-                            if (ps.Kind == TargetKind_)
+                            if (ps.Kind == TargetKind_ || (ps.Kind == PaperKind.Custom && ps.Width == 1169 && ps.Height == 1654))
                             {
                                 this.Printer.PrinterSettings.DefaultPageSettings.PaperSize = ps;
                                 break;
