@@ -243,7 +243,7 @@ namespace JalvaTia.Shotoku27
                 // document before any range is set on it. Its page settings are the printer's, as
                 // .NET's setter makes them and Mono's does not.
                 this.Document.PrinterSettings = this.Printer.PrinterSettings;
-                this.Document.DefaultPageSettings = this.Printer.PrinterSettings.DefaultPageSettings;
+                this.Document.DefaultPageSettings = this.Document.PrinterSettings.DefaultPageSettings;
                 this.Document.PrintableRect = this.Printer.PrintableRect;
                 if (radioButtonPage.Checked)
                 {
