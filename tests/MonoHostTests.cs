@@ -1,0 +1,85 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using JalvaTia.FendevioLog;
+using JalvaTia.Lambda;
+using JalvaTia.Lambda.Print;
+using JalvaTia.Shotoku27;
+using Xunit;
+
+namespace JalvaTia.Tests
+{
+    /// <summary>Issue 17: backup folders, the preview's current page and A3 printing under Mono.</summary>
+    public class MonoHostTests
+    {
+        [Fact]
+        public void AnOrdinaryFolderCanBeABackupFolder()
+        {
+            Assert.True(ConfigSerializeClass.CheckFavoriteDirectory(Path.Combine(Path.GetTempPath(), "bk1")));
+        }
+
+        /// <summary>The return's print job (KOA011) as PrintShotoku.Preview joins it.</summary>
+        static PrintClass Job()
+        {
+            DataManager D = new DataManager();
+            D.Edition = 2015; D.Version = "1.0"; D.Ban = "27";
+            System.Reflection.Assembly a = typeof(FormMain).Assembly;
+            MainMenuDataSet menu = new MainMenuDataSet();
+            using (Stream s = a.GetManifestResourceStream("JalvaTia.Shotoku27.MenuData.xml")) menu.ReadXml(s);
+            using (Stream s = a.GetManifestResourceStream("JalvaTia.Shotoku27.Shotoku2015.xsd")) D.T.ReadXmlSchema(s);
+            D.T.Tables.Add(menu.Tables["MainMenu"].Copy());
+            FendevioLogControl.IsFendevioLogControl = new FendevioLogControl(false, (int)D.Product, D.Ban);
+            CalcCommon.CalculateKIHONStart(D);
+            PrintClass p = (PrintClass)a.GetType("JalvaTia.Shotoku27.PrintShotoku")
+                .GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { "KOA011", D });
+            p.TargetFlags = 1;
+            return p;
+        }
+
+        /// <summary>A printer that keeps the pages' settings instead of sending them anywhere.</summary>
+        class PaperController : PrintController
+        {
+            public readonly List<PageSettings> Pages = new List<PageSettings>();
+            readonly Bitmap sheet = new Bitmap(10, 10);
+            public override Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e) { Pages.Add(e.PageSettings); return Graphics.FromImage(sheet); }
+        }
+
+        [Fact]
+        public void PrintingThePreviewsCurrentPagePrintsThatPageAlone()
+        {
+            PrintClass job = Job();
+            using (HandDocument doc = new HandDocument())
+            using (PrintKobetsuDialog dialog = new PrintKobetsuDialog())
+            {
+                doc.PrintMode = PrintMode.A4_MODE;
+                doc.DrawClassList.AddRange(job.DrawClasses);
+                dialog.Document = doc;
+                PaperController paper = new PaperController();
+                dialog.Document.PrintController = paper;   // the dialog prints a document of its own
+                dialog.CurrentPageNo = 2;   // 現在のページ, the dialog's default choice
+                ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)typeof(PrintKobetsuDialog).GetField("checkBoxTeishutsu", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog)).Checked = true;   // 提出用
+                ((System.Windows.Forms.RadioButton)typeof(PrintKobetsuDialog).GetField("radioButtonPage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog)).Checked = true;
+                Assert.True(doc.MaxPageNo >= 2);
+                typeof(PrintKobetsuDialog).GetMethod("OnPrintOut", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(dialog, null);
+                Assert.Single(paper.Pages);
+            }
+        }
+
+        [Fact]
+        public void TheA3JobPrintsOnThePrintersA3Sheet()
+        {
+            PrintDocument doc = (PrintDocument)System.Activator.CreateInstance(typeof(FormMain).Assembly.GetType("JalvaTia.Shotoku27.A3Document"));
+            System.Collections.ArrayList pages = Job().DrawClasses;
+            System.Collections.ArrayList list = (System.Collections.ArrayList)doc.GetType().GetProperty("DrawClassList").GetValue(doc);
+            list.Add(pages[0]); list.Add(pages[1]);
+            PrinterSettings printer = new PrinterSettings();
+            printer.DefaultPageSettings.PaperSize = new PaperSize("A3", 1169, 1654);   // as PrintOCRDialog sets it for A3印刷
+            doc.PrinterSettings = printer;
+            PaperController paper = new PaperController();
+            doc.PrintController = paper;
+            doc.Print();
+            Assert.Equal(1654, paper.Pages[0].PaperSize.Height);
+        }
+    }
+}
