@@ -40,7 +40,15 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         {
             container?.Add(this);
             strip.Controls.Add(tabs); strip.Controls.Add(close);
-            tabs.SelectedIndexChanged += (s, e) => { if (!syncing && tabs.SelectedTab?.Tag is Form f) f.Activate(); };
+            // Mono's TabControl takes the focus on a tab change; the active child has it back before the clicked one is
+            // activated, as Mono deactivates a child only while it holds the main window's focus, and raises a child's
+            // Activated again only after its Deactivate.
+            tabs.SelectedIndexChanged += (s, e) =>
+            {
+                if (syncing || !(tabs.SelectedTab?.Tag is Form f)) return;
+                if (parent.ActiveMdiChild != null) parent.ActiveControl = parent.ActiveMdiChild;
+                f.Activate();
+            };
             close.Click += (s, e) => parent?.ActiveMdiChild?.Close();
         }
 

@@ -1,0 +1,54 @@
+using System;
+using System.Drawing;
+using System.Reflection;
+using System.Linq;
+using System.Windows.Forms;
+using JalvaTia.Lambda;
+using JalvaTia.Shotoku27;
+using Xunit;
+
+namespace JalvaTia.Tests
+{
+    /// <summary>Screens of the main window switched by their window tabs.</summary>
+    public class ScreenTabTests
+    {
+        static TabControl Tabs(Control c) =>
+            c as TabControl ?? c.Controls.Cast<Control>().Select(Tabs).FirstOrDefault(t => t != null);
+
+        static void Drop(Form form, string evt, Type owner, string handler) =>
+            typeof(Form).GetEvent(evt).RemoveEventHandler(form, Delegate.CreateDelegate(typeof(EventHandler), form,
+                owner.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)));
+
+        [Fact]
+        public void ScreenTabbedBackToGivesTheToolsItsState()
+        {
+            // The 行/列 tools follow the screen that is activated; going back to a screen by its tab
+            // left them in the other screen's state until the cursor moved.
+            using (var form = new FormMain { Size = new Size(1000, 800) })
+            {
+                // shown without its start page and dialogs
+                Drop(form, "Load", typeof(FormMainBase), "MainForm_Load"); Drop(form, "Shown", typeof(FormMainBase), "FormMainBase_Shown");
+                Drop(form, "Load", typeof(FormMain), "FormMain_Load"); Drop(form, "Shown", typeof(FormMain), "FormMain_Shown");
+                form.Show();
+                var first = new FormMDIBase { MdiParent = form, Text = "first" };
+                var second = new FormMDIBase { MdiParent = form, Text = "second" };
+                int states = 0;
+                foreach (var screen in new[] { first, second })   // as FormMain hooks each screen it opens
+                {
+                    screen.ChangeOverWriteState += delegate { }; screen.ChangeSelectComboBox += delegate { };
+                    screen.ChangeCellEditState += delegate { }; screen.ChangePageState += delegate { };
+                    screen.ChangeRowEditState += delegate { if (screen == first) states++; };
+                }
+                first.Show(); Application.DoEvents();
+                second.Show(); Application.DoEvents();
+                TabControl tabs = Tabs(form);
+                tabs.SelectedIndex = 0; Application.DoEvents();   // first
+                tabs.SelectedIndex = 1; Application.DoEvents();   // second
+                states = 0;
+                tabs.SelectedIndex = 0; Application.DoEvents();   // back to first
+                Assert.Same(first, form.ActiveMdiChild);
+                Assert.Equal(1, states);
+            }
+        }
+    }
+}
