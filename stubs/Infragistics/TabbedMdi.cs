@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinTabs;
 
@@ -109,7 +110,15 @@ namespace Infragistics.Win.UltraWinTabbedMdi
                 f.WindowState = FormWindowState.Maximized;
             }
             Sync();
+            // Mono raises a child's Activated before this event (or not at all for a first child its Show made active),
+            // and the layout here and the bars' rebuild resize the child afterwards, whose OnResize takes the keyboard
+            // from the cell editor; the suite activates a child once it is laid out, so Activated runs again after that.
+            if (f == null || reactivating || !parent.IsHandleCreated) return;
+            reactivating = true;
+            parent.BeginInvoke((Action)(() => { reactivating = false; if (parent?.ActiveMdiChild == f) onActivated.Invoke(f, new object[] { EventArgs.Empty }); }));
         }
+        bool reactivating;
+        static readonly MethodInfo onActivated = typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance);
 
         void Sync()
         {
