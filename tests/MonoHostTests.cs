@@ -80,6 +80,7 @@ namespace JalvaTia.Tests
             doc.PrintController = paper;
             doc.Print();
             Assert.Equal(1654, paper.Pages[0].PaperSize.Height);
+            Assert.True(paper.Pages[0].Landscape);   // 1頁 and 2頁 side by side
         }
     }
 }

@@ -47,8 +47,10 @@ namespace JalvaTia.Shotoku27
 		protected override void OnBeginPrint(PrintEventArgs e)
 		{
 			base.OnBeginPrint(e);
-			// The sheet is the printer's page (A3), as .NET's PrinterSettings setter makes it and Mono's does not.
-			this.DefaultPageSettings = this.PrinterSettings.DefaultPageSettings;
+			// The sheet is the printer's page (A3), as .NET's PrinterSettings setter makes it and Mono's does not,
+			// turned landscape so that the two A4 halves stand side by side.
+			this.DefaultPageSettings = (PageSettings)this.PrinterSettings.DefaultPageSettings.Clone();
+			this.DefaultPageSettings.Landscape = true;
 			this.IsAbort = false;
 			// A new dialog is created for each print run, because the one from the last run was
 			// closed in OnEndPrint.
@@ -95,7 +97,7 @@ namespace JalvaTia.Shotoku27
 			if (!this.PrintingDlg.IsCancel)
 			{
 				//決算書のDrawClass
-				((DrawClass)this.DrawClassList[1]).Margin = new PointF(0f, 210.820f);
+				((DrawClass)this.DrawClassList[1]).Margin = new PointF(210.820f, 0f);
 				((DrawClass)this.DrawClassList[1]).Draw(e.Graphics, 8);		//決算書を描画
 				Application.DoEvents();
 			}
