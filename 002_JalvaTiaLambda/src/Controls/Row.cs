@@ -1153,6 +1153,7 @@ namespace JalvaTia.Lambda.Controls
 		}
 		protected override void OnSizeChanged(EventArgs e)
 		{
+			base.OnSizeChanged(e);   // Mono drops its double-buffer bitmap here for one of the new size
 		}
 
 		protected override void OnPaint(PaintEventArgs pe)

@@ -581,6 +581,7 @@ namespace JalvaTia.Lambda.Controls
 		protected override void OnSizeChanged(EventArgs e)
 		{
 			//Rowの分のサイズ調整処理を行わない
+			base.OnSizeChanged(e);
 		}
 
 		/// <summary>
