@@ -172,10 +172,11 @@ namespace JalvaTia.Lambda.Controls
     {
         縦明細 = 0,
         横明細 = 1,
-        // Names the forms give their detail grids: the horizontal ones scroll sideways; every other
-        // kind is laid out in vertical rows.
-        HScroll = 横明細,
-        CrossTable = 横明細,
+        // Names the forms give their detail grids, mapped as the forms' sizes lay them out: a header as
+        // wide as the list (rows run down) is 縦明細; a header as high as the list (KOB550's Stock,
+        // records run across) is 横明細.
+        HScroll = 縦明細,
+        CrossTable = 縦明細,
         Vertical = 縦明細,
         Normal = 縦明細,
         Nomal = 縦明細,
@@ -189,7 +190,7 @@ namespace JalvaTia.Lambda.Controls
         Define = 縦明細,
         ORIGINAL_GRID = 縦明細,
         Cell = 縦明細,
-        Stock = 縦明細,
+        Stock = 横明細,
         SP_RowList = 縦明細,
         RowSequence2 = 縦明細,
         KOA2131 = 縦明細,
