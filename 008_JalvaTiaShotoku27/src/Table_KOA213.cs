@@ -358,7 +358,7 @@ namespace JalvaTia.Shotoku27
             this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells43"))));
             this.rowList1.FooterFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.FooterFixedCells44"))));
             this.rowList1.FooterHeight = 121;
-            this.rowList1.FooterWidth = 145;
+            this.rowList1.FooterWidth = 924;
             this.rowList1.GridType = JalvaTia.Lambda.Controls.MeisaiType.CrossTable;
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells"))));
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells1"))));
@@ -382,7 +382,7 @@ namespace JalvaTia.Shotoku27
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells19"))));
             this.rowList1.HeaderFixedCells.Add(((JalvaTia.Lambda.Controls.FixedCell)(resources.GetObject("rowList1.HeaderFixedCells20"))));
             this.rowList1.HeaderHeight = 41;
-            this.rowList1.HeaderWidth = 81;
+            this.rowList1.HeaderWidth = 924;
             this.rowList1.Location = new System.Drawing.Point(1, 23);
             this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells"))));
             this.rowList1.MeisaiCells.Add(((JalvaTia.Lambda.Controls.Cell)(resources.GetObject("rowList1.MeisaiCells1"))));
