@@ -499,47 +499,58 @@ namespace JalvaTia.Lambda
         /// <summary>
         /// 明細行の編集: copy keeps the row's values for a later paste, insert adds an empty row
         /// before it, delete removes it, and the moves swap it with the row above or below. Rows
-        /// are ordered by VIEWIDX, which is renumbered from 1 afterwards.
+        /// are ordered by VIEWIDX, which is renumbered from 1 afterwards. The edit raises one
+        /// DataChange (one calculation) when done, not one for each column and row it changes.
         /// </summary>
         public void DBRowEdit(DataRow row_, DBEditType editType_)
         {
             DataTable table = row_.Table;
             List<DataRow> rows = new List<DataRow>(table.Select("", "VIEWIDX"));
             int index = rows.IndexOf(row_);
-            switch (editType_)
+            bool invokeEvent = InvokeEvent;
+            InvokeEvent = false;
+            try
             {
-                case DBEditType.コピー:
-                    copyRowValues = row_.ItemArray;
-                    return;
-                case DBEditType.貼付け:
-                    if (copyRowValues == null || copyRowValues.Length != table.Columns.Count)
+                switch (editType_)
+                {
+                    case DBEditType.コピー:
+                        copyRowValues = row_.ItemArray;
                         return;
-                    object viewIdx = row_["VIEWIDX"];
-                    row_.ItemArray = copyRowValues;
-                    row_["VIEWIDX"] = viewIdx;
-                    return;
-                case DBEditType.挿入:
-                    DataRow newRow = table.NewRow();
-                    table.Rows.Add(newRow);
-                    rows.Insert(index, newRow);
-                    break;
-                case DBEditType.削除:
-                    rows.Remove(row_);
-                    row_.Delete();
-                    break;
-                case DBEditType.上へ移動:
-                    if (index <= 0)
-                        return;
-                    rows.Reverse(index - 1, 2);
-                    break;
-                case DBEditType.下へ移動:
-                    if (index < 0 || index >= rows.Count - 1)
-                        return;
-                    rows.Reverse(index, 2);
-                    break;
+                    case DBEditType.貼付け:
+                        if (copyRowValues == null || copyRowValues.Length != table.Columns.Count)
+                            return;
+                        object viewIdx = row_["VIEWIDX"];
+                        row_.ItemArray = copyRowValues;
+                        row_["VIEWIDX"] = viewIdx;
+                        break;
+                    case DBEditType.挿入:
+                        DataRow newRow = table.NewRow();
+                        table.Rows.Add(newRow);
+                        rows.Insert(index, newRow);
+                        break;
+                    case DBEditType.削除:
+                        rows.Remove(row_);
+                        row_.Delete();
+                        break;
+                    case DBEditType.上へ移動:
+                        if (index <= 0)
+                            return;
+                        rows.Reverse(index - 1, 2);
+                        break;
+                    case DBEditType.下へ移動:
+                        if (index < 0 || index >= rows.Count - 1)
+                            return;
+                        rows.Reverse(index, 2);
+                        break;
+                }
+                for (int i = 0; i < rows.Count; i++)
+                    rows[i]["VIEWIDX"] = i + 1;
             }
-            for (int i = 0; i < rows.Count; i++)
-                rows[i]["VIEWIDX"] = i + 1;
+            finally
+            {
+                InvokeEvent = invokeEvent;
+            }
+            RaiseDataChange(table, new DataRowChangeEventArgs(row_, DataRowAction.Change));
         }
 
         private object[] copyRowValues;
