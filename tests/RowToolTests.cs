@@ -22,6 +22,7 @@ namespace JalvaTia.Tests
             D.DataChange += (s, e) => changes++;
 
             D.DBRowEdit(rows[1], DBEditType.削除);   // 行の削除 on row 2
+            D.CreateInitDBRows("KOA2221", 16);   // the redraw fills the list up again with a blank row
             Assert.Equal(1, changes);
             Assert.Equal(444m, D["KOA222_T_1_1_2"].C);
             Assert.Equal(333m, D.T.Tables["KOA2221"].Select("", "VIEWIDX")[1]["C5"]);

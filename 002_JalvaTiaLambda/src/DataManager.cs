@@ -417,19 +417,29 @@ namespace JalvaTia.Lambda
 
         /// <summary>
         /// Makes sure the table has at least rowCount_ rows, numbered by VIEWIDX from 1, so a
-        /// grid of that many design rows can bind to them.
+        /// grid of that many design rows can bind to them. Blank rows change no value, so adding
+        /// them raises no DataChange (no calculation).
         /// </summary>
         public void CreateInitDBRows(string tableName_, int rowCount_)
         {
             DataTable table = dataSet.Tables[tableName_];
             if (table == null)
                 return;
-            for (int i = table.Rows.Count; i < rowCount_; i++)
+            bool invokeEvent = InvokeEvent;
+            InvokeEvent = false;
+            try
             {
-                DataRow row = table.NewRow();
-                if (table.Columns.Contains("VIEWIDX"))
-                    row["VIEWIDX"] = i + 1;
-                table.Rows.Add(row);
+                for (int i = table.Rows.Count; i < rowCount_; i++)
+                {
+                    DataRow row = table.NewRow();
+                    if (table.Columns.Contains("VIEWIDX"))
+                        row["VIEWIDX"] = i + 1;
+                    table.Rows.Add(row);
+                }
+            }
+            finally
+            {
+                InvokeEvent = invokeEvent;
             }
         }
 
