@@ -191,6 +191,14 @@ namespace JalvaTia.Lambda
         /// <summary> 列を作り直し、列設定と一覧を読み込む（画面の表示前に呼ぶ） </summary>
         public void InitializeProc()
         {
+            // 設計時コードで作られる一覧では製品の種類がまだ決まっていないので、製品ごとの見出しと書式は製品が決まった後のここで取る
+            ColumnSetting name = dataListColumnSettings1.Items["HojinName"];
+            HojinNo.Caption = LambdaMainProperty.NumberCaption;
+            name.Caption = LambdaMainProperty.NameCaption;
+            name.Format = "<" + LambdaMainProperty.NameField + ">";
+            dataListColumnSettings1.Items["NameKana"].Format = "<" + LambdaMainProperty.NameKanaField + ">";
+            JigyoNendo.Caption = LambdaMainProperty.JigyoNendoCaption;
+            JigyoNendo.Format = JigyoNendoFormat();
             dataListColumnSettings1.Initialize();
             LoadColumnSetting();
             ApplyPanels();
