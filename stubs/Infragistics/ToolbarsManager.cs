@@ -276,6 +276,16 @@ namespace Infragistics.Win.UltraWinToolbars
                     holder.Controls.Add(root.Control);
                     di.DropDown = new ToolStripDropDown { Padding = Padding.Empty };
                     di.DropDownItems.Add(new ToolStripControlHost(holder) { AutoSize = false, Size = holder.Size, Margin = Padding.Empty });
+                    // it closes, with the menus it hangs from, when a screen of the form takes the focus (as one a pick in it opened)
+                    Form form = container?.FindForm();
+                    EventHandler closeMenus = (s, e) =>
+                    {
+                        ToolStripItem topItem = di;
+                        while ((topItem.Owner as ToolStripDropDown)?.OwnerItem != null) topItem = ((ToolStripDropDown)topItem.Owner).OwnerItem;
+                        ((ToolStripDropDownItem)topItem).HideDropDown();
+                    };
+                    di.DropDown.Opened += (s, e) => { if (form != null) form.MdiChildActivate += closeMenus; };
+                    di.DropDown.Closed += (s, e) => { if (form != null) form.MdiChildActivate -= closeMenus; };
                 }
                 di.DropDown.Opening += (s, e) =>
                 {
