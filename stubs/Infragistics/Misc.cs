@@ -117,6 +117,15 @@ namespace Infragistics.Win.Misc
         public GroupBoxHeaderPosition HeaderPosition { get; set; }
         public bool UseAppStyling { get; set; }
         public GroupBoxViewStyle ViewStyle { get; set; }
+        /// <summary>Without header text there is no caption strip: the content starts at the top.</summary>
+        public override Rectangle DisplayRectangle
+        {
+            get
+            {
+                Rectangle r = base.DisplayRectangle;
+                return string.IsNullOrEmpty(Text) ? Rectangle.FromLTRB(r.Left, Padding.Top, r.Right, r.Bottom) : r;
+            }
+        }
         public void BeginInit() { }
         public void EndInit() { }
     }
