@@ -187,13 +187,19 @@ namespace Infragistics.Win.UltraWinToolbars
             Manager?.StructureChanged();
         }
         internal ToolBase Insert(int index, ToolBase t) { t.Owner = this; List.Insert(Math.Max(0, Math.Min(index, List.Count)), t); Manager?.StructureChanged(); return t; }
-        /// <summary>Removes the tool, or the tool of its key.</summary>
+        /// <summary>Removes the tool, or the tool of its key; from the manager's Tools, also its instances on the toolbars and in the menus.</summary>
         public void Remove(ToolBase tool)
         {
             int i = List.IndexOf(tool);
             if (i < 0 && tool != null) i = IndexOf(tool.Key);
             if (i < 0) return;
+            string key = List[i].Key;
             List.RemoveAt(i);
+            if (this is RootToolsCollection && Manager != null)
+            {
+                foreach (UltraToolbar bar in Manager.Toolbars) bar.Tools.List.RemoveAll(t => t.Key == key);
+                foreach (ToolBase t in List) if (t is PopupMenuTool p) p.Tools.List.RemoveAll(x => x.Key == key);
+            }
             Manager?.StructureChanged();
         }
         public IEnumerator<ToolBase> GetEnumerator() { return List.GetEnumerator(); }
