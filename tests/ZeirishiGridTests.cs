@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
@@ -99,6 +101,31 @@ namespace JalvaTia.Tests
             Assert.True(Find<UltraButton>(f, "buttonEdit").Enabled);
             Assert.True(Find<UltraButton>(f, "buttonUP").Enabled);
             Assert.False(Find<UltraButton>(f, "buttonDown").Enabled);
+        }
+
+        /// <summary>The left button pressed and let go on a cell of a view, as the system sends them.</summary>
+        internal static void Click(DataGridView view, int col, int row)
+        {
+            Rectangle r = view.GetCellDisplayRectangle(col, row, false);
+            IntPtr at = (IntPtr)((r.Y + r.Height / 2) << 16 | (r.X + r.Width / 2));
+            foreach (int msg in new[] { 0x201, 0x202 })   // WM_LBUTTONDOWN, WM_LBUTTONUP
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(view, new object[] { Message.Create(view.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), at) });
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void ARowClickedAfterTheNewEntryDialogShowsItsAccountant()
+        {
+            FormZeirishiMaster f = Shown(new FormZeirishiMaster(null, true));
+            f.MessageMan = new MessageManager();
+            var closer = new Timer { Interval = 300 };
+            closer.Tick += (s, e) => { closer.Stop(); Application.OpenForms.OfType<FormZeirishiEdit>().Single().Close(); };
+            closer.Start();
+            Find<UltraButton>(f, "buttonNew").PerformClick();   // 新規登録, then キャンセル
+            DataGridView view = Find<UltraGrid>(f, "ultraGridZeirishi").Controls.OfType<DataGridView>().Single();
+            Click(view, view.Columns["Name"].Index, 1);   // the second row
+            Assert.Equal("Suzuki Hanako", Find<UltraLabel>(f, "labelName").Text);
         }
     }
 }

@@ -570,16 +570,17 @@ namespace Infragistics.Win.UltraWinGrid
         #region view events
         void Guarded(Action a) { eventDepth++; try { a(); } finally { eventDepth--; } }
         bool Quiet { get { return syncing || settingView; } }
+        bool ByUser { get { return view.ContainsFocus || view.Capture; } }
 
         void HookView()
         {
-            // Only the user (who has the focus in the view) moves and selects; the view's own moves (while it binds or
-            // is created) are put back to the grid's state.
-            view.CurrentCellChanged += (s, e) => { if (!Quiet) { if (view.ContainsFocus) Guarded(ViewCurrentChanged); else Revert(); } };
+            // Only the user (who has the focus in the view, or presses the mouse on it) moves and selects; the view's own
+            // moves (while it binds or is created) are put back to the grid's state.
+            view.CurrentCellChanged += (s, e) => { if (!Quiet) { if (ByUser) Guarded(ViewCurrentChanged); else Revert(); } };
             view.SelectionChanged += (s, e) =>
             {
                 if (Quiet) return;
-                if (!view.ContainsFocus) { Revert(); return; }
+                if (!ByUser) { Revert(); return; }
                 foreach (DataGridViewRow vr in view.Rows) ((UltraGridRow)vr.Tag).selected = vr.Selected;
                 AfterSelectChange?.Invoke(this, new AfterSelectChangeEventArgs());
             };

@@ -85,6 +85,7 @@ namespace JalvaTia.Lambda.Print
         /// <param name="e"></param>
         protected override void OnMouseClick(MouseEventArgs e)
         {
+            base.OnMouseClick(e);   // under Mono the click on a check box ticks it here (its content click)
             // The walk starts at the current cell and goes right, then down. After the last cell
             // it wraps to row 0, column 0. An enabled current cell is kept as is.
             int intCol = this.CurrentCell.ColumnIndex;
