@@ -1,12 +1,30 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinDataSource;
+using JalvaTia.FendevioLog;
+using JalvaTia.Lambda;
+using JalvaTia.Lambda.MyNumberInput;
 using JalvaTia.Lambda.Print;
+using JalvaTia.Shotoku27;
+using JalvaTia.VelsaLia;
 using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Clicks and keys in the program's grids (issue 25).</summary>
-    public class GridInputTests
+    /// <summary>Clicks and keys in the program's grids, and the rows they show (issue 25).</summary>
+    public class GridInputTests : IDisposable
     {
+        private readonly string logs = Path.Combine(Path.GetTempPath(), "gridinput" + Guid.NewGuid().ToString("N"));
+
+        public GridInputTests() { Directory.CreateDirectory(logs); }
+
+        public void Dispose() { Directory.Delete(logs, true); }
+
         [Fact]
         public void AClickOnACopysBoxInThePrintListTicksIt()
         {
@@ -22,6 +40,39 @@ namespace JalvaTia.Tests
                 f.Controls.Add(grid); f.Show(); Application.DoEvents();
                 ZeirishiGridTests.Click(grid, 1, 1);
                 Assert.Equal(true, grid[1, 1].EditedFormattedValue);   // the box shows the tick
+            }
+        }
+
+        /// <summary>マイナンバーの入力 (as FormMain opens it) for a return of 本人 and two family members.</summary>
+        private FormMynumberShotoku MyNumberInput()
+        {
+            DataManager D = DataManagerTests.Build();
+            D["X_NOZEISHANM"].SS = "TARO"; D["KKIHON_T_2_1_2"].SS = "HANAKO"; D["KKIHON_T_2_1_3"].SS = "ICHIRO";
+            FendevioLogControl.IsFendevioLogControl = new FendevioLogControl(false, (int)D.Product, D.Ban) { IsMyNumberFolderPath = logs };
+            var f = new FormMynumberShotoku(D, new MessageManager(), new List<string>()) { MessageMan = new MessageManager() };
+            f.Show(); Application.DoEvents();
+            return f;
+        }
+
+        [Fact]
+        public void NumbersTypedByClickAndReturnLandInTheirOwnRows()
+        {
+            using (FormMynumberShotoku f = MyNumberInput())
+            {
+                var grid = (MynumberGrid)f.Controls.Find("mynumberGrid1", true).Single();
+                DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+                string[] numbers = { "111111111118", "222222222225", "333333333332" };
+                for (int i = 0; i < 3; i++)
+                {
+                    ZeirishiGridTests.Click(view, view.Columns["Number"].Index, i);
+                    view.EditingControl.Text = numbers[i];
+                    Message enter = Message.Create(view.EditingControl.Handle, 0x100, (IntPtr)Keys.Return, IntPtr.Zero);   // WM_KEYDOWN
+                    view.EditingControl.PreProcessMessage(ref enter);
+                    Application.DoEvents();
+                    // the edit ends in the cell typed into, and the next row's number opens for typing
+                    Assert.True(view.IsCurrentCellInEditMode && view.CurrentCell.RowIndex == Math.Min(i + 1, 2));
+                }
+                Assert.Equal(numbers, grid.Uds.Rows.Cast<UltraDataRow>().Select(r => r["Number"].ToString()).ToArray());
             }
         }
     }

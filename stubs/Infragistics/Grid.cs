@@ -38,7 +38,7 @@ namespace Infragistics.Win.UltraWinGrid
             layout = new UltraGridLayout(this);
             Rows = new RowsCollection(this);
             Selected = new Selected(this);
-            view = new DataGridView
+            view = new View(this)
             {
                 Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AllowUserToResizeRows = false,
                 BackgroundColor = SystemColors.Window, BorderStyle = BorderStyle.FixedSingle, MultiSelect = true
@@ -724,6 +724,20 @@ namespace Infragistics.Win.UltraWinGrid
             e.Handled = true;
         }
         #endregion
+
+        /// <summary>The hosted view. A key the view takes from the cell's edit box (Return, the arrows at the text's ends, Tab,
+        /// Escape …) goes to the grid's KeyDown first, as the grid's own editor hands its keys on; the view acts on it only
+        /// when no handler took it.</summary>
+        sealed class View : DataGridView
+        {
+            readonly UltraGridBase grid;
+            public View(UltraGridBase grid) { this.grid = grid; }
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                if (IsCurrentCellInEditMode) { grid.OnKeyDown(e); if (e.Handled) return true; }
+                return base.ProcessDataGridViewKey(e);
+            }
+        }
 
         sealed class RefEq : IEqualityComparer<object>
         {
