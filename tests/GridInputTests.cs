@@ -75,5 +75,17 @@ namespace JalvaTia.Tests
                 Assert.Equal(numbers, grid.Uds.Rows.Cast<UltraDataRow>().Select(r => r["Number"].ToString()).ToArray());
             }
         }
+
+        [Fact]
+        public void TheConfirmationListTakesRowsWithoutADeleteDay()
+        {
+            using (FormMynumberShotoku f = MyNumberInput())
+            {
+                // as 確認表の印刷 (FormMyNumberBase.buttonPrint_Click) builds the list it previews
+                var list = new DataSet();
+                typeof(FormMynumberShotoku).GetMethod("MakeDataSet", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { list });
+                Assert.Equal(new[] { "TARO", "HANAKO", "ICHIRO" }, list.Tables["CFMLST"].Rows.Cast<DataRow>().Select(r => (string)r["Name"]).ToArray());
+            }
+        }
     }
 }

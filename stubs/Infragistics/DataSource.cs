@@ -91,7 +91,7 @@ namespace Infragistics.Win.UltraWinDataSource
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
     }
 
-    /// <summary>One row: a value per column key (DBNull until set).</summary>
+    /// <summary>One row: a value per column key (DBNull until set, and where set to null).</summary>
     public class UltraDataRow
     {
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
@@ -100,7 +100,7 @@ namespace Infragistics.Win.UltraWinDataSource
         public object this[string key]
         {
             get { object v; return values.TryGetValue(key, out v) ? v : DBNull.Value; }
-            set { values[key] = value; Owner?.RowChanged(this); }
+            set { values[key] = value ?? DBNull.Value; Owner?.RowChanged(this); }
         }
         public object GetCellValue(string key) { return this[key]; }
         public void SetCellValue(string key, object value) { this[key] = value; }
