@@ -38,7 +38,7 @@ namespace Infragistics.Win.UltraWinGrid
             layout = new UltraGridLayout(this);
             Rows = new RowsCollection(this);
             Selected = new Selected(this);
-            view = new DataGridView
+            view = new View(this)
             {
                 Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AllowUserToResizeRows = false,
                 BackgroundColor = SystemColors.Window, BorderStyle = BorderStyle.FixedSingle, MultiSelect = true
@@ -570,16 +570,17 @@ namespace Infragistics.Win.UltraWinGrid
         #region view events
         void Guarded(Action a) { eventDepth++; try { a(); } finally { eventDepth--; } }
         bool Quiet { get { return syncing || settingView; } }
+        bool ByUser { get { return view.ContainsFocus || view.Capture; } }
 
         void HookView()
         {
-            // Only the user (who has the focus in the view) moves and selects; the view's own moves (while it binds or
-            // is created) are put back to the grid's state.
-            view.CurrentCellChanged += (s, e) => { if (!Quiet) { if (view.ContainsFocus) Guarded(ViewCurrentChanged); else Revert(); } };
+            // Only the user (who has the focus in the view, or presses the mouse on it) moves and selects; the view's own
+            // moves (while it binds or is created) are put back to the grid's state.
+            view.CurrentCellChanged += (s, e) => { if (!Quiet) { if (ByUser) Guarded(ViewCurrentChanged); else Revert(); } };
             view.SelectionChanged += (s, e) =>
             {
                 if (Quiet) return;
-                if (!view.ContainsFocus) { Revert(); return; }
+                if (!ByUser) { Revert(); return; }
                 foreach (DataGridViewRow vr in view.Rows) ((UltraGridRow)vr.Tag).selected = vr.Selected;
                 AfterSelectChange?.Invoke(this, new AfterSelectChangeEventArgs());
             };
@@ -723,6 +724,20 @@ namespace Infragistics.Win.UltraWinGrid
             e.Handled = true;
         }
         #endregion
+
+        /// <summary>The hosted view. A key the view takes from the cell's edit box (Return, the arrows at the text's ends, Tab,
+        /// Escape …) goes to the grid's KeyDown first, as the grid's own editor hands its keys on; the view acts on it only
+        /// when no handler took it.</summary>
+        sealed class View : DataGridView
+        {
+            readonly UltraGridBase grid;
+            public View(UltraGridBase grid) { this.grid = grid; }
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                if (IsCurrentCellInEditMode) { grid.OnKeyDown(e); if (e.Handled) return true; }
+                return base.ProcessDataGridViewKey(e);
+            }
+        }
 
         sealed class RefEq : IEqualityComparer<object>
         {
