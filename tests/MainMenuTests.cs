@@ -14,24 +14,9 @@ namespace JalvaTia.Tests
     /// <summary>The main window's menus (ファイル, 最近開いたデータ) and the e-filing error pane as FormMain sets them up.</summary>
     public class MainMenuTests
     {
-        static object Field(object o, string name)
-        {
-            for (var t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return f.GetValue(o);
-            }
-            return null;
-        }
+        static object Field(object o, string name) => MainWindowTests.Field(o, name);
 
-        static void Call(object o, string name)
-        {
-            for (var t = o.GetType(); t != null; t = t.BaseType)
-            {
-                MethodInfo m = t.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (m != null) { m.Invoke(o, null); return; }
-            }
-        }
+        static void Call(object o, string name) => MainWindowTests.Call(o, name);
 
         static void Drop(Form form, string evt, System.Type owner, string handler) =>
             typeof(Form).GetEvent(evt).RemoveEventHandler(form, System.Delegate.CreateDelegate(typeof(System.EventHandler), form,

@@ -13,7 +13,7 @@ namespace JalvaTia.Tests
     /// <summary>The main window's panes, menus and screens as FormMain sets them up (not shown: no start page, no dialogs).</summary>
     public class MainWindowTests
     {
-        static object Field(object o, string name)
+        internal static object Field(object o, string name)
         {
             for (var t = o.GetType(); t != null; t = t.BaseType)
             {
@@ -23,7 +23,7 @@ namespace JalvaTia.Tests
             return null;
         }
 
-        static void Call(object o, string name, params object[] args)
+        internal static void Call(object o, string name, params object[] args)
         {
             for (var t = o.GetType(); t != null; t = t.BaseType)
             {
