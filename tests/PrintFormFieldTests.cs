@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using System.Drawing.Printing;
+using JalvaTia.FendevioLog;
+using JalvaTia.Lambda;
+using JalvaTia.Lambda.Print;
+using JalvaTia.Shotoku27;
+using Xunit;
+
+namespace JalvaTia.Tests
+{
+    /// <summary>Print forms (issue 26): the fields the screens take print, and 第一表 prints the return's 申告区分.</summary>
+    public class PrintFormFieldTests
+    {
+        /// <summary>The texts the print class of the screen's print key draws, as PrintShotoku.Preview joins them.</summary>
+        private static List<string> Drawn(DataManager D, string id_)
+        {
+            FendevioLogControl.IsFendevioLogControl = new FendevioLogControl(false, (int)D.Product, D.Ban);
+            CalcCommon.CalculateKIHONStart(D);
+            PrintClass printClass = (PrintClass)typeof(FormMain).Assembly.GetType("JalvaTia.Shotoku27.PrintShotoku")
+                .GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { id_, D });
+            printClass.TargetFlags = 1;
+            List<string> drawn = new List<string>();
+            using (HandDocument doc = new HandDocument())
+            {
+                doc.PrintMode = PrintMode.A4_MODE;
+                doc.DrawClassList.AddRange(printClass.DrawClasses);
+                foreach (DrawClass dc in printClass.DrawClasses)
+                    dc.onProcessData += (ref OutRecClass r) => { if (r.IsPrint) drawn.AddRange(r.Text); };
+                doc.PrintController = new PreviewPrintController();
+                doc.Print();
+            }
+            return drawn;
+        }
+
+        [Fact]
+        public void TheFirstSheetOfAnAmendedReturnSaysAmended()
+        {
+            DataManager D = DataManagerTests.Build();
+            D["KKIHON_T_1_21_1"].S = "修正";   // as 修正申告データ作成 sets it
+            D["X_KKIHON_T_1_22_1"].C = 1;       // 申告書Ｂ
+            List<string> drawn = Drawn(D, "KOP011");
+            Assert.Contains("修正", drawn);
+            Assert.DoesNotContain("第一表確定申告書Ｂ", drawn);
+        }
+    }
+}
