@@ -7,20 +7,23 @@ using JalvaTia.Lambda.Print;
 namespace JalvaTia.Shotoku27
 {
     /// <summary>
-    /// A form with detail rows: the detail tables of the form (ID + 1, ID + 2, ...) in display order
-    /// feed its row fields (ID_D_n_Cm), and each loop of the form (#LS, tagged with its table) holds
-    /// a page's rows, so the form prints as many pages as its fullest table needs.
+    /// A form with detail rows: each loop of the form (#LS, tagged with its detail table, FORM + n)
+    /// holds a page's rows of that table in display order, which feed its row fields (FORM_D_n_Cm),
+    /// so the form prints as many pages as its fullest table needs.
     /// </summary>
     class DrawMeisai : DrawClass
     {
         public DrawMeisai(string id_, string printdll_, DataManager dm_)
             : base(id_, printdll_, dm_)
         {
-            string tag = id_.Substring(0, 6);
             List<DataRow[]> rows = new List<DataRow[]>();
-            for (int n = 1; dm_.T.Tables.Contains(tag + n); n++)
+            foreach (string item in this.DrawItems)
             {
-                rows.Add(dm_.T.Tables[tag + n].Select(string.Empty, "VIEWIDX"));
+                if (!item.StartsWith("#LS,")) continue;
+                string table = new OutRecClass(item).FieldName.タグ名;
+                int n = table[table.Length - 1] - '0';
+                while (rows.Count < n) rows.Add(new DataRow[0]);
+                if (dm_.T.Tables.Contains(table)) rows[n - 1] = dm_.T.Tables[table].Select(string.Empty, "VIEWIDX");
             }
             this.DataRows = rows.ToArray();
             this.MaxPageNo = PageCount(this, table_ => dm_.T.Tables.Contains(table_) ? PrintUtility.RecordCount(dm_.T.Tables[table_], string.Empty) : 0);
