@@ -33,6 +33,14 @@ namespace JalvaTia.Tests
         }
 
         [Fact]
+        public void TheRealEstateStatementPrintsTheRentTypedOnItsFirstPage()
+        {
+            DataManager D = DataManagerTests.Build();
+            D["KOA131_T_4_1_1"].C = 2400000m;   // 収支内訳書（不動産所得用）1頁
+            Assert.Contains("2,400,000", Drawn(D, "KOA131"));
+        }
+
+        [Fact]
         public void TheFirstSheetOfAnAmendedReturnSaysAmended()
         {
             DataManager D = DataManagerTests.Build();
