@@ -7,16 +7,22 @@ using JalvaTia.Lambda.Print;
 namespace JalvaTia.Shotoku27
 {
     /// <summary>
-    /// A form with detail rows: each loop of the form (#LS, tagged with its detail table, FORM + n)
-    /// holds a page's rows of that table in display order, which feed its row fields (FORM_D_n_Cm),
-    /// so the form prints as many pages as its fullest table needs.
+    /// A form with detail rows: the detail tables of the form (ID + 1, ID + 2, ...) in display order
+    /// feed its row fields (ID_D_n_Cm), and each loop of the form (#LS, tagged with its table) holds
+    /// a page's rows, so the form prints as many pages as its fullest table needs. A loop's table n
+    /// past a gap in the numbers, or of another form (FORM + n), feeds the row fields FORM_D_n_Cm.
     /// </summary>
     class DrawMeisai : DrawClass
     {
         public DrawMeisai(string id_, string printdll_, DataManager dm_)
             : base(id_, printdll_, dm_)
         {
+            string tag = id_.Substring(0, 6);
             List<DataRow[]> rows = new List<DataRow[]>();
+            for (int n = 1; dm_.T.Tables.Contains(tag + n); n++)
+            {
+                rows.Add(dm_.T.Tables[tag + n].Select(string.Empty, "VIEWIDX"));
+            }
             foreach (string item in this.DrawItems)
             {
                 if (!item.StartsWith("#LS,")) continue;
