@@ -11,8 +11,8 @@ namespace JalvaTia.Tests
     /// <summary>Print forms (issue 26): the fields the screens take print, and 第一表 prints the return's 申告区分.</summary>
     public class PrintFormFieldTests
     {
-        /// <summary>The texts the print class of the screen's print key draws, as PrintShotoku.Preview joins them.</summary>
-        private static List<string> Drawn(DataManager D, string id_)
+        /// <summary>The texts the print class of the screen's print key draws (on the sheet named, if one is), as PrintShotoku.Preview joins them.</summary>
+        private static List<string> Drawn(DataManager D, string id_, string sheet = null)
         {
             FendevioLogControl.IsFendevioLogControl = new FendevioLogControl(false, (int)D.Product, D.Ban);
             CalcCommon.CalculateKIHONStart(D);
@@ -25,7 +25,7 @@ namespace JalvaTia.Tests
                 doc.PrintMode = PrintMode.A4_MODE;
                 doc.DrawClassList.AddRange(printClass.DrawClasses);
                 foreach (DrawClass dc in printClass.DrawClasses)
-                    dc.onProcessData += (ref OutRecClass r) => { if (r.IsPrint) drawn.AddRange(r.Text); };
+                    if (sheet == null || dc.ID == sheet) dc.onProcessData += (ref OutRecClass r) => { if (r.IsPrint) drawn.AddRange(r.Text); };
                 doc.PrintController = new PreviewPrintController();
                 doc.Print();
             }
@@ -37,7 +37,7 @@ namespace JalvaTia.Tests
         {
             DataManager D = DataManagerTests.Build();
             D["KOA131_T_4_1_1"].C = 2400000m;   // 収支内訳書（不動産所得用）1頁
-            Assert.Contains("2,400,000", Drawn(D, "KOA131"));
+            Assert.Contains("2,400,000", Drawn(D, "KOA131", "KOA131"));
         }
 
         [Fact]

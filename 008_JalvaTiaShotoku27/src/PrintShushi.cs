@@ -43,8 +43,6 @@ namespace JalvaTia.Shotoku27
 
             // 科目別所得金額計算書（その２）
             this.drawClasses.Add(new DrawKOA001(id_.Substring(0, 5) + "1", "ShotokuPrn27.dll", dm_));
-            // The real-estate first page goes on to its own continuation sheet.
-            if (id_.StartsWith("KOA13")) this.drawClasses.Add(new DrawKOA001("KOA131_J", "ShotokuPrn27.dll", dm_));
 
             // drawClasses[0] is always the DrawKOA001 added just above; its IsBesshi is fixed in
             // its constructor, so the attachment page is decided before any drawing.
@@ -61,8 +59,6 @@ namespace JalvaTia.Shotoku27
             // Reads the last entry, not index 1, because the real-estate attachment may already
             // sit at index 1 when IsFudouBesshi is true.
             this.IsGenkaBesshi = ((DrawKOA002)this.drawClasses[this.DrawClasses.Count - 1]).IsBesshi;
-            // The farming second page goes on to its own continuation sheet.
-            if (id_.StartsWith("KOA12")) this.drawClasses.Add(new DrawKOA002("KOA122_J", "ShotokuPrn27.dll", dm_));
 
             if (this.IsGenkaBesshi)
             {
@@ -109,7 +105,6 @@ namespace JalvaTia.Shotoku27
                 switch (id_)
                 {
                     case "KOA131":
-                    case "KOA131_J":
                         string id = "KOA2221";
                         // Only the real-estate page (KOA131) can overflow: more than 10 rows in
                         // KOA2221 moves them all to the attachment, for example 11 rows gives
@@ -412,7 +407,6 @@ namespace JalvaTia.Shotoku27
                         table = "KOA2131";
                         break;
                     case "KOA122":
-                    case "KOA122_J":
                     case "KOA243_1":
                         table = "KOA2431";
                         break;
@@ -431,7 +425,6 @@ namespace JalvaTia.Shotoku27
                 {
                     case "KOA112":
                     case "KOA122":
-                    case "KOA122_J":
                     case "KOA132":
                         int count = this.RecordCount;
                         // Detail rows that do not fit on the form go to the attachment: more than
