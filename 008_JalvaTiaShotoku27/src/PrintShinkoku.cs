@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Print;
@@ -29,7 +28,7 @@ namespace JalvaTia.Shotoku27
                 case "KOA028F":
                 case "KOA128":
                 case "KOA080":
-                    AddSheet(id_, dm_);
+                    this.drawClasses.Add(new DrawShinkoku(id_, "ShotokuPrn27.dll", dm_));
                     break;
                 case "KOP021":
                     this.drawClasses.Add(new DrawKOP021(id_, "ShotokuPrn27.dll", dm_));
@@ -38,29 +37,16 @@ namespace JalvaTia.Shotoku27
                 case "KOP012":
                     foreach (string id in new string[] { id_, "KOP003", "KOP004" })
                     {
-                        AddSheet(id, dm_);
+                        this.drawClasses.Add(new DrawShinkoku(id, "ShotokuPrn27.dll", dm_));
                     }
                     break;
                 default:
                     this.DocumentName = "確定申告書";
                     foreach (string id in ReturnSheets(dm_))
                     {
-                        AddSheet(id, dm_);
+                        this.drawClasses.Add(new DrawShinkoku(id, "ShotokuPrn27.dll", dm_));
                     }
                     break;
-            }
-        }
-
-        /// <summary>
-        /// A sheet, and after it its continuation sheet (ID_J) where its items go on past the sheet.
-        /// </summary>
-        private void AddSheet(string id_, DataManager dm_)
-        {
-            this.drawClasses.Add(new DrawShinkoku(id_, "ShotokuPrn27.dll", dm_));
-            string sheet = id_.Substring(0, 6);
-            if (Array.IndexOf(new string[] { "KOP002", "KOP012", "KOP003", "KOA028" }, sheet) >= 0)
-            {
-                this.drawClasses.Add(new DrawShinkoku(sheet + "_J", "ShotokuPrn27.dll", dm_));
             }
         }
 
