@@ -16,10 +16,7 @@ namespace JalvaTia.Shotoku27
             // The last character of the id is replaced, so both the "0" page and the "1" page
             // always print, whatever id was passed in.
             drawClasses.Add(new DrawHSZ900(id_.Substring(0, 5) + "0", "ShotokuPrn27.dll", dm_));
-            DrawHSZ901 dh901 = new DrawHSZ901(id_.Substring(0, 5) + "1", "ShotokuPrn27.dll", dm_);
-            drawClasses.Add(dh901);
-            // The other columns of the same rows, page by page, when there are rows.
-            if (dh901.DataRows[0].Length > 0) drawClasses.Add(new DrawHSZ901(id_.Substring(0, 5) + "1_J", "ShotokuPrn27.dll", dm_));
+            drawClasses.Add(new DrawHSZ901(id_.Substring(0, 5) + "1", "ShotokuPrn27.dll", dm_));
         }
 
         #region DrawHSZ900

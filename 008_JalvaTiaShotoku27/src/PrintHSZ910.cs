@@ -21,8 +21,6 @@ namespace JalvaTia.Shotoku27
             drawClasses.Add(new DrawHSZ910(id_.Substring(0, 5) + "0", "ShotokuPrn27.dll", dm_));
             DrawHSZ911 dh911 = new DrawHSZ911(id_.Substring(0, 5) + "1", "ShotokuPrn27.dll", dm_);
             drawClasses.Add(dh911);
-            // The other columns of the same rows, on continuation sheets of their own, when there are rows.
-            if (dh911.DataRows[0].Length > 0) drawClasses.Add(new DrawHSZ911(id_.Substring(0, 5) + "1_J", "ShotokuPrn27.dll", dm_));
             // The count includes the subtotal rows added by GetPrintDataRows, so a subtotal alone
             // can push the list past 18 and add continuation pages. The detail page holds the
             // first 18 rows.
@@ -33,7 +31,6 @@ namespace JalvaTia.Shotoku27
                 // MaxPageNo continuation pages, e.g. 40 rows gives 2 + 1 = 3.
                 dh911.RowCount = dh912.RowCount = dh912.MaxPageNo + 1;
                 drawClasses.Add(dh912);
-                drawClasses.Add(new DrawHSZ912(id_.Substring(0, 5) + "2_J", "ShotokuPrn27.dll", dm_));
             }
         }
 

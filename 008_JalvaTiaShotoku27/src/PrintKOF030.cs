@@ -41,8 +41,6 @@ namespace JalvaTia.Shotoku27
             }
 
             drawClasses.Add(new DrawKOF030(zeroCheck ? "KOF031" : "KOF032", "ShotokuPrn27.dll", dm_));
-            // Either layout goes on to the continuation sheet.
-            drawClasses.Add(new DrawKOF030("KOF031_J", "ShotokuPrn27.dll", dm_));
         }
 
 

@@ -6,7 +6,6 @@ namespace JalvaTia.Shotoku27
     /// <summary>
     /// TEA060 and its continuation sheet TEA061 (次葉): the sheet holds detail rows 1 to 26 of
     /// TEA060_T_3_c_r, the continuation rows 27 to 52, printed only when one of them is filled.
-    /// The items that do not fit on TEA060 go on to TEA060_J.
     /// </summary>
     class PrintTEA060 : PrintClass
     {
@@ -19,7 +18,6 @@ namespace JalvaTia.Shotoku27
             if (id_ == "TEA060")
             {
                 drawClasses.Add(new DrawClass("TEA060", "ShotokuPrn27.dll", dm_));
-                drawClasses.Add(new DrawClass("TEA060_J", "ShotokuPrn27.dll", dm_));
                 if (!IsJiyo(dm_)) return;
             }
             drawClasses.Add(new DrawClass("TEA061", "ShotokuPrn27.dll", dm_));
