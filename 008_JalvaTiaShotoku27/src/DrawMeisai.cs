@@ -9,7 +9,8 @@ namespace JalvaTia.Shotoku27
     /// <summary>
     /// A form with detail rows: the detail tables of the form (ID + 1, ID + 2, ...) in display order
     /// feed its row fields (ID_D_n_Cm), and each loop of the form (#LS, tagged with its table) holds
-    /// a page's rows, so the form prints as many pages as its fullest table needs.
+    /// a page's rows, so the form prints as many pages as its fullest table needs. A loop's table n
+    /// past a gap in the numbers, or of another form (FORM + n), feeds the row fields FORM_D_n_Cm.
     /// </summary>
     class DrawMeisai : DrawClass
     {
@@ -21,6 +22,14 @@ namespace JalvaTia.Shotoku27
             for (int n = 1; dm_.T.Tables.Contains(tag + n); n++)
             {
                 rows.Add(dm_.T.Tables[tag + n].Select(string.Empty, "VIEWIDX"));
+            }
+            foreach (string item in this.DrawItems)
+            {
+                if (!item.StartsWith("#LS,")) continue;
+                string table = new OutRecClass(item).FieldName.タグ名;
+                int n = table[table.Length - 1] - '0';
+                while (rows.Count < n) rows.Add(new DataRow[0]);
+                if (dm_.T.Tables.Contains(table)) rows[n - 1] = dm_.T.Tables[table].Select(string.Empty, "VIEWIDX");
             }
             this.DataRows = rows.ToArray();
             this.MaxPageNo = PageCount(this, table_ => dm_.T.Tables.Contains(table_) ? PrintUtility.RecordCount(dm_.T.Tables[table_], string.Empty) : 0);
