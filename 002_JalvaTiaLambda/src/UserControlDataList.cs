@@ -84,11 +84,11 @@ namespace JalvaTia.Lambda
         {
             this.dataListColumnSettings1.Items.AddRange(new ColumnSetting[] {
                 NewColumn("Check", "選択", "", 2, false, false, c => { c.IsCheckBox = true; c.ExcludeFromColumnChooser = true; }),
-                NewColumn("HojinNo", LambdaMainProperty.NumberCaption, "<X_Number>", 6, true, true, c => c.DefaultSort = SortIndicator.Ascending),
-                NewColumn("HojinName", LambdaMainProperty.NameCaption, "<" + LambdaMainProperty.NameField + ">", 20, true, true, c => { c.IsParticularSort = true; c.ExcludeFromColumnChooser = true; }),
-                NewColumn("NameKana", "フリガナ", "<" + LambdaMainProperty.NameKanaField + ">", 20, true, false, null),
+                NewColumn("HojinNo", "", "<X_Number>", 6, true, true, c => c.DefaultSort = SortIndicator.Ascending),
+                NewColumn("HojinName", "", "", 20, true, true, c => { c.IsParticularSort = true; c.ExcludeFromColumnChooser = true; }),
+                NewColumn("NameKana", "フリガナ", "", 20, true, false, null),
                 NewColumn("Nendo", "年度", "<X_Nendo>", 4, false, true, c => c.IsParticularSort = true),
-                NewColumn("JigyoNendo", LambdaMainProperty.JigyoNendoCaption, JigyoNendoFormat(), 16, true, true, null),
+                NewColumn("JigyoNendo", "", "", 16, true, true, null),
                 NewColumn("ZeirishiName", "税理士名", "<X_ZEIRISHINM>", 12, false, true, null),
                 NewColumn("STATUS", "ステータス", "<X_STATUS>", 5, true, true, null),
                 NewColumn("Memo", "メモ", "<X_MEMO>", 15, true, false, null),
@@ -100,6 +100,19 @@ namespace JalvaTia.Lambda
                 // 行とファイルを結び付けるので常に作る（表示は既定で隠す）
                 NewColumn("FullPathName", "ファイルの場所", "<FullPathName>", 30, true, false, null),
             });
+            ApplyProductColumns();
+        }
+
+        /// <summary> 製品ごとの見出しと書式（製品の種類が決まってから取り直せるように分けてある） </summary>
+        private void ApplyProductColumns()
+        {
+            ColumnSetting name = dataListColumnSettings1.Items["HojinName"];
+            HojinNo.Caption = LambdaMainProperty.NumberCaption;
+            name.Caption = LambdaMainProperty.NameCaption;
+            name.Format = "<" + LambdaMainProperty.NameField + ">";
+            dataListColumnSettings1.Items["NameKana"].Format = "<" + LambdaMainProperty.NameKanaField + ">";
+            JigyoNendo.Caption = LambdaMainProperty.JigyoNendoCaption;
+            JigyoNendo.Format = JigyoNendoFormat();
         }
 
         private static ColumnSetting NewColumn(string key_, string caption_, string format_, int strCount_, bool isUse_, bool isVisible_, Action<ColumnSetting> more_)
@@ -191,14 +204,8 @@ namespace JalvaTia.Lambda
         /// <summary> 列を作り直し、列設定と一覧を読み込む（画面の表示前に呼ぶ） </summary>
         public void InitializeProc()
         {
-            // 設計時コードで作られる一覧では製品の種類がまだ決まっていないので、製品ごとの見出しと書式は製品が決まった後のここで取る
-            ColumnSetting name = dataListColumnSettings1.Items["HojinName"];
-            HojinNo.Caption = LambdaMainProperty.NumberCaption;
-            name.Caption = LambdaMainProperty.NameCaption;
-            name.Format = "<" + LambdaMainProperty.NameField + ">";
-            dataListColumnSettings1.Items["NameKana"].Format = "<" + LambdaMainProperty.NameKanaField + ">";
-            JigyoNendo.Caption = LambdaMainProperty.JigyoNendoCaption;
-            JigyoNendo.Format = JigyoNendoFormat();
+            // 設計時コードで作られる一覧では製品の種類がまだ決まっていないので、製品ごとの見出しと書式は製品が決まった後のここで取り直す
+            ApplyProductColumns();
             dataListColumnSettings1.Initialize();
             LoadColumnSetting();
             ApplyPanels();
