@@ -77,6 +77,20 @@ namespace JalvaTia.Tests
         }
 
         [Fact]
+        public void ATypedNumberStopsAtTwelveDigits()
+        {
+            using (FormMynumberShotoku f = MyNumberInput())
+            {
+                DataGridView view = f.Controls.Find("mynumberGrid1", true).Single().Controls.OfType<DataGridView>().Single();
+                ZeirishiGridTests.Click(view, view.Columns["Number"].Index, 0);
+                foreach (char c in "1618033988721")   // WM_CHAR, as typing sends them
+                    typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(view.EditingControl, new object[] { Message.Create(view.EditingControl.Handle, 0x102, (IntPtr)c, IntPtr.Zero) });
+                Assert.Equal("161803398872", view.EditingControl.Text);
+            }
+        }
+
+        [Fact]
         public void TheConfirmationListTakesRowsWithoutADeleteDay()
         {
             using (FormMynumberShotoku f = MyNumberInput())

@@ -614,6 +614,8 @@ namespace Infragistics.Win.UltraWinGrid
             view.DataError += (s, e) => { e.ThrowException = false; CellDataError?.Invoke(this, new CellDataErrorEventArgs()); };
             view.EditingControlShowing += (s, e) =>
             {
+                // Mono passes a column's MaxInputLength on to neither its cells nor the edit box (32767)
+                if (e.Control is TextBox limited && view.CurrentCell?.OwningColumn is DataGridViewTextBoxColumn tc) limited.MaxLength = tc.MaxInputLength;
                 if (!(e.Control is TextBoxBase box) || !hookedEditors.Add(box)) return;
                 box.TextChanged += (s2, e2) => { UltraGridCell c = view.CurrentCell == null ? null : CellAt(view.CurrentCell.RowIndex, view.CurrentCell.ColumnIndex); if (c != null && EditBoxOf(c) == box) CellChange?.Invoke(this, new CellEventArgs(c)); };
                 box.KeyDown += (s2, e2) => OnKeyDown(e2);
