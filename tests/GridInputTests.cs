@@ -91,6 +91,25 @@ namespace JalvaTia.Tests
         }
 
         [Fact]
+        public void TheCsvImportNamesARowItCannotPlace()
+        {
+            File.WriteAllText(Path.Combine(logs, "所得税マイナンバー.csv"), "氏名,個人番号\r\nJIRO,111111111118\r\n");
+            using (var main = new FormMain())
+            using (FormMynumberShotoku f = MyNumberInput())
+            using (var io = new DialogMynumberIO2(false, (MynumberGrid)f.Controls.Find("mynumberGrid1", true).Single(), (DataManager)MainWindowTests.Field(f, "dataManager"), false))
+            {
+                io.MessageManKobetu = (MessageManager)MainWindowTests.Field(main, "messageManagerKobetu");
+                ((Label)MainWindowTests.Field(io, "labelDirectory")).Text = logs;
+                string detail = null;
+                var t = new Timer { Interval = 200 };
+                t.Tick += delegate { MessageBase mb = Application.OpenForms.OfType<MessageBase>().FirstOrDefault(); if (mb != null) { t.Stop(); detail = mb.MessageDetail; mb.Close(); } };
+                t.Start();
+                MainWindowTests.Call(io, "buttonOK_Click", null, EventArgs.Empty);
+                Assert.Contains("JIRO", detail);   // SHOTOKU030, the row whose name the return does not have
+            }
+        }
+
+        [Fact]
         public void TheConfirmationListTakesRowsWithoutADeleteDay()
         {
             using (FormMynumberShotoku f = MyNumberInput())
