@@ -1,9 +1,12 @@
 using System.Collections.Generic;
 using System.Drawing.Printing;
+using System.Linq;
+using System.Windows.Forms;
 using JalvaTia.FendevioLog;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Print;
 using JalvaTia.Shotoku27;
+using JalvaTia.VelsaLia;
 using Xunit;
 
 namespace JalvaTia.Tests
@@ -65,6 +68,27 @@ namespace JalvaTia.Tests
             List<string> drawn = Drawn(D, "KOP011");
             Assert.Contains("修正", drawn);
             Assert.DoesNotContain("第一表確定申告書Ｂ", drawn);
+        }
+
+        [Fact]
+        public void TheFuturesLossSheetsPrintTheirTitleAndAmountsWithNoErrorBox()
+        {
+            foreach (string[] sheet in new[] { new[] { "KOA050", "確定申告書付表（先物取引に係る繰越損失用）" },
+                new[] { "KOA055", "確定申告書付表（先物取引に係る繰越損失用）（東日本大震災の被災者の方用）" } })
+            {
+                DataManager D = DataManagerTests.Build();
+                D["KOA050_T_2_1_1"].C = 345678m;   // 入力 cell of Table_KOA050 / Table_KOA055
+                int boxes = 0;
+                using (Timer t = new Timer { Interval = 50 })
+                {
+                    t.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<MessageBase>().ToList()) { boxes++; f.Close(); } };
+                    t.Start();
+                    List<string> drawn = Drawn(D, sheet[0]);
+                    Assert.Contains("345,678", drawn);
+                    Assert.Contains(sheet[1], drawn);
+                }
+                Assert.Equal(0, boxes);
+            }
         }
     }
 }
