@@ -90,5 +90,17 @@ namespace JalvaTia.Tests
                 Assert.Equal(0, boxes);
             }
         }
+
+        [Fact]
+        public void TheSecondSheetsPrintSections5And6OfForeignTaxAndRow6OfTheHousingLoan()
+        {
+            DataManager D = DataManagerTests.Build();
+            D["KOB240_T_5_11_4"].C = 81000m;   // 外国税額控除 section 5, an 入力 cell
+            D["KOB133_T_1_6_1"].C = 62000m;    // 住宅借入金 2面 row 6
+            List<string> kob241 = Drawn(D, "KOB240", "KOB241");
+            Assert.Contains("81,000", kob241);
+            Assert.Contains("0", kob241);   // T_5_13_4 under DrawKOB241's zero rule (row 11 of its column is nonzero)
+            Assert.Contains("62,000", Drawn(D, "KOB133", "KOB134"));
+        }
     }
 }
