@@ -122,13 +122,13 @@ namespace JalvaTia.Lambda
         // Names the forms and checks use; a name meaning one of the states above shares its value.
         平常 = 未指定, NoData = 未指定, NoProcess = 未指定, NotPut = 未指定,
         CALC = 計算, CALCULATION = 計算, AutoInput = 計算, Cyellow = 計算, NewKin = 計算, ReadOnly = 計算,
-        READONLY = 計算, ReadOnlyOutput = 計算, STOP = 計算, IMP = 計算, READ = 計算,
+        READONLY = 計算, STOP = 計算, IMP = 計算, READ = 計算,
         // Normal is the plain entry state the e-filing checks look at (an entry cell's attribute).
-        Normal = 入力, NORMAL = 入力, INPUT = 入力, Input = 入力, Inp = 入力, OPE = 入力, UNLOCK = 入力, InputMode = 入力, OnlyInput = 入力,
+        Normal = 入力, NORMAL = 入力, INPUT = 入力, Input = 入力, Inp = 入力, OPE = 入力, UNLOCK = 入力, InputMode = 入力, ReadOnlyOutput = 入力,
         enable = 入力, NONCONFIRM = 入力, CheckedData = 入力, INDISP = 入力, X = 入力,
         Russet = 上書入力, P_PLUS = 上書入力, K = 上書入力,
         Protect = 淡色化, Disable = 淡色化, disabled = 淡色化, Disabled = 淡色化, DisableProtect = 淡色化,
-        LOCK = 淡色化, NoInput = 淡色化, UncheckedData = 淡色化, InputProtected = 淡色化,
+        LOCK = 淡色化, NoInput = 淡色化, UncheckedData = 淡色化, InputProtected = 淡色化, OnlyInput = 淡色化,
         Invisible = 非表示, Hide = 非表示, NODISP = 非表示, Transparent = 非表示,
         // Kinds of field the e-filing checks tell apart (required, serial number, post code, address, name).
         Essential = 11, Serial = 12, PostCode = 13, JusyoField = 14, NameMainField = 15,
