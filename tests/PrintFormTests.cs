@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Data;
+using System.Linq;
 using System.Drawing.Printing;
 using JalvaTia.FendevioLog;
 using JalvaTia.Lambda;
@@ -65,6 +67,21 @@ namespace JalvaTia.Tests
             List<string> drawn = Drawn(D, "KOP011");
             Assert.Contains("修正", drawn);
             Assert.DoesNotContain("第一表確定申告書Ｂ", drawn);
+        }
+
+        [Fact]
+        public void TheAssetListPrintsTheRowsOfEachCategoryPickedAndGoesOnToItsNextSheet()
+        {
+            SlipTests.LoadShippedLists();   // the categories of 区分 (C11) come from its pick list
+            DataManager D = DataManagerTests.Build();
+            D.CreateInitDBRows("HSZ9111", 20);
+            DataRow[] rows = D.T.Tables["HSZ9111"].Select("", "VIEWIDX");
+            for (int i = 0; i < 20; i++) rows[i]["C11"] = i < 19 ? "土地" : "借入金";
+            Assert.Equal(18, Drawn(D, "HSZ911", "HSZ911").Count(t => t == "土地"));
+            // 財産債務調書（次葉） goes on from row 19: the last 土地, the 土地計 subtotal, then 借入金
+            List<string> next = Drawn(D, "HSZ911", "HSZ912");
+            Assert.Equal(1, next.Count(t => t == "土地"));
+            Assert.Contains("借入金", next);
         }
     }
 }

@@ -64,16 +64,20 @@ namespace JalvaTia.Tests
             Assert.Equal(new[] { "27", "1", "KKIHON" }, new[] { detail[2], detail[3], detail[4] });
         }
 
-        [Fact]
-        public void ShippedPickListsAllowDeleteSortAndKeepAnEdit()
+        /// <summary>ListManager reads List2.dat beside the program; this points it at the List.dat shipped into bin/.</summary>
+        internal static void LoadShippedLists()
         {
-            // ListManager reads List2.dat beside the program; the test points it at the List.dat shipped into bin/.
             string shipped = Path.Combine(Path.GetDirectoryName(typeof(ListManager).Assembly.Location), "List.dat");
             Uri from = new Uri(Application.StartupPath + "/");
             MethodInfo read = typeof(ListManager).GetMethod("ReadListFile", BindingFlags.Static | BindingFlags.NonPublic);
             object db = read.Invoke(null, new object[] { Uri.UnescapeDataString(from.MakeRelativeUri(new Uri(shipped)).ToString()) });
             typeof(ListManager).GetField("listDB", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, db);
+        }
 
+        [Fact]
+        public void ShippedPickListsAllowDeleteSortAndKeepAnEdit()
+        {
+            LoadShippedLists();
             Assert.True(ListManager.CanDelete("KZTMP1_T_6_1_1") && ListManager.CanSort("KZTMP1_T_6_1_1"));
             Assert.True(ListManager.CanDelete("KZTMP2_T_7_1_1") && ListManager.CanSort("KZTMP2_T_7_1_1"));
 
