@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
@@ -101,6 +102,21 @@ namespace JalvaTia.Tests
             Assert.Contains("81,000", kob241);
             Assert.Contains("0", kob241);   // T_5_13_4 under DrawKOB241's zero rule (row 11 of its column is nonzero)
             Assert.Contains("62,000", Drawn(D, "KOB133", "KOB134"));
+        }
+
+        [Fact]
+        public void TheAssetListPrintsTheRowsOfEachCategoryPickedAndGoesOnToItsNextSheet()
+        {
+            SlipTests.LoadShippedLists();   // the categories of 区分 (C11) come from its pick list
+            DataManager D = DataManagerTests.Build();
+            D.CreateInitDBRows("HSZ9111", 20);
+            DataRow[] rows = D.T.Tables["HSZ9111"].Select("", "VIEWIDX");
+            for (int i = 0; i < 20; i++) rows[i]["C11"] = i < 19 ? "土地" : "借入金";
+            Assert.Equal(18, Drawn(D, "HSZ911", "HSZ911").Count(t => t == "土地"));
+            // 財産債務調書（次葉） goes on from row 19: the last 土地, the 土地計 subtotal, then 借入金
+            List<string> next = Drawn(D, "HSZ911", "HSZ912");
+            Assert.Equal(1, next.Count(t => t == "土地"));
+            Assert.Contains("借入金", next);
         }
     }
 }
