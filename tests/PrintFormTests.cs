@@ -8,7 +8,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Print forms (issues 20, 26): the forms of ShotokuPrn27 hold the fields their screens take, and 第一表 prints the return's 申告区分.</summary>
+    /// <summary>Print forms (issues 20, 26, 29): the forms of ShotokuPrn27 hold the fields their screens take, their detail rows print amounts as amounts, and 第一表 prints the return's 申告区分.</summary>
     public class PrintFormTests
     {
         /// <summary>The texts the print class of the screen's print key draws (on the sheet named, if one is), as PrintShotoku.Preview joins them.</summary>
@@ -54,6 +54,15 @@ namespace JalvaTia.Tests
             DataManager D = DataManagerTests.Build();
             D["KOA131_T_4_1_1"].C = 2400000m;   // 収支内訳書（不動産所得用）1頁
             Assert.Contains("2,400,000", Drawn(D, "KOA131", "KOA131"));
+        }
+
+        [Fact]
+        public void TheFuturesStatementPrintsARowAmountWithSeparators()
+        {
+            DataManager D = DataManagerTests.Build();
+            D.CreateInitDBRows("KOB5501", 1);
+            D.T.Tables["KOB5501"].Rows[0]["C9"] = 320000m;   // 先物取引の明細 1行目
+            Assert.Contains("320,000", Drawn(D, "KOB550"));
         }
 
         [Fact]
