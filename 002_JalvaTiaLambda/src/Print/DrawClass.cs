@@ -1805,8 +1805,10 @@ namespace JalvaTia.Lambda.Print {
 				CharacterRange[] chrRange = { new CharacterRange(0, txt.Length) };
 				format_.SetMeasurableCharacterRanges(chrRange);
 				Region[] regions = canvas_.MeasureCharacterRanges(txt, font_, pos, format_);
-                // Each glyph's measured size is capped at the font size.
-                ret.Width += (regions[0].GetBounds(canvas_).Width > font_.Size ? font_.Size : regions[0].GetBounds(canvas_).Width);
+                // Each glyph's measured size is capped at the font size. Mono measures in 1/96 inch
+                // whatever the page unit, so its width is first turned into the form's millimetres.
+                float width = regions[0].GetBounds(canvas_).Width * (isMono ? 25.4f / 96f : 1f);
+                ret.Width += (width > font_.Size ? font_.Size : width);
                 ret.Height += (regions[0].GetBounds(canvas_).Height > font_.Size ? font_.Size : regions[0].GetBounds(canvas_).Height);
 				pos.X += range_.X+ret.Width;
 
