@@ -39,6 +39,9 @@ namespace JalvaTia.Lambda.Print {
                     }
                 }
                 format_.LineAlignment = StringAlignment.Near;
+                // A right or centred line is one value placed by its alignment, so it stays on one
+                // line: Mono breaks a line in a narrower width than it draws it.
+                if (format_.Alignment != StringAlignment.Near) format_.FormatFlags |= StringFormatFlags.NoWrap;
                 float width = range_.Width * (printAction != PrintAction.PrintToPreview && isMono ? 72f / 25.4f : 1f);
                 for (int ii = 0; ii < text_.Length; ii++) {
                     string str = text_[ii] ?? string.Empty;
