@@ -47,6 +47,8 @@ namespace JalvaTia.Shotoku27
 		protected override void OnBeginPrint(PrintEventArgs e)
 		{
 			base.OnBeginPrint(e);
+			// 印刷動作: told by the controller (Mono leaves e.PrintAction at PrintToFile)
+			PrintAction printAction = this.PrintController.IsPreview ? PrintAction.PrintToPreview : PrintAction.PrintToPrinter;
 			// The sheet is the printer's page (A3), as .NET's PrinterSettings setter makes it and Mono's does not,
 			// turned landscape so that the two A4 halves stand side by side.
 			this.DefaultPageSettings = (PageSettings)this.PrinterSettings.DefaultPageSettings.Clone();
@@ -55,7 +57,7 @@ namespace JalvaTia.Shotoku27
 			// A new dialog is created for each print run, because the one from the last run was
 			// closed in OnEndPrint.
 			this.PrintingDlg = new HandPrintingDialog();
-			this.PrintingDlg.PrintAction = e.PrintAction;
+			this.PrintingDlg.PrintAction = printAction;
 
 			this.PrintingDlg.StartValue = 0;
 			this.PrintingDlg.EndValue = 2;
@@ -77,7 +79,7 @@ namespace JalvaTia.Shotoku27
 					((DrawClass)this.DrawClassList[i]).Config.PrinterAdjust = ((DrawClass)this.DrawClassList[i]).Config.PrinterAdjust2;
 				}
 
-				((DrawClass)this.DrawClassList[i]).PrintAction = e.PrintAction;
+				((DrawClass)this.DrawClassList[i]).PrintAction = printAction;
 				((DrawClass)this.DrawClassList[i]).TargetFlags = 0;
 			}
 		}

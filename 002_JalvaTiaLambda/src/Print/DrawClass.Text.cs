@@ -13,10 +13,10 @@ namespace JalvaTia.Lambda.Print {
         /// justified (isjustify_); each line is aligned in the range's width. A minus amount gets
         /// its sign (△, or the OCR minus sign in the OCR font) before the figures, and 丸括弧
         /// (kakko_) puts the text in parentheses.
-        /// Each line is placed through the transform and drawn at the origin: Mono's printer
-        /// surface takes a string's layout rectangle in points whatever the page unit (shapes and
-        /// the transform are right), so when printing under Mono the width is given in points.
-        /// (Mono reports a print to the printer as PrintToFile.)
+        /// Each line is placed through the transform and drawn at the origin: Mono takes a string's
+        /// layout rectangle in the surface's units whatever the page unit (shapes and the
+        /// transform are right), so under Mono the width is given in points when printing and in
+        /// the preview image's pixels when previewing.
         /// </summary>
         private void DrawText(Graphics canvas_, Color color_, RectangleF range_, Font font_, float stretch_, float rotate_, StringFormat format_, bool isjustify_, string[] text_, bool isminus_, bool isocrb_, bool kakko_) {
             if (text_.Length == 0) return;
@@ -39,7 +39,7 @@ namespace JalvaTia.Lambda.Print {
                     }
                 }
                 format_.LineAlignment = StringAlignment.Near;
-                float width = range_.Width * (printAction != PrintAction.PrintToPreview && isMono ? 72f / 25.4f : 1f);
+                float width = range_.Width * (!isMono ? 1f : printAction == PrintAction.PrintToPreview ? canvas_.DpiX / 25.4f : 72f / 25.4f);
                 for (int ii = 0; ii < text_.Length; ii++) {
                     string str = text_[ii] ?? string.Empty;
                     if (str.Length > 0) {

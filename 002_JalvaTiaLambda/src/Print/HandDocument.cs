@@ -179,6 +179,8 @@ namespace JalvaTia.Lambda.Print
             {
             //基底クラスのイベントを呼び出す
             base.OnBeginPrint(e);
+            // 印刷動作: told by the controller (Mono leaves e.PrintAction at PrintToFile)
+            PrintAction printAction = this.PrintController.IsPreview ? PrintAction.PrintToPreview : PrintAction.PrintToPrinter;
 
             //マイナンバーログ用集計の初期化
             DrawMyNumberDictionary = new Dictionary<int, DrawMyNumberCls>();
@@ -209,7 +211,7 @@ namespace JalvaTia.Lambda.Print
 				}
             // 印刷ダイアログにページ数を設定
             this.PrintingDlg = new HandPrintingDialog();
-            this.PrintingDlg.PrintAction = e.PrintAction;
+            this.PrintingDlg.PrintAction = printAction;
             this.PrintingDlg.StartValue = 0;
             // This is the number of logical pages to print. For example, FromPage 3 and ToPage 5
             // give 3, and the progress bar steps once per logical page, not per sheet.
@@ -224,7 +226,7 @@ namespace JalvaTia.Lambda.Print
             foreach (DrawClass dc in this.DrawClassList)
 				{
                 // 印刷動作（プリンタ、プレビュー、ファイル）を設定する
-                dc.PrintAction = e.PrintAction;
+                dc.PrintAction = printAction;
                 // 印刷モードに対応する設定を格納
                 dc.Config = new PrinterConfig(this.pmPrintMode);
                 // 横の印刷になっている

@@ -174,10 +174,9 @@ namespace JalvaTia.Lambda.Print
             // again. This blocks navigation while pages are being generated.
             base.TopMost = true;
             base.Enabled = false;
-            System.Drawing.Printing.PrintAction printAction = e.PrintAction;
             // The remaining steps apply only when rendering to the preview, not when printing to a
-            // printer.
-            if (printAction != System.Drawing.Printing.PrintAction.PrintToPreview) {
+            // printer (told by the controller: Mono leaves e.PrintAction at PrintToFile).
+            if (!this.Document.PrintController.IsPreview) {
                 return;
             }
             // Once a start page exists, it is refreshed from the page box so a regenerated preview
