@@ -67,6 +67,26 @@ namespace JalvaTia.Tests
         }
 
         [Fact]
+        public void APrintIsToldFromAPreview()
+        {
+            // Issue 29.7: what the draw classes are told decides the preview-only printable-area frame and the
+            // My Number log's 印刷権限付与 / 印刷権限付与プレビュー (Mono's PrintEventArgs says PrintToFile for both).
+            PrintClass job = Job();
+            using (HandDocument doc = new HandDocument())
+            {
+                doc.PrintMode = PrintMode.A4_MODE;
+                doc.DrawClassList.AddRange(job.DrawClasses);
+                DrawClass page = (DrawClass)job.DrawClasses[0];
+                doc.PrintController = new PaperController();
+                doc.Print();
+                Assert.Equal(PrintAction.PrintToPrinter, page.PrintAction);
+                doc.PrintController = new PreviewPrintController();
+                doc.Print();
+                Assert.Equal(PrintAction.PrintToPreview, page.PrintAction);
+            }
+        }
+
+        [Fact]
         public void TheA3JobPrintsOnThePrintersA3Sheet()
         {
             PrintDocument doc = (PrintDocument)System.Activator.CreateInstance(typeof(FormMain).Assembly.GetType("JalvaTia.Shotoku27.A3Document"));
