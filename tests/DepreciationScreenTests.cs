@@ -1,13 +1,15 @@
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using JalvaTia.Lambda;
 using JalvaTia.Lambda.Controls;
 using JalvaTia.Shotoku27;
 using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Which way a detail list runs, as its form's sizes say: 青色決算書 3頁 (KOA213) runs down, one asset a row.</summary>
+    /// <summary>Which way a detail list runs, as its form's sizes say: 青色決算書 3頁 (KOA213) runs down, one asset a row; and what its calculated cells work out.</summary>
     public class DepreciationScreenTests
     {
         static RowList List(Form form) =>
@@ -31,6 +33,29 @@ namespace JalvaTia.Tests
                 Assert.Equal(MeisaiType.縦明細, List(koe010).GridType);
                 Assert.Equal(MeisaiType.縦明細, List(koe020).GridType);
                 Assert.Equal(MeisaiType.横明細, List(kob550).GridType);
+            }
+        }
+
+        [Fact]
+        public void TypedAssetsGetTheirExpenseWorkedOutFor1頁And4頁TakesThePeriod()
+        {
+            DataManager D = DataManagerTests.Build();
+            foreach (DataRow m in D.T.Tables["MainMenu"].Select("ID IN ('KOA211', 'KOA213', 'KOA214')")) m["VISIBLE"] = true;
+            new CalculateMain(D);
+            D["KOA211_T_2_0_6"].SS = "12";   // 1頁's period ends in December
+            D["KOA213_T_1_3_5"].SS = "含める";
+            using (Table_KOA213 p3 = new Table_KOA213(D))
+            using (Table_KOA214 p4 = new Table_KOA214(D))
+            {
+                // shown, the screens lay each cell's attribute into the data
+                foreach (FormMDIBase f in new FormMDIBase[] { p3, p4 }) { f.ControlScroll(); f.Show(); f.Refresh(); }
+                Application.DoEvents();
+                DataRow[] rows = D.T.Tables["KOA2131"].Select("", "VIEWIDX");
+                rows[0]["C19"] = 100000M; rows[0]["C21"] = 100M;   // two assets as typed on 3頁
+                rows[1]["C19"] = 50000M; rows[1]["C21"] = 50M;
+                Assert.Equal(new[] { 100000M, 25000M }, rows.Take(2).Select(r => (decimal)r["C22"]));
+                Assert.Equal(125000M, D["KOA211_T_2_3_2"].C);
+                Assert.Equal(12, D["KOA214_T_1_0_1"].I);
             }
         }
     }
