@@ -12,7 +12,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Print forms (issues 20, 26, 29): the forms of ShotokuPrn27 hold the fields their screens take, their detail rows print amounts as amounts, and 第一表 prints the return's 申告区分.</summary>
+    /// <summary>Print forms (issues 20, 26, 29): the forms of ShotokuPrn27 hold the fields their screens take, their detail rows print amounts as amounts, and the 申告書 sheets print the return's 申告区分.</summary>
     public class PrintFormTests
     {
         /// <summary>The texts the print class of the screen's print key draws (on the sheet named, if one is), as PrintShotoku.Preview joins them.</summary>
@@ -126,6 +126,17 @@ namespace JalvaTia.Tests
             List<string> next = Drawn(D, "HSZ911", "HSZ912");
             Assert.Equal(1, next.Count(t => t == "土地"));
             Assert.Contains("借入金", next);
+        }
+
+        [Fact]
+        public void TheSecondSheetSaysWhetherTheReturnIsAmended()
+        {
+            DataManager D = DataManagerTests.Build();
+            D["X_KKIHON_T_1_22_1"].C = 1;       // 申告書Ｂ
+            D["KKIHON_T_1_21_1"].SS = "確定";   // as a new return has it
+            Assert.Contains("確定", Drawn(D, "KOP012", "KOP012"));
+            D["KKIHON_T_1_21_1"].S = "修正";    // as 修正申告データ作成 sets it
+            Assert.Contains("修正", Drawn(D, "KOP012", "KOP012"));
         }
     }
 }
