@@ -3,6 +3,7 @@ using System.Data;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml;
 using JalvaTia.FendevioLog;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Print;
@@ -12,7 +13,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Print forms (issues 20, 26, 29): the forms of ShotokuPrn27 hold the fields their screens take, their detail rows print amounts as amounts, and the 申告書 sheets print the return's 申告区分.</summary>
+    /// <summary>Print forms (issues 20, 26, 29): the forms of ShotokuPrn27 hold the fields their screens take, their detail rows print amounts as amounts, the 申告書 sheets print the return's 申告区分, and the forms are titled as the menu names them.</summary>
     public class PrintFormTests
     {
         /// <summary>The texts the print class of the screen's print key draws (on the sheet named, if one is), as PrintShotoku.Preview joins them.</summary>
@@ -137,6 +138,23 @@ namespace JalvaTia.Tests
             Assert.Contains("確定", Drawn(D, "KOP012", "KOP012"));
             D["KKIHON_T_1_21_1"].S = "修正";    // as 修正申告データ作成 sets it
             Assert.Contains("修正", Drawn(D, "KOP012", "KOP012"));
+        }
+
+        [Fact]
+        public void EachFormOfTheMenuIsTitledAsTheMenuNamesIt()
+        {
+            DataTable menu = DataManagerTests.Build().T.Tables["MainMenu"];
+            XmlDocument xml = new XmlDocument();
+            xml.LoadXml(new DrawClass().LoadLibrary("FORMINFO", "ShotokuPrn27.dll", "XML"));   // as the print dialogs list them
+            foreach (XmlElement form in xml.DocumentElement.GetElementsByTagName("FORM"))
+            {
+                DataRow[] rows = menu.Select("ID = '" + form["ID"].InnerText + "'");
+                if (rows.Length == 0) continue;
+                string title = form["Title"].InnerText.Replace('【', '（').Replace('】', '）');
+                List<string> names = new List<string> { (string)rows[0]["MEI"] };   // its name, or its parent's where it is a page (1頁, １面)
+                foreach (DataRow parent in menu.Select("ID = '" + rows[0]["PARENT_ID"] + "'")) names.Add((string)parent["MEI"]);
+                Assert.True(names.Exists(n => title.StartsWith(n) || n.StartsWith(title)), form["ID"].InnerText + " " + title);
+            }
         }
     }
 }
