@@ -16,14 +16,16 @@ namespace JalvaTia.Lambda.Print {
         /// Each line is placed through the transform and drawn at the origin: Mono takes a string's
         /// layout rectangle in the surface's units whatever the page unit (shapes and the
         /// transform are right), so under Mono the width is given in points when printing and in
-        /// the preview image's pixels when previewing.
+        /// the preview image's pixels when previewing. Mono also sizes a millimetre font at 96 dpi
+        /// whatever the surface, so on paper (in points, 72 dpi) the font is given 72/96 of its size.
         /// </summary>
         private void DrawText(Graphics canvas_, Color color_, RectangleF range_, Font font_, float stretch_, float rotate_, StringFormat format_, bool isjustify_, string[] text_, bool isminus_, bool isocrb_, bool kakko_) {
             if (text_.Length == 0) return;
             string fontname = isocrb_ ? Config.OcrFontName : font_.Name;
-            font_ = new Font(fontname, font_.Size * scaleW, font_.Style, GraphicsUnit.Millimeter);
+            float paper = isMono && printAction != PrintAction.PrintToPreview ? 72f / 96f : 1f;
+            font_ = new Font(fontname, font_.Size * scaleW * paper, font_.Style, GraphicsUnit.Millimeter);
             try {
-                float height = font_.Size * stretch_;
+                float height = font_.Size / paper * stretch_;
                 float len = height * text_.Length;
                 if (isjustify_ && range_.Height > 0 && text_.Length > 1) {
                     // Example: Height 20, line height 4, 3 lines gives a pitch of (20-12)/2+4=8.
