@@ -1,7 +1,10 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Globalization;
 using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
 using JalvaTia.FendevioLog;
 using JalvaTia.Lambda;
 using JalvaTia.Lambda.Print;
@@ -10,7 +13,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Issue 17: backup folders, the preview's current page and A3 printing under Mono.</summary>
+    /// <summary>Issue 17: backup folders, the preview's current page, A3 printing and text size on paper under Mono.</summary>
     public class MonoHostTests
     {
         [Fact]
@@ -84,6 +87,27 @@ namespace JalvaTia.Tests
                 doc.Print();
                 Assert.Equal(PrintAction.PrintToPreview, page.PrintAction);
             }
+        }
+
+        [Fact]
+        public void TextIsPrintedOnPaperAtTheFormsSize()
+        {
+            // Issue 29.5: on the printer's surface (points) Mono drew a millimetre font 96/72 too large.
+            PrintClass job = Job();
+            string ps = Path.GetTempFileName();
+            using (HandDocument doc = new HandDocument())
+            {
+                doc.PrintMode = PrintMode.A4_MODE;
+                doc.DrawClassList.AddRange(job.DrawClasses);
+                doc.PrinterSettings.PrintToFile = true;   // the PostScript the printer is sent (Mono still sends it), kept in a file
+                doc.PrinterSettings.PrintFileName = ps;
+                doc.Print();
+            }
+            // each line's text matrix "size 0 0 -size x y Tm"; the largest text of the return's sheets is their 5 mm title
+            string text = File.ReadAllText(ps);
+            File.Delete(ps);
+            double size = Regex.Matches(text, @"([\d.]+) 0 0 -[\d.]+ [\d.]+ [\d.]+ Tm").Cast<Match>().Max(m => double.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture));
+            Assert.Equal(5 * 72 / 25.4, size, 1);
         }
 
         [Fact]
