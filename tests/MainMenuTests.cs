@@ -18,7 +18,7 @@ namespace JalvaTia.Tests
 
         static void Call(object o, string name) => MainWindowTests.Call(o, name);
 
-        static void Drop(Form form, string evt, System.Type owner, string handler) =>
+        internal static void Drop(Form form, string evt, System.Type owner, string handler) =>
             typeof(Form).GetEvent(evt).RemoveEventHandler(form, System.Delegate.CreateDelegate(typeof(System.EventHandler), form,
                 owner.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)));
 

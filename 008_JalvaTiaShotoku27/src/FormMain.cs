@@ -318,6 +318,7 @@ namespace JalvaTia.Shotoku27 {
         }
 
         private void FormMain_Shown(object sender, EventArgs e) {
+            if (IsDisposed) return;
             this.Toolbars.Visible = true;
 
             if (configManager.Setting.IsStartPageShow) {
