@@ -98,5 +98,24 @@ namespace JalvaTia.Tests
                 Assert.True(row.Paints > 0);
             }
         }
+
+        [Fact]
+        public void MenusBuiltAgainLeaveNoComboBoxToItsFinalizer()
+        {
+            // A combo box left to its finalizer disposed itself off the UI thread, and the program died at exit.
+            using (var form = new FormMain { Size = new Size(1000, 800) })
+            {
+                var manager = (UltraToolbarsManager)Field(form, "ultraToolbarsManager1");
+                Assert.NotEqual(System.IntPtr.Zero, form.Handle);
+                manager.GetDockHeight(DockedPosition.Top);   // the bars and menus are built
+                System.Func<ToolStripItemCollection, System.Collections.Generic.IEnumerable<ToolStripItem>> all = null;
+                all = items => items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? all(d.DropDownItems) : new ToolStripItem[0]));
+                ToolStripComboBox combo = all(form.MainMenuStrip.Items).OfType<ToolStripComboBox>().First();   // デバッグ's AppStylist
+                Call(form, "ChangePageState", new PageState { IsPageChange = true });   // the page bar shows: the bars are built again
+                manager.GetDockHeight(DockedPosition.Top);
+                Assert.NotSame(combo, all(form.MainMenuStrip.Items).OfType<ToolStripComboBox>().First());
+                Assert.True(combo.IsDisposed);
+            }
+        }
     }
 }

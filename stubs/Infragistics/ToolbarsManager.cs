@@ -118,7 +118,7 @@ namespace Infragistics.Win.UltraWinToolbars
         void FillContext(ContextMenuStrip cms, string key)
         {
             Unregister(cms.Items);
-            cms.Items.Clear();
+            DisposeItems(cms.Items);
             if (Tools.Find(key) is PopupMenuTool p) cms.Items.AddRange(MakeItems(p.Tools, Place.Menu, null, 1).ToArray());
         }
 
@@ -196,6 +196,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 foreach (DockedPosition p in new[] { DockedPosition.Left, DockedPosition.Right, DockedPosition.Top, DockedPosition.Bottom })
                     container.Controls.Add(new UltraToolbarsDockArea { DockedPosition = p, ToolbarsManager = this });
             UltraToolbarsDockArea top = Areas.FirstOrDefault(a => a.DockedPosition == DockedPosition.Top) ?? Areas[0];
+            List<Control> dropped = Areas.SelectMany(a => a.Controls.Cast<Control>()).ToList();
             foreach (var a in Areas) { a.SuspendLayout(); a.Controls.Clear(); if (a != top) { if (a.Dock == DockStyle.Left || a.Dock == DockStyle.Right) a.Width = 0; else a.Height = 0; } }
             int height = 0;
             var rows = Toolbars.Where(t => t.Visible).GroupBy(t => t.DockedRow).OrderByDescending(g => g.Key);
@@ -231,6 +232,19 @@ namespace Infragistics.Win.UltraWinToolbars
             foreach (var a in Areas) { a.ResumeLayout(); a.Visible = visible; }
             foreach (var kv in contextMenus) FillContext(kv.Key, kv.Value);
             container.ResumeLayout();
+            // the bars built before are disposed here, with their menus, not left to finalizers: a combo box's would dispose the
+            // box off the UI thread, and its strip, laid out again, measures a font that may be gone by then (a fatal exception)
+            foreach (Control c in dropped) { if (c is ToolStrip ts) DisposeItems(ts.Items); c.Dispose(); }
+        }
+
+        /// <summary>Disposes the items with the menus they drop down (which Mono's ToolStrip.Dispose leaves to their finalizers).</summary>
+        static void DisposeItems(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem it in items.Cast<ToolStripItem>().ToList())
+            {
+                if (it is ToolStripDropDownItem di && di.HasDropDownItems) { DisposeItems(di.DropDownItems); di.DropDown.Dispose(); }
+                it.Dispose();
+            }
         }
 
         void Fill(ToolStrip strip, UltraToolbar bar, Place place) { strip.Items.AddRange(MakeItems(bar.Tools, place, bar, 0).ToArray()); }
