@@ -127,5 +127,17 @@ namespace JalvaTia.Tests
             Click(view, view.Columns["Name"].Index, 1);   // the second row
             Assert.Equal("Suzuki Hanako", Find<UltraLabel>(f, "labelName").Text);
         }
+
+        [Fact]
+        public void AFieldClickedAtTheSpotOfTheClickBeforeOnAnotherTakesTheFocus()
+        {
+            // Mono hands such a click on as a double-click (WM_LBUTTONDBLCLK) through the message filters to the field.
+            FormZeirishiEdit f = Shown(new FormZeirishiEdit(null));
+            TextBox name = (TextBox)MainWindowTests.Field(f, "textName"), office = (TextBox)MainWindowTests.Field(f, "textCorpName");
+            name.Focus();
+            Message m = Message.Create(office.Handle, 0x203, (IntPtr)1, (IntPtr)(12 << 16 | 150));
+            typeof(Application).GetMethod("FilterMessage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke(null, new object[] { m });
+            Assert.True(office.Focused);
+        }
     }
 }

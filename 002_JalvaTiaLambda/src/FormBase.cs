@@ -15,6 +15,21 @@ namespace JalvaTia.Lambda {
     /// </summary>
     public class FormBase : Form {
 
+        /// <summary>
+        /// Mono makes a click on one control a double-click when the click before it, within the double-click
+        /// time, was at the same spot of another control, and a double-click does not take the focus as a click
+        /// does: the control clicked that way takes it here, for every window of the program.
+        /// </summary>
+        private sealed class DoubleClickFocus : IMessageFilter {
+            public bool PreFilterMessage(ref Message m) {
+                Control c = m.Msg == 0x203 ? Control.FromHandle(m.HWnd) : null;   // WM_LBUTTONDBLCLK
+                if (c != null && c.CanSelect && !c.ContainsFocus) c.Select();
+                return false;
+            }
+        }
+
+        static FormBase() { Application.AddMessageFilter(new DoubleClickFocus()); }
+
         #region メッセージマネージャ
 
         private MessageManager messageMan;
