@@ -192,8 +192,7 @@ namespace JalvaTia.Lambda.Print
             // always covers all pages.
             this.EndPageNo = this.MaxPageNo;
 			// 印刷先がプリンターの場合(印刷のみ)
-			// (told by the controller: Mono reports every action as PrintToFile)
-			if (!this.PrintController.IsPreview)
+			if (printAction == PrintAction.PrintToPrinter)
 			    {
 				switch(this.PrinterSettings.PrintRange) 
 					{
