@@ -156,5 +156,30 @@ namespace JalvaTia.Tests
             Assert.Equal(21000M, D["KOF010_T_4_4_18"].C);
             Assert.Equal(1021000M, D["KOF020_T_4_2_16"].C);
         }
+
+        [Fact]
+        public void Kob132BaseIsCutToThousandsAndTheLevyFollowsIt()
+        {
+            DataManager D = DataManagerTests.Build();
+            foreach (DataRow m in D.T.Tables["MainMenu"].Select("ID = 'KOB132'")) m["VISIBLE"] = true;
+            new CalculateMain(D);
+            using (Table_KOB132 form = new Table_KOB132(D))
+            {
+                // shown, the screen lays its cells' attributes into the data, as 上書計算 for the bases
+                form.ControlScroll(); form.Show(); form.Refresh();
+                System.Windows.Forms.Application.DoEvents();
+                D["KOB132_T_1_4_14"].SC = "8";
+                D["KOB132_T_1_4_15"].SC = "10";
+                D["KOB132_T_2_1_1"].A = D["KOB132_T_2_3_1"].A = FieldAttribute.上書入力;
+                D["KOB132_T_2_1_1"].SC = D["KOB132_T_2_3_1"].SC = "336666";
+                Assert.Equal(4208000M, D["KOB132_T_2_1_2"].C);
+                Assert.Equal(420800M, D["KOB132_T_2_1_3"].C);
+                Assert.Equal(420800M, D["KOB132_T_2_3_3"].C);
+                // typed over, the levy is prorated from the uncut amount
+                D["KOB132_T_2_1_2"].A = FieldAttribute.上書入力;
+                D["KOB132_T_2_1_2"].SC = "5000000";
+                Assert.Equal(420832M, D["KOB132_T_2_1_3"].C);
+            }
+        }
     }
 }

@@ -121,7 +121,7 @@ namespace JalvaTia.Lambda
         エラー = 10,
         // Names the forms and checks use; a name meaning one of the states above shares its value.
         平常 = 未指定, NoData = 未指定, NoProcess = 未指定, NotPut = 未指定,
-        CALC = 計算, CALCULATION = 計算, AutoInput = 計算, Cyellow = 計算, NewKin = 計算, ReadOnly = 計算,
+        CALC = 計算, CALCULATION = 上書計算, AutoInput = 計算, Cyellow = 計算, NewKin = 計算, ReadOnly = 計算,
         READONLY = 計算, STOP = 計算, IMP = 計算, READ = 計算,
         // Normal is the plain entry state the e-filing checks look at (an entry cell's attribute).
         Normal = 入力, NORMAL = 入力, INPUT = 入力, Input = 入力, Inp = 入力, OPE = 入力, UNLOCK = 入力, InputMode = 入力, ReadOnlyOutput = 入力,

@@ -138,10 +138,10 @@ namespace JalvaTia.Shotoku27
                 ///課税所得額・課税標準額
 				if (Utility.DataFieldInputCheck(D, "KOB132_T_2_1_2"))
 				{
-					// Divides before multiplying by 100, then truncates to thousands (-3).
-					// Example: 1_2_3 = 1234567 and 1_4_14 = 8 gives 154320987.5, which becomes
+					// Divides before multiplying by 100, then truncates to thousands (3).
+					// Example: 2_1_1 = 1234567 and 1_4_14 = 8 gives 15432087.5, which becomes
 					// 15432000.
-					D["KOB132_T_2_1_2"].C = (D["KOB132_T_1_4_14"].C == 0 ? 0 : Utility.RoundDown(D["KOB132_T_2_1_1"].C / D["KOB132_T_1_4_14"].C * 100, -3));
+					D["KOB132_T_2_1_2"].C = (D["KOB132_T_1_4_14"].C == 0 ? 0 : Utility.RoundDown(D["KOB132_T_2_1_1"].C / D["KOB132_T_1_4_14"].C * 100, 3));
 				}
                 ///医療分調定料額
 				if (Utility.DataFieldInputCheck(D, "KOB132_T_2_1_3"))
@@ -172,7 +172,7 @@ namespace JalvaTia.Shotoku27
                 ///課税標準額
 				if (Utility.DataFieldInputCheck(D, "KOB132_T_2_2_2"))
 				{
-					D["KOB132_T_2_2_2"].C = (D["KOB132_T_1_4_14"].C == 0 ? 0 :Utility.RoundDown(D["KOB132_T_2_2_1"].C / D["KOB132_T_1_4_14"].C * 100, -3));
+					D["KOB132_T_2_2_2"].C = (D["KOB132_T_1_4_14"].C == 0 ? 0 :Utility.RoundDown(D["KOB132_T_2_2_1"].C / D["KOB132_T_1_4_14"].C * 100, 3));
 				}
                 ///支援分調定額
 				if (Utility.DataFieldInputCheck(D, "KOB132_T_2_2_3"))
@@ -197,7 +197,7 @@ namespace JalvaTia.Shotoku27
 					D["KOB132_T_2_3_1"].C = Utility.NegativeToZero(D["KOB132_T_1_3_10"].C - D["KOB132_T_1_3_11"].C - D["KOB132_T_1_3_12"].C);
 				}
                 ///課税標準額
-				D["KOB132_T_2_3_2"].C = (D["KOB132_T_1_4_14"].C == 0 ? 0 :Utility.RoundDown(D["KOB132_T_2_3_1"].C / D["KOB132_T_1_4_14"].C * 100, -3));
+				D["KOB132_T_2_3_2"].C = (D["KOB132_T_1_4_14"].C == 0 ? 0 :Utility.RoundDown(D["KOB132_T_2_3_1"].C / D["KOB132_T_1_4_14"].C * 100, 3));
                 ///介護分保険料額
 				if (Utility.DataFieldInputCheck(D, "KOB132_T_2_3_3"))
 				{
