@@ -2,10 +2,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing.Printing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using JalvaTia.FendevioLog;
 using JalvaTia.Lambda;
+using JalvaTia.Lambda.Controls;
 using JalvaTia.Lambda.Print;
 using JalvaTia.Shotoku27;
 using JalvaTia.VelsaLia;
@@ -138,6 +140,35 @@ namespace JalvaTia.Tests
             Assert.Contains("確定", Drawn(D, "KOP012", "KOP012"));
             D["KKIHON_T_1_21_1"].S = "修正";    // as 修正申告データ作成 sets it
             Assert.Contains("修正", Drawn(D, "KOP012", "KOP012"));
+        }
+
+        [Fact]
+        public void OccupationTaxOfficeAndFilingDateTypedOn基本情報ReachTheFirstSheetAndPage1()
+        {
+            DataManager D = DataManagerTests.Build();
+            D.T.Tables["MainMenu"].Select("ID = 'KOA211'")[0]["VISIBLE"] = true;   // 決算書 1頁 on the menu
+            D["KOF001_T_1_1_4"].SS = "1";   // 印字設定 職業 on, as a new return has it
+            new CalculateMain(D);   // as FormMain_Load joins them
+            using (Table_KKIHON form = new Table_KKIHON(D))
+            {
+                // as FormMain.SettingMdi opens a screen
+                form.ControlScroll();
+                form.Name = "KKIHON_KIHON";
+                form.ChangeOverWriteState += b => { }; form.ChangeSelectComboBox += b => { }; form.ChangeSaveState += () => { };
+                form.ChangeRowEditState += s => { }; form.ChangeCellEditState += s => { }; form.ChangePageState += s => { };
+                form.Show();
+                Row row1 = (Row)typeof(Table_KKIHON).GetField("row1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                foreach (string[] typed in new[] { new[] { "X_SHOKUGYO", "FARMER" }, new[] { "X_ZEIMUSHOzeimushoNM", "KOJIMACHI" }, new[] { "X_TEISYUTSUDAYmm", "3" } })
+                {
+                    row1.MoveFieldNo(typed[0]);
+                    ((TextBox)row1.Editor).Text = typed[1];
+                }
+                row1.MoveFieldNo("X_Number");
+            }
+            List<string> first = Drawn(D, "KOP001");   // 第一表
+            Assert.Contains("FARMER", first);
+            Assert.Contains("KOJIMACHI", first);
+            Assert.Equal("3", D["KOA211_T_2_0_2"].S);   // 提出日 (月) of 決算書 1頁
         }
 
         [Fact]
