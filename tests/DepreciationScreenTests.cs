@@ -58,5 +58,35 @@ namespace JalvaTia.Tests
                 Assert.Equal(12, D["KOA214_T_1_0_1"].I);
             }
         }
+
+        [Fact]
+        public void AnAssetTypedWithItsOpeningBalanceMethodAndMonthsGetsItsExpenseAndClosingBalance()
+        {
+            DataManager D = DataManagerTests.Build();
+            foreach (DataRow m in D.T.Tables["MainMenu"].Select("ID IN ('KOA211', 'KOA213')")) m["VISIBLE"] = true;
+            new CalculateMain(D);
+            D["KOA213_T_1_3_5"].SS = "含める";
+            using (Table_KOA213 p3 = new Table_KOA213(D))
+            {
+                // as FormMain.SettingMdi opens a screen (see ListMoveTests)
+                p3.ControlScroll();
+                p3.Name = "KOA213_KESSAN";
+                p3.ChangeOverWriteState += b => { }; p3.ChangeSelectComboBox += b => { }; p3.ChangeSaveState += () => { };
+                p3.ChangeRowEditState += s => { }; p3.ChangeCellEditState += s => { }; p3.ChangePageState += s => { };
+                p3.Show();
+                Application.DoEvents();
+                Rows list = List(p3).meisai;
+                // 取得価額, 期首の未償却残高, 償却方法, 耐用年数, 本年中の償却期間 and 事業専用割合 typed into the first asset
+                foreach (var (cell, text) in new[] { ("C7", "1000000"), ("C10", "1000000"), ("C12", "定額法"), ("C13", "10"), ("C15", "12"), ("C21", "100") })
+                {
+                    list.MoveFieldNo("KOA213_D_1_" + cell, 0);
+                    ((TextBox)list.Editor).Text = text;
+                    list.MoveCell("KOA213_D_1_" + cell, CellMove.cmNext, new KeyEventArgs(Keys.Tab));
+                }
+                DataRow row = D.T.Tables["KOA2131"].Select("", "VIEWIDX")[0];
+                Assert.Equal(new[] { 100000M, 900000M }, new[] { (decimal)row["C18"], (decimal)row["C23"] });   // 償却費, 未償却残高
+                Assert.Equal(100000M, D["KOA211_T_2_3_2"].C);   // 1頁's 減価償却費
+            }
+        }
     }
 }
