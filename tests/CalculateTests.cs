@@ -1,7 +1,10 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using JalvaTia.Lambda;
+using JalvaTia.Lambda.Controls;
 using JalvaTia.Shotoku27;
 using Xunit;
 
@@ -155,6 +158,49 @@ namespace JalvaTia.Tests
 
             Assert.Equal(21000M, D["KOF010_T_4_4_18"].C);
             Assert.Equal(1021000M, D["KOF020_T_4_2_16"].C);
+        }
+
+        [Fact]
+        public void KOC113RowsTypedOn特定投資株式2面WorkOutTheirAmountsAndKeepAnOtherDescription()
+        {
+            DataManager D = DataManagerTests.Build();
+            new CalculateMain(D);   // as FormMain_Load joins them; a KOC113 change starts at CalculateKOC113
+            using (Table_KOC112 form = new Table_KOC112(D))
+            {
+                // as FormMain.SettingMdi joins a screen
+                form.ChangeOverWriteState += b => { }; form.ChangeSelectComboBox += b => { }; form.ChangeRowEditState += s => { };
+                form.ChangeCellEditState += s => { }; form.ChangeSaveState += () => { }; form.ChangePageState += s => { };
+                form.BeforeCalcurate += (f, r) => { }; form.AfterCalcurate += (i, f, r) => { };
+                form.ControlScroll();
+                form.Show();
+                Application.DoEvents();
+                Row row = (Row)typeof(Table_KOC112).GetField("row4", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                Action<string, string> type = (field, text) =>
+                {
+                    row.MoveFieldNo(field);
+                    ((Control)row.Editor).Text = text;
+                    row.MoveFieldNo("KOC113_T_1_11_1");   // leaving the cell enters the text
+                };
+                type("KOC113_T_1_2_1", "500"); type("KOC113_T_1_3_1", "200");
+                type("KOC113_T_1_2_2", "1000"); type("KOC113_T_1_3_2", "400"); type("KOC113_T_1_6_2", "50");
+                Assert.Equal(new[] { 300M, 300M, 600M, 600M },
+                    new[] { "4_1", "5_1", "4_2", "5_2" }.Select(c => D["KOC113_T_1_" + c].C));
+                Assert.Equal(new[] { 1500M, 600M, 900M, 900M, 50M },
+                    new[] { 2, 3, 4, 5, 6 }.Select(c => D["KOC113_T_1_" + c + "_11"].C));
+
+                // その他 opens the description, and what is typed there outlasts the next recalculation.
+                type("KOC113_T_1_12_1", "その他");
+                Assert.Equal(FieldAttribute.入力, D["KOC113_T_1_13_1"].A);
+                type("KOC113_T_1_13_1", "寄附金");
+                type("KOC113_T_1_2_1", "800");
+                Assert.Equal("寄附金", D["KOC113_T_1_13_1"].S);
+                Assert.Equal(600M, D["KOC113_T_1_4_1"].C);
+
+                // another kind empties and locks it
+                type("KOC113_T_1_12_1", "国庫補助金");
+                Assert.Equal("", D["KOC113_T_1_13_1"].S);
+                Assert.Equal(FieldAttribute.淡色化, D["KOC113_T_1_13_1"].A);
+            }
         }
     }
 }
