@@ -40,8 +40,8 @@ namespace JalvaTia.Shotoku27
                     // description in column 15.
                     D["KOC113_T_1_15_" + Convert.ToString(i)].A = D["KOC113_T_1_14_" + Convert.ToString(i)].S == "その他" ? FieldAttribute.UNLOCK : FieldAttribute.LOCK;
 
-                    // Both description cells are cleared on every pass, even when unlocked, so any
-                    // text typed into them does not survive a recalculation.
+                    // Empties only a locked description: DataItem.S writes nothing to an 入力 cell,
+                    // so text typed under その他 survives a recalculation.
                     D["KOC113_T_1_13_" + Convert.ToString(i)].S = "";
                     D["KOC113_T_1_15_" + Convert.ToString(i)].S = "";
 
