@@ -19,7 +19,7 @@ namespace JalvaTia.Tests
     public class PrintFormTests
     {
         /// <summary>The texts the print class of the screen's print key draws (on the sheet named, if one is), as PrintShotoku.Preview joins them.</summary>
-        private static List<string> Drawn(DataManager D, string id_, string sheet = null)
+        internal static List<string> Drawn(DataManager D, string id_, string sheet = null)
         {
             FendevioLogControl.IsFendevioLogControl = new FendevioLogControl(false, (int)D.Product, D.Ban);
             CalcCommon.CalculateKIHONStart(D);

@@ -39,8 +39,7 @@ namespace JalvaTia.Tests
                 Row row3 = (Row)form.GetType().GetField("row3", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 Assert.Equal("6,000", Row.GetDisplayValue(row3.GetCell(id + "_T_7_8_4"), D[id + "_T_7_8_4"]));
             }
-            List<string> drawn = (List<string>)typeof(PrintFormTests).GetMethod("Drawn", BindingFlags.Static | BindingFlags.NonPublic)
-                .Invoke(null, new object[] { D, id, id });
+            List<string> drawn = PrintFormTests.Drawn(D, id, id);
             Assert.Contains("1,000", drawn);
             Assert.Equal(5, drawn.Count(t => t == "6,000"));   // T_7_8_4, T_8_6_3, T_10_9_2; T_10_10_2 and T_10_12_2 behind their △
             // DrawKOC050's zero rule: column 2 of rows 10_6/9/10/12 sums to non-zero, so its T_10_6_2 prints 0; the other columns' zeros stay blank
