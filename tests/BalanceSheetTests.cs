@@ -46,13 +46,16 @@ namespace JalvaTia.Tests
         [Fact]
         public void TypedAssetsAndLiabilitiesGiveTheTotalsOnEach4頁()
         {
+            // two assets at the start, three at the end and a liability; one of each typed on the screen, the last
+            // asset, 事業主貸, left with Tab through the total to the liabilities
+            DataManager D = Build();
+            foreach (string p in Prefixes)
+            {
+                D[p + "2_2"].C = 50000M; D[p + "3_1"].C = 200000M; D[p + "3_2"].C = 30000M; D[p + "5_1"].C = 80000M;
+            }
             for (int i = 0; i < Prefixes.Length; i++)
             {
-                // two assets at the start, three at the end and a liability; one of each typed on the screen, the last
-                // asset, 事業主貸, left with Tab through the total to the liabilities
                 string t = Prefixes[i];
-                DataManager D = Build();
-                D[t + "2_2"].C = 50000M; D[t + "3_1"].C = 200000M; D[t + "3_2"].C = 30000M; D[t + "5_1"].C = 80000M;
                 using (FormMDIBase form = Show(D, i))
                 {
                     Row row = form.Row;
