@@ -61,6 +61,9 @@ namespace JalvaTia.Tests
                     Row row = form.Row;
                     Type(row, t + "2_1", "100000");
                     Assert.Equal(t + "5_1", Type(row, t + "3_24", "5000"));
+                    // and Shift+Tab back through the total to 事業主貸 (一般: CellMove.Last, 不動産: Up)
+                    row.MoveCell(t + "5_1", CellMove.cmPrev, new KeyEventArgs(Keys.Tab | Keys.Shift));
+                    if (i < 2) Assert.Equal(t + "3_24", ((IInputCompo)row.Editor).GetFldNo());
                     Type(row, t + "5_23", "70000");   // 元入金
 
                     Assert.Equal(150000M, D[t + "2_25"].C);
