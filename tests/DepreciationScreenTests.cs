@@ -88,5 +88,33 @@ namespace JalvaTia.Tests
                 Assert.Equal(100000M, D["KOA211_T_2_3_2"].C);   // 1頁's 減価償却費
             }
         }
+
+        [Fact]
+        public void An収支内訳書AssetTypedOn2頁GetsItsExpenseAndClosingBalanceAnd1頁TakesIt()
+        {
+            DataManager D = DataManagerTests.Build();
+            foreach (DataRow m in D.T.Tables["MainMenu"].Select("ID IN ('KOA111', 'KOA112')")) m["VISIBLE"] = true;
+            new CalculateMain(D);
+            using (Table_KOA112 p2 = new Table_KOA112(D))
+            {
+                p2.ControlScroll();
+                p2.Name = "KOA112_SHUSHI";
+                p2.ChangeOverWriteState += b => { }; p2.ChangeSelectComboBox += b => { }; p2.ChangeSaveState += () => { };
+                p2.ChangeRowEditState += s => { }; p2.ChangeCellEditState += s => { }; p2.ChangePageState += s => { };
+                p2.Show();
+                Application.DoEvents();
+                Rows list = List(p2).meisai;
+                // typed into the first asset as on 3頁 (the test above)
+                foreach (var (cell, text) in new[] { ("C7", "1000000"), ("C10", "1000000"), ("C12", "定額法"), ("C13", "10"), ("C15", "12"), ("C21", "100") })
+                {
+                    list.MoveFieldNo("KOA213_D_1_" + cell, 0);
+                    ((TextBox)list.Editor).Text = text;
+                    list.MoveCell("KOA213_D_1_" + cell, CellMove.cmNext, new KeyEventArgs(Keys.Tab));
+                }
+                DataRow row = D.T.Tables["KOA2131"].Select("", "VIEWIDX")[0];
+                Assert.Equal(new[] { 100000M, 900000M }, new[] { (decimal)row["C18"], (decimal)row["C23"] });   // 償却費, 未償却残高
+                Assert.Equal(100000M, D["KOA111_T_6_1_13"].C);   // 1頁's 減価償却費
+            }
+        }
     }
 }
