@@ -24,11 +24,8 @@ namespace JalvaTia.Tests
         /// <summary>The 4頁 screen of Prefixes[i_], shown as FormMain.SettingMdi joins a screen.</summary>
         private static FormMDIBase Show(DataManager D, int i_)
         {
-            FormMDIBase f = i_ == 0 ? new Table_KOA214(D) : i_ == 1 ? (FormMDIBase)new Table_KOA224(D) : new Table_KOA244(D);
-            f.ChangeOverWriteState += b => { }; f.ChangeSelectComboBox += b => { }; f.ChangeRowEditState += s => { };
-            f.ChangeCellEditState += s => { }; f.ChangeSaveState += () => { }; f.ChangePageState += s => { };
-            f.BeforeCalcurate += (n, r) => { }; f.AfterCalcurate += (i, n, r) => { };
-            f.ControlScroll(); f.Show(); f.Refresh();
+            FormMDIBase f = ListMoveTests.Open(i_ == 0 ? new Table_KOA214(D) : i_ == 1 ? (FormMDIBase)new Table_KOA224(D) : new Table_KOA244(D), Prefixes[i_].Substring(0, 6) + "_KESSAN");
+            f.Refresh();
             Application.DoEvents();
             return f;
         }

@@ -190,14 +190,8 @@ namespace JalvaTia.Tests
         {
             DataManager D = DataManagerTests.Build();
             new CalculateMain(D);   // as FormMain_Load joins them; a KOC113 change starts at CalculateKOC113
-            using (Table_KOC112 form = new Table_KOC112(D))
+            using (Table_KOC112 form = ListMoveTests.Open(new Table_KOC112(D), "KOC112_KEISAN"))
             {
-                // as FormMain.SettingMdi joins a screen
-                form.ChangeOverWriteState += b => { }; form.ChangeSelectComboBox += b => { }; form.ChangeRowEditState += s => { };
-                form.ChangeCellEditState += s => { }; form.ChangeSaveState += () => { }; form.ChangePageState += s => { };
-                form.BeforeCalcurate += (f, r) => { }; form.AfterCalcurate += (i, f, r) => { };
-                form.ControlScroll();
-                form.Show();
                 Application.DoEvents();
                 Row row = (Row)typeof(Table_KOC112).GetField("row4", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 Action<string, string> type = (field, text) =>

@@ -13,15 +13,8 @@ namespace JalvaTia.Tests
         [Fact]
         public void TabOn基本情報GoesToTheNextEntryCellPastACalculatedOneAndShiftTabBack()
         {
-            using (Table_KKIHON form = new Table_KKIHON(DataManagerTests.Build()))
+            using (Table_KKIHON form = ListMoveTests.Open(new Table_KKIHON(DataManagerTests.Build()), "KKIHON_KIHON"))
             {
-                // as FormMain.SettingMdi opens a screen: rows joined to the form, the main window's state displays
-                // (none here), then Load joins the rows to the data
-                form.ControlScroll();
-                form.Name = "KKIHON_KIHON";
-                form.ChangeOverWriteState += b => { }; form.ChangeSelectComboBox += b => { }; form.ChangeSaveState += () => { };
-                form.ChangeRowEditState += s => { }; form.ChangeCellEditState += s => { }; form.ChangePageState += s => { };
-                form.Show();
                 Row row1 = (Row)typeof(Table_KKIHON).GetField("row1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 row1.MoveFieldNo("KKIHON_T_1_3_1");
 

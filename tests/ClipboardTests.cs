@@ -26,14 +26,8 @@ namespace JalvaTia.Tests
             D.T.Tables["MainMenu"].Select("ID = 'KOA212'")[0]["VISIBLE"] = true;
             new CalculateMain(D);
             D["KOA212_T_3_3_1"].C = 3000000M;
-            using (Table_KOA212 mdi = new Table_KOA212(D))
+            using (Table_KOA212 mdi = ListMoveTests.Open(new Table_KOA212(D), "KOA212_KESSAN"))
             {
-                // as FormMain.SettingMdi joins a screen
-                mdi.ChangeOverWriteState += b => { }; mdi.ChangeSelectComboBox += b => { }; mdi.ChangeRowEditState += s => { };
-                mdi.ChangeCellEditState += s => { }; mdi.ChangeSaveState += () => { }; mdi.ChangePageState += s => { };
-                mdi.BeforeCalcurate += (f, r) => { }; mdi.AfterCalcurate += (i, f, r) => { };
-                mdi.ControlScroll();
-                mdi.Show();
                 Application.DoEvents();
                 Row row = mdi.Row;
                 row.MoveFieldNo("KOA212_T_3_3_1");

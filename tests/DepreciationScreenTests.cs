@@ -66,14 +66,8 @@ namespace JalvaTia.Tests
             foreach (DataRow m in D.T.Tables["MainMenu"].Select("ID IN ('KOA211', 'KOA213')")) m["VISIBLE"] = true;
             new CalculateMain(D);
             D["KOA213_T_1_3_5"].SS = "含める";
-            using (Table_KOA213 p3 = new Table_KOA213(D))
+            using (Table_KOA213 p3 = ListMoveTests.Open(new Table_KOA213(D), "KOA213_KESSAN"))
             {
-                // as FormMain.SettingMdi opens a screen (see ListMoveTests)
-                p3.ControlScroll();
-                p3.Name = "KOA213_KESSAN";
-                p3.ChangeOverWriteState += b => { }; p3.ChangeSelectComboBox += b => { }; p3.ChangeSaveState += () => { };
-                p3.ChangeRowEditState += s => { }; p3.ChangeCellEditState += s => { }; p3.ChangePageState += s => { };
-                p3.Show();
                 Application.DoEvents();
                 Rows list = List(p3).meisai;
                 // 取得価額, 期首の未償却残高, 償却方法, 耐用年数, 本年中の償却期間 and 事業専用割合 typed into the first asset
@@ -95,13 +89,8 @@ namespace JalvaTia.Tests
             DataManager D = DataManagerTests.Build();
             foreach (DataRow m in D.T.Tables["MainMenu"].Select("ID IN ('KOA111', 'KOA112')")) m["VISIBLE"] = true;
             new CalculateMain(D);
-            using (Table_KOA112 p2 = new Table_KOA112(D))
+            using (Table_KOA112 p2 = ListMoveTests.Open(new Table_KOA112(D), "KOA112_SHUSHI"))
             {
-                p2.ControlScroll();
-                p2.Name = "KOA112_SHUSHI";
-                p2.ChangeOverWriteState += b => { }; p2.ChangeSelectComboBox += b => { }; p2.ChangeSaveState += () => { };
-                p2.ChangeRowEditState += s => { }; p2.ChangeCellEditState += s => { }; p2.ChangePageState += s => { };
-                p2.Show();
                 Application.DoEvents();
                 Rows list = List(p2).meisai;
                 // typed into the first asset as on 3頁 (the test above)

@@ -11,13 +11,15 @@ namespace JalvaTia.Tests
     /// <summary>Tab/Enter at a list row's end and between the parts of a screen (issue 24 items 2, 3).</summary>
     public class ListMoveTests
     {
-        private static T Open<T>(T form, string name) where T : FormMDIBase
+        /// <summary>Shows form_ as FormMain.SettingMdi opens a screen: rows joined to the form, the main window's state
+        /// displays (none here), then Load joins the rows to the data.</summary>
+        internal static T Open<T>(T form, string name) where T : FormMDIBase
         {
-            // as FormMain.SettingMdi opens a screen (see CellMoveTests)
             form.ControlScroll();
             form.Name = name;
             form.ChangeOverWriteState += b => { }; form.ChangeSelectComboBox += b => { }; form.ChangeSaveState += () => { };
             form.ChangeRowEditState += s => { }; form.ChangeCellEditState += s => { }; form.ChangePageState += s => { };
+            form.BeforeCalcurate += (f, r) => { }; form.AfterCalcurate += (i, f, r) => { };
             form.Show();
             return form;
         }

@@ -149,14 +149,8 @@ namespace JalvaTia.Tests
             D.T.Tables["MainMenu"].Select("ID = 'KOA211'")[0]["VISIBLE"] = true;   // 決算書 1頁 on the menu
             D["KOF001_T_1_1_4"].SS = "1";   // 印字設定 職業 on, as a new return has it
             new CalculateMain(D);   // as FormMain_Load joins them
-            using (Table_KKIHON form = new Table_KKIHON(D))
+            using (Table_KKIHON form = ListMoveTests.Open(new Table_KKIHON(D), "KKIHON_KIHON"))
             {
-                // as FormMain.SettingMdi opens a screen
-                form.ControlScroll();
-                form.Name = "KKIHON_KIHON";
-                form.ChangeOverWriteState += b => { }; form.ChangeSelectComboBox += b => { }; form.ChangeSaveState += () => { };
-                form.ChangeRowEditState += s => { }; form.ChangeCellEditState += s => { }; form.ChangePageState += s => { };
-                form.Show();
                 Row row1 = (Row)typeof(Table_KKIHON).GetField("row1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 foreach (string[] typed in new[] { new[] { "X_SHOKUGYO", "FARMER" }, new[] { "X_ZEIMUSHOzeimushoNM", "KOJIMACHI" }, new[] { "X_TEISYUTSUDAYmm", "3" } })
                 {

@@ -49,12 +49,8 @@ namespace JalvaTia.Tests
         [Fact]
         public void TabFromTheLastEntryCellOfAPageTurnsToTheNextAndShiftTabBack()
         {
-            using (Table_KOC050 form = new Table_KOC050(DataManagerTests.Build()))
+            using (Table_KOC050 form = ListMoveTests.Open(new Table_KOC050(DataManagerTests.Build()), "KOC050_KEISAN"))
             {
-                form.ControlScroll();
-                form.ChangeOverWriteState += b => { }; form.ChangeSelectComboBox += b => { }; form.ChangeSaveState += () => { };
-                form.ChangeRowEditState += s => { }; form.ChangeCellEditState += s => { }; form.ChangePageState += s => { };
-                form.Show();
                 Func<string, Row> row = name => (Row)typeof(Table_KOC050).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                 form.MoveFieldNo("KOC050_T_1_1_2");
 
