@@ -22,10 +22,11 @@ namespace JalvaTia.Lambda.Print {
         private void DrawText(Graphics canvas_, Color color_, RectangleF range_, Font font_, float stretch_, float rotate_, StringFormat format_, bool isjustify_, string[] text_, bool isminus_, bool isocrb_, bool kakko_) {
             if (text_.Length == 0) return;
             string fontname = isocrb_ ? Config.OcrFontName : font_.Name;
+            float size = font_.Size * scaleW;
             float paper = isMono && printAction != PrintAction.PrintToPreview ? 72f / 96f : 1f;
-            font_ = new Font(fontname, font_.Size * scaleW * paper, font_.Style, GraphicsUnit.Millimeter);
+            font_ = new Font(fontname, size * paper, font_.Style, GraphicsUnit.Millimeter);
             try {
-                float height = font_.Size / paper * stretch_;
+                float height = size * stretch_;
                 float len = height * text_.Length;
                 if (isjustify_ && range_.Height > 0 && text_.Length > 1) {
                     // Example: Height 20, line height 4, 3 lines gives a pitch of (20-12)/2+4=8.
