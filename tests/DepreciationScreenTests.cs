@@ -15,6 +15,20 @@ namespace JalvaTia.Tests
         static RowList List(Form form) =>
             (RowList)form.GetType().GetField("rowList1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
+        /// <summary>Types 取得価額, 期首の未償却残高, 償却方法, 耐用年数, 本年中の償却期間 and 事業専用割合 into the first asset
+        /// of the screen's list, leaving each cell with Tab; returns the asset's data row.</summary>
+        static DataRow TypeFirstAsset(DataManager D, Form form)
+        {
+            Rows list = List(form).meisai;
+            foreach (var (cell, text) in new[] { ("C7", "1000000"), ("C10", "1000000"), ("C12", "定額法"), ("C13", "10"), ("C15", "12"), ("C21", "100") })
+            {
+                list.MoveFieldNo("KOA213_D_1_" + cell, 0);
+                ((TextBox)list.Editor).Text = text;
+                list.MoveCell("KOA213_D_1_" + cell, CellMove.cmNext, new KeyEventArgs(Keys.Tab));
+            }
+            return D.T.Tables["KOA2131"].Select("", "VIEWIDX")[0];
+        }
+
         [Fact]
         public void EachAssetIsARowUnderTheHeaderLabels()
         {
@@ -69,15 +83,7 @@ namespace JalvaTia.Tests
             using (Table_KOA213 p3 = ListMoveTests.Open(new Table_KOA213(D), "KOA213_KESSAN"))
             {
                 Application.DoEvents();
-                Rows list = List(p3).meisai;
-                // 取得価額, 期首の未償却残高, 償却方法, 耐用年数, 本年中の償却期間 and 事業専用割合 typed into the first asset
-                foreach (var (cell, text) in new[] { ("C7", "1000000"), ("C10", "1000000"), ("C12", "定額法"), ("C13", "10"), ("C15", "12"), ("C21", "100") })
-                {
-                    list.MoveFieldNo("KOA213_D_1_" + cell, 0);
-                    ((TextBox)list.Editor).Text = text;
-                    list.MoveCell("KOA213_D_1_" + cell, CellMove.cmNext, new KeyEventArgs(Keys.Tab));
-                }
-                DataRow row = D.T.Tables["KOA2131"].Select("", "VIEWIDX")[0];
+                DataRow row = TypeFirstAsset(D, p3);
                 Assert.Equal(new[] { 100000M, 900000M }, new[] { (decimal)row["C18"], (decimal)row["C23"] });   // 償却費, 未償却残高
                 Assert.Equal(100000M, D["KOA211_T_2_3_2"].C);   // 1頁's 減価償却費
             }
@@ -92,15 +98,7 @@ namespace JalvaTia.Tests
             using (Table_KOA112 p2 = ListMoveTests.Open(new Table_KOA112(D), "KOA112_SHUSHI"))
             {
                 Application.DoEvents();
-                Rows list = List(p2).meisai;
-                // typed into the first asset as on 3頁 (the test above)
-                foreach (var (cell, text) in new[] { ("C7", "1000000"), ("C10", "1000000"), ("C12", "定額法"), ("C13", "10"), ("C15", "12"), ("C21", "100") })
-                {
-                    list.MoveFieldNo("KOA213_D_1_" + cell, 0);
-                    ((TextBox)list.Editor).Text = text;
-                    list.MoveCell("KOA213_D_1_" + cell, CellMove.cmNext, new KeyEventArgs(Keys.Tab));
-                }
-                DataRow row = D.T.Tables["KOA2131"].Select("", "VIEWIDX")[0];
+                DataRow row = TypeFirstAsset(D, p2);
                 Assert.Equal(new[] { 100000M, 900000M }, new[] { (decimal)row["C18"], (decimal)row["C23"] });   // 償却費, 未償却残高
                 Assert.Equal(100000M, D["KOA111_T_6_1_13"].C);   // 1頁's 減価償却費
             }
