@@ -114,6 +114,7 @@ namespace JalvaTia.Lambda
             // groupBackupLog
             // 
             this.groupBackupLog.Dock = DockStyle.Top;
+            this.groupBackupLog.Location = new Point(0, 120);
             this.groupBackupLog.Size = new Size(595, 120);
             this.groupBackupLog.Text = "バックアップ・リストアのログ";
             this.checkBackupLog.Text = "ログを残す(&L)";
