@@ -91,9 +91,9 @@ namespace JalvaTia.Shotoku27
             // 変更チェック用のリスト作成
             List<UltraCheckEditor> checkList = new List<UltraCheckEditor>();
             checkList.Add(checkAddress);
-            checkList.Add(checkHojinName);
             checkList.Add(checkName);
             checkList.Add(checkTel);
+            checkList.Add(checkHojinName);
 
             // 設定変更チェック
             if (_injiSettei == true)
