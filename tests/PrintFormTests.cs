@@ -166,6 +166,26 @@ namespace JalvaTia.Tests
         }
 
         [Fact]
+        public void TextsTypedInKOC113Rows2And3OfKOC112PrintWithTheirRows()
+        {
+            DataManager D = DataManagerTests.Build();
+            new CalculateMain(D);   // as FormMain_Load joins them; CalculateKOC113 leaves the texts alone
+            using (Table_KOC112 form = ListMoveTests.Open(new Table_KOC112(D), "KOC112_KEISAN"))
+            {
+                Row row4 = (Row)typeof(Table_KOC112).GetField("row4", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                foreach (string[] typed in new[] { new[] { "KOC113_T_1_1_2", "NAME2" }, new[] { "KOC113_T_1_11_3", "TEXT3" }, new[] { "KOC113_T_1_16_3", "NOTE3" } })
+                {
+                    row4.MoveFieldNo(typed[0]);
+                    ((TextBox)row4.Editor).Text = typed[1];
+                }
+                row4.MoveFieldNo("KOC113_T_1_11_1");
+            }
+            Assert.Equal(new[] { "NAME2", "TEXT3", "NOTE3" }, new[] { "1_2", "11_3", "16_3" }.Select(c => D["KOC113_T_1_" + c].S));
+            List<string> drawn = Drawn(D, "KOC112", "KOC112");   // row 2 on page 1, row 3 on page 2
+            foreach (string text in new[] { "NAME2", "TEXT3", "NOTE3" }) Assert.Contains(text, drawn);
+        }
+
+        [Fact]
         public void EachFormOfTheMenuIsTitledAsTheMenuNamesIt()
         {
             DataTable menu = DataManagerTests.Build().T.Tables["MainMenu"];
