@@ -186,6 +186,17 @@ namespace JalvaTia.Tests
         }
 
         [Fact]
+        public void KOC111PrintsItsAmountsWithSeparatorsAndKOA243ItsRatesWithThreeDecimals()
+        {
+            DataManager D = DataManagerTests.Build();
+            D["KOC111_T_2_2_1"].C = 1700000m;
+            Assert.Contains("1,700,000", Drawn(D, "KOC111", "KOC111"));
+            D.CreateInitDBRows("KOA2431", 1);
+            D.T.Tables["KOA2431"].Rows[0]["C16"] = 0.1m;   // 償却率, as CalculateKOA243D1 sets it
+            Assert.Contains("0.100", Drawn(D, "KOA243", "KOA243"));
+        }
+
+        [Fact]
         public void EachFormOfTheMenuIsTitledAsTheMenuNamesIt()
         {
             DataTable menu = DataManagerTests.Build().T.Tables["MainMenu"];
