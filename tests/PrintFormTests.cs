@@ -15,7 +15,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Print forms (issues 20, 26, 29): the forms of ShotokuPrn27 hold the fields their screens take, their detail rows print amounts as amounts, the 申告書 sheets print the return's 申告区分, and the forms are titled as the menu names them.</summary>
+    /// <summary>Print forms (issues 20, 26, 29, 36): the forms of ShotokuPrn27 hold the fields their screens take, their detail rows print amounts as amounts, the 申告書 sheets print the return's 申告区分 and the screens of their page, and the forms are titled as the menu names them.</summary>
     public class PrintFormTests
     {
         /// <summary>The texts the print class of the screen's print key draws (on the sheet named, if one is), as PrintShotoku.Preview joins them.</summary>
@@ -129,6 +129,20 @@ namespace JalvaTia.Tests
             List<string> next = Drawn(D, "HSZ911", "HSZ912");
             Assert.Equal(1, next.Count(t => t == "土地"));
             Assert.Contains("借入金", next);
+        }
+
+        [Fact]
+        public void The一般BReturnPrintsItsIncomeDeductionsAndTaxOnItsFirstAndSecondSheets()
+        {
+            DataManager D = DataManagerTests.Build();
+            D["X_KKIHON_T_1_22_1"].C = 1;          // 一般B: the screens 第一表・第二表 (KOA021), 第一表 (KOA024), 第二表 (KOA025)
+            D["KOA021_T_2_1_6"].C = 5000000m;      // 給与 on KOA021
+            D["KOA024_T_3_2_2"].C = 700000m;       // 社会保険料 (its tab's first cell)
+            D["KOA024_T_5_2_1"].C = 100000m;       // 生命保険料 (new type)
+            new CalculateMain(D).AllExecute(null);   // a full calculation pass
+            List<string> first = Drawn(D, "KOA021", "KOP011"), both = first.Concat(Drawn(D, "KOA021", "KOP012")).ToList();
+            foreach (string amount in new[] { "5,000,000", "3,460,000", "700,000" }) Assert.Contains(amount, first);
+            foreach (string amount in new[] { "2,340,000", "139,300" }) Assert.Contains(amount, both);   // 課税される所得金額, its tax
         }
 
         [Fact]
