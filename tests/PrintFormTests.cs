@@ -166,6 +166,21 @@ namespace JalvaTia.Tests
         }
 
         [Fact]
+        public void A整理番号TypedOn基本情報PrintsOnTheFirstSheetAndFullWidthOnTheLedgerSheet()
+        {
+            DataManager D = DataManagerTests.Build();
+            using (Table_KKIHON form = ListMoveTests.Open(new Table_KKIHON(D), "KKIHON_KIHON"))
+            {
+                Row row1 = (Row)typeof(Table_KKIHON).GetField("row1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                row1.MoveFieldNo("X_SEIRIBANGO");
+                ((TextBox)row1.Editor).Text = "1234";
+                row1.MoveFieldNo("X_Number");
+            }
+            Assert.Contains("1234", Drawn(D, "KOP001"));   // 第一表
+            Assert.Contains("１２３４", Drawn(D, "KZTMP1"));   // 税理士法第33条の2第1項の添付書面, turned full-width by PrintKZTMP1
+        }
+
+        [Fact]
         public void EachFormOfTheMenuIsTitledAsTheMenuNamesIt()
         {
             DataTable menu = DataManagerTests.Build().T.Tables["MainMenu"];
