@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing.Printing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -23,8 +24,12 @@ namespace JalvaTia.Tests
         {
             FendevioLogControl.IsFendevioLogControl = new FendevioLogControl(false, (int)D.Product, D.Ban);
             CalcCommon.CalculateKIHONStart(D);
-            PrintClass printClass = (PrintClass)typeof(FormMain).Assembly.GetType("JalvaTia.Shotoku27.PrintShotoku")
-                .GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { id_, D });
+            return Drawn((PrintClass)typeof(FormMain).Assembly.GetType("JalvaTia.Shotoku27.PrintShotoku")
+                .GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { id_, D }), sheet);
+        }
+
+        internal static List<string> Drawn(PrintClass printClass, string sheet = null)
+        {
             printClass.TargetFlags = 1;
             List<string> drawn = new List<string>();
             using (HandDocument doc = new HandDocument())
@@ -178,6 +183,41 @@ namespace JalvaTia.Tests
             }
             Assert.Contains("1234", Drawn(D, "KOP001"));   // 第一表
             Assert.Contains("１２３４", Drawn(D, "KZTMP1"));   // 税理士法第33条の2第1項の添付書面, turned full-width by PrintKZTMP1
+        }
+
+        [Fact]
+        public void TheDataListPrintTellsTheReturnsApartByFileNumberAndName()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "datlst" + System.Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                DataManager D = null;
+                foreach (string[] data in new[] { new[] { "101", "TARO" }, new[] { "102", "HANAKO" } })
+                {
+                    D = DataManagerTests.Build();
+                    D["X_Number"].SS = data[0];
+                    D["X_NOZEISHANM"].SS = data[1];
+                    D.StorageForSave.Save(D, Path.Combine(dir, data[0] + LambdaMainProperty.Extention));
+                }
+                using (FormOpen open = new FormOpen())
+                {
+                    // as FormOpen_Load sets the list up and the folder tree shows the folder
+                    UserControlDataList list = (UserControlDataList)MainWindowTests.Field(open, "userControlDataList1");
+                    list.FileExtention = LambdaMainProperty.Extention;
+                    list.dataListColumnSettings1.Initialize();
+                    list.Storage = new LambdaStorage();
+                    list.CurrentDirectory = dir;
+                    FendevioLogControl.IsFendevioLogControl = new FendevioLogControl(false, (int)D.Product, D.Ban);
+                    DataSet ds = new DataSet();   // as 一覧表印刷 builds the list it previews
+                    typeof(FormOpenBase).GetMethod("MakeDataSet", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(open, new object[] { ds });
+                    List<string> drawn = Drawn((PrintClass)typeof(FormMain).Assembly.GetType("JalvaTia.Shotoku27.PrintShotoku")
+                        .GetMethod("Load", new[] { typeof(string), typeof(DataSet) }).Invoke(null, new object[] { "DATLST", ds }));
+                    foreach (string text in new[] { "101", "TARO", Path.Combine(dir, "101" + LambdaMainProperty.Extention), "102", "HANAKO", Path.Combine(dir, "102" + LambdaMainProperty.Extention) })
+                        Assert.Contains(text, drawn);
+                }
+            }
+            finally { Directory.Delete(dir, true); }
         }
 
         [Fact]
