@@ -216,6 +216,25 @@ namespace JalvaTia.Tests
         }
 
         [Fact]
+        public void Page3AndItsAttachedSheetPrintNoZeroOnBlankRowsAndTheYearsRatesAndShareOfFilledOnes()
+        {
+            DataManager D = DataManagerTests.Build();
+            D.CreateInitDBRows("KOA2431", 12);   // a blank row 12 more than page 3 holds: the rows go to 別紙 KOA243_1
+            DataRow[] rows = D.T.Tables["KOA2431"].Select("", "VIEWIDX");
+            foreach (DataRow row in new[] { rows[0], rows[11] })
+            {
+                row["C13"] = 10; row["C16"] = 0.1m; row["C21"] = 100m;   // 耐用年数, 償却率, 事業専用割合
+            }
+            List<string> attached = Drawn(D, "KOA243", "KOA243_1");
+            foreach (string text in new[] { "10", "0.100", "100" }) Assert.Contains(text, attached);
+            Assert.DoesNotContain("0", attached);
+            D.T.Tables["KOA2431"].Rows.Remove(rows[11]);   // 1 filled row on page 3 itself
+            List<string> page3 = Drawn(D, "KOA243", "KOA243");
+            foreach (string text in new[] { "10", "100" }) Assert.Contains(text, page3);
+            Assert.DoesNotContain("0", page3);
+        }
+
+        [Fact]
         public void A整理番号TypedOn基本情報PrintsOnTheFirstSheetAndFullWidthOnTheLedgerSheet()
         {
             DataManager D = DataManagerTests.Build();
