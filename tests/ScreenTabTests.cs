@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Linq;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
+using JalvaTia.Lambda.Controls;
 using JalvaTia.Shotoku27;
 using Xunit;
 
@@ -50,5 +51,28 @@ namespace JalvaTia.Tests
                 Assert.NotEqual(0, states);   // once by Mono, again by the stand-in once the screen is laid out
             }
         }
+
+        [Fact]
+        public void Each控除TabOf申告書A第二表HoldsItsOwnGroupAndTakesTheCaretToIt()
+        {
+            // The tabs' handlers name each page's group (社保 T_3 … 勤労・障害 T_9; 雑損 T_1, 医療費 T_2,
+            // 寄附金 T_7); the layout filled the pages in field-number order instead.
+            DataManager D = DataManagerTests.Build();
+            new CalculateKOA024().Calculate(D, EventArgs.Empty);   // opens 雑損's and 医療費's entry cells
+            using (Table_KOA012 form = ListMoveTests.Open(new Table_KOA012(D), "KOA012_SINKOKU"))
+                foreach (var (tabs, groups) in new[] { (form.tabControl1, "345689"), (form.tabControl2, "127") })
+                    for (int i = groups.Length - 1; i >= 0; i--)
+                    {
+                        tabs.SelectedIndex = i;
+                        string group = "KOA024_T_" + groups[i] + "_";
+                        Row[] rows = Rows(tabs.SelectedTab).ToArray();
+                        Assert.All(rows.SelectMany(r => r.Cells.Cast<Cell>()).Where(c => c.FieldName != ""),
+                            c => Assert.StartsWith(group, c.FieldName));
+                        Assert.Contains(rows, r => (r.Editor as IInputCompo)?.GetFldNo().StartsWith(group) == true);
+                    }
+        }
+
+        static System.Collections.Generic.IEnumerable<Row> Rows(Control c) =>
+            c.Controls.Cast<Control>().SelectMany(k => k is Row r ? new[] { r } : Rows(k));
     }
 }
