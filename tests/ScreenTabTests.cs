@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Linq;
 using System.Windows.Forms;
 using JalvaTia.Lambda;
+using JalvaTia.Lambda.Controls;
 using JalvaTia.Shotoku27;
 using Xunit;
 
@@ -48,6 +49,21 @@ namespace JalvaTia.Tests
                 tabs.SelectedIndex = 0; Application.DoEvents();   // back to first
                 Assert.Same(first, form.ActiveMdiChild);
                 Assert.NotEqual(0, states);   // once by Mono, again by the stand-in once the screen is laid out
+            }
+        }
+
+        [Fact]
+        public void EachDeductionTabOf第一表BHoldsItsOwnGroupAndTabFromItsLastCellOpensTheNext()
+        {
+            // The 控除 cells were laid on the rows in field-number order, so the 地震 tab's row held 生命保険料 cells
+            using (Table_KOA024 form = ListMoveTests.Open(new Table_KOA024(DataManagerTests.Build()), "KOA024_SINKOKU"))
+            {
+                Func<string, Row> row = name => (Row)typeof(Table_KOA024).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                form.tabControl1.SelectedIndex = 5;   // 地震: its first cell, on its own row
+                Assert.Equal("KOA024_T_6_0_1", ((IInputCompo)row("row7").Editor).GetFldNo());
+                row("row7").MoveCell("KOA024_T_6_4_7", CellMove.cmNext, new KeyEventArgs(Keys.Tab));
+                Assert.Equal(6, form.tabControl1.SelectedIndex);
+                Assert.Equal("KOA024_T_7_1_1", ((IInputCompo)row("row8").Editor).GetFldNo());
             }
         }
     }
