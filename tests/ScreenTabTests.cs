@@ -53,17 +53,19 @@ namespace JalvaTia.Tests
         }
 
         [Fact]
-        public void EachDeductionTabOf第一表BHoldsItsOwnGroupAndTabFromItsLastCellOpensTheNext()
+        public void The医療費TabOf第一表BOpensOnItsOwnFirstCellAndTabFromItsLastOpens社保()
         {
-            // The 控除 cells were laid on the rows in field-number order, so the 地震 tab's row held 生命保険料 cells
+            // The 控除 cells were laid on the rows in field-number order (医療費 on the 雑損 row, calculated), so the
+            // 医療費 tab opened on another page's cell and its last cell led nowhere
             using (Table_KOA024 form = ListMoveTests.Open(new Table_KOA024(DataManagerTests.Build()), "KOA024_SINKOKU"))
             {
                 Func<string, Row> row = name => (Row)typeof(Table_KOA024).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                form.tabControl1.SelectedIndex = 5;   // 地震: its first cell, on its own row
-                Assert.Equal("KOA024_T_6_0_1", ((IInputCompo)row("row7").Editor).GetFldNo());
-                row("row7").MoveCell("KOA024_T_6_4_7", CellMove.cmNext, new KeyEventArgs(Keys.Tab));
-                Assert.Equal(6, form.tabControl1.SelectedIndex);
-                Assert.Equal("KOA024_T_7_1_1", ((IInputCompo)row("row8").Editor).GetFldNo());
+                form.tabControl1.SelectedIndex = 1;   // 医療費: its first cell, on its own row
+                Assert.Equal("KOA024_T_2_1_1", ((IInputCompo)row("row3").Editor).GetFldNo());
+                // past the calculated T_2_3_1 to T_2_3_4, whose key move turns to 社保
+                row("row3").MoveCell("KOA024_T_2_2_1", CellMove.cmNext, new KeyEventArgs(Keys.Tab));
+                Assert.Equal(2, form.tabControl1.SelectedIndex);
+                Assert.Equal("KOA024_T_3_1_1", ((IInputCompo)row("row4").Editor).GetFldNo());
             }
         }
     }
