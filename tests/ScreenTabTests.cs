@@ -74,5 +74,22 @@ namespace JalvaTia.Tests
 
         static System.Collections.Generic.IEnumerable<Row> Rows(Control c) =>
             c.Controls.Cast<Control>().SelectMany(k => k is Row r ? new[] { r } : Rows(k));
+
+        [Fact]
+        public void The医療費TabOf第一表BOpensOnItsOwnFirstCellAndTabFromItsLastOpens社保()
+        {
+            // The 控除 cells were laid on the rows in field-number order (医療費 on the 雑損 row, calculated), so the
+            // 医療費 tab opened on another page's cell and its last cell led nowhere
+            using (Table_KOA024 form = ListMoveTests.Open(new Table_KOA024(DataManagerTests.Build()), "KOA024_SINKOKU"))
+            {
+                Func<string, Row> row = name => (Row)typeof(Table_KOA024).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                form.tabControl1.SelectedIndex = 1;   // 医療費: its first cell, on its own row
+                Assert.Equal("KOA024_T_2_1_1", ((IInputCompo)row("row3").Editor).GetFldNo());
+                // past the calculated T_2_3_1 to T_2_3_4, whose key move turns to 社保
+                row("row3").MoveCell("KOA024_T_2_2_1", CellMove.cmNext, new KeyEventArgs(Keys.Tab));
+                Assert.Equal(2, form.tabControl1.SelectedIndex);
+                Assert.Equal("KOA024_T_3_1_1", ((IInputCompo)row("row4").Editor).GetFldNo());
+            }
+        }
     }
 }
