@@ -16,7 +16,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Print forms (issues 20, 26, 29, 36): the forms of ShotokuPrn27 hold the fields their screens take, their detail rows print amounts as amounts, the 申告書 sheets print the return's 申告区分 and the screens of their page, and the forms are titled as the menu names them.</summary>
+    /// <summary>Print forms (issues 20, 26, 29, 36, 39): the forms of ShotokuPrn27 hold the fields their screens take, their detail rows print amounts as amounts, the 申告書 sheets print the return's 申告区分 and the screens of their page, the 添付書面 take a long address over two lines, and the forms are titled as the menu names them.</summary>
     public class PrintFormTests
     {
         /// <summary>The texts the print class of the screen's print key draws (on the sheet named, if one is), as PrintShotoku.Preview joins them.</summary>
@@ -228,6 +228,21 @@ namespace JalvaTia.Tests
             }
             Assert.Contains("1234", Drawn(D, "KOP001"));   // 第一表
             Assert.Contains("１２３４", Drawn(D, "KZTMP1"));   // 税理士法第33条の2第1項の添付書面, turned full-width by PrintKZTMP1
+        }
+
+        [Fact]
+        public void BothLedgerSheetsPrintALongTaxAccountantAddressOnTwoLinesAndThe整理番号FullWidth()
+        {
+            DataManager D = DataManagerTests.Build();
+            new CalculateMain(D);   // the address reaches the sheets through CalculateKZTMP1/2
+            D["X_ZEIRISHIADR"].S = new string('東', 24) + "一二三四五六";   // 30 full-width characters, 48 half-width on the first line
+            D["X_SEIRIBANGO"].S = "1234";
+            foreach (string sheet in new[] { "KZTMP1", "KZTMP2" })
+            {
+                List<string> drawn = Drawn(D, sheet, sheet);
+                Assert.Contains("一二三四五六", drawn);
+                Assert.Contains("１２３４", drawn);
+            }
         }
 
         [Fact]
