@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Reflection;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -8,7 +9,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Setting panels (issue 36 items 5, 6): オプション ▸ 設定 ▸ 保存, and 決算書 印字設定 in the A3 dialog.</summary>
+    /// <summary>Setting panels (issue 36 items 5, 6, issue 39 item 5): オプション ▸ 設定 ▸ 保存 and what its OK does to the open return, and 決算書 印字設定 in the A3 dialog.</summary>
     public class SettingPanelTests
     {
         static object Field(object o, string name) => MainWindowTests.Field(o, name);
@@ -22,6 +23,33 @@ namespace JalvaTia.Tests
                 Application.DoEvents();
                 var page = ((Dictionary<string, SettingUserControlBase>)Field(form, "_settingUserControl"))["Save"];
                 Assert.True(((UltraGroupBox)Field(page, "groupBackupLog")).Bottom <= page.Height);
+            }
+        }
+
+        [Fact]
+        public void Unticking自動保存StopsTheOpenReturnsAutoSave()
+        {
+            ConfigSerializeClass setting = ConfigManager.GetInstance().Setting;
+            bool isAutoSave = setting.IsAutoSave;
+            int interval = setting.AutoSaveInterval;
+            using (var form = new FormMain())
+            {
+                typeof(FormMainBase).GetField("configManager", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, ConfigManager.GetInstance());
+                var D = (DataManager)Field(form, "_dataManager");
+                try
+                {
+                    setting.IsAutoSave = true; setting.AutoSaveInterval = 1;
+                    D.New();
+                    Assert.NotNull(Field(D, "autoSaveTimer"));
+                    setting.IsAutoSave = false;   // 自動保存 unticked on the 保存 page, then OK
+                    MainWindowTests.Call(form, "AfterOptionSetProc");
+                    Assert.Null(Field(D, "autoSaveTimer"));
+                }
+                finally
+                {
+                    D.Clear();
+                    setting.IsAutoSave = isAutoSave; setting.AutoSaveInterval = interval;
+                }
             }
         }
 
