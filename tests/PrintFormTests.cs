@@ -44,6 +44,18 @@ namespace JalvaTia.Tests
             return drawn;
         }
 
+        /// <summary>Types each text into its cell of the screen's row, then leaves for the cell leaveTo, which enters the last.</summary>
+        static void TypeOn(Form form, string rowName, string leaveTo, params (string field, string text)[] typed)
+        {
+            Row row = (Row)form.GetType().GetField(rowName, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            foreach (var (field, text) in typed)
+            {
+                row.MoveFieldNo(field);
+                ((TextBox)row.Editor).Text = text;
+            }
+            row.MoveFieldNo(leaveTo);
+        }
+
         [Fact]
         public void TheLedgerPrintDrawsTextTypedOnItsLaterTabs()
         {
@@ -169,15 +181,7 @@ namespace JalvaTia.Tests
             D["KOF001_T_1_1_4"].SS = "1";   // 印字設定 職業 on, as a new return has it
             new CalculateMain(D);   // as FormMain_Load joins them
             using (Table_KKIHON form = ListMoveTests.Open(new Table_KKIHON(D), "KKIHON_KIHON"))
-            {
-                Row row1 = (Row)typeof(Table_KKIHON).GetField("row1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                foreach (string[] typed in new[] { new[] { "X_SHOKUGYO", "FARMER" }, new[] { "X_ZEIMUSHOzeimushoNM", "KOJIMACHI" }, new[] { "X_TEISYUTSUDAYmm", "3" } })
-                {
-                    row1.MoveFieldNo(typed[0]);
-                    ((TextBox)row1.Editor).Text = typed[1];
-                }
-                row1.MoveFieldNo("X_Number");
-            }
+                TypeOn(form, "row1", "X_Number", ("X_SHOKUGYO", "FARMER"), ("X_ZEIMUSHOzeimushoNM", "KOJIMACHI"), ("X_TEISYUTSUDAYmm", "3"));
             List<string> first = Drawn(D, "KOP001");   // 第一表
             Assert.Contains("FARMER", first);
             Assert.Contains("KOJIMACHI", first);
@@ -190,15 +194,7 @@ namespace JalvaTia.Tests
             DataManager D = DataManagerTests.Build();
             new CalculateMain(D);   // as FormMain_Load joins them; CalculateKOC113 leaves the texts alone
             using (Table_KOC112 form = ListMoveTests.Open(new Table_KOC112(D), "KOC112_KEISAN"))
-            {
-                Row row4 = (Row)typeof(Table_KOC112).GetField("row4", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                foreach (string[] typed in new[] { new[] { "KOC113_T_1_1_2", "NAME2" }, new[] { "KOC113_T_1_11_3", "TEXT3" }, new[] { "KOC113_T_1_16_3", "NOTE3" } })
-                {
-                    row4.MoveFieldNo(typed[0]);
-                    ((TextBox)row4.Editor).Text = typed[1];
-                }
-                row4.MoveFieldNo("KOC113_T_1_11_1");
-            }
+                TypeOn(form, "row4", "KOC113_T_1_11_1", ("KOC113_T_1_1_2", "NAME2"), ("KOC113_T_1_11_3", "TEXT3"), ("KOC113_T_1_16_3", "NOTE3"));
             Assert.Equal(new[] { "NAME2", "TEXT3", "NOTE3" }, new[] { "1_2", "11_3", "16_3" }.Select(c => D["KOC113_T_1_" + c].S));
             List<string> drawn = Drawn(D, "KOC112", "KOC112");   // row 2 on page 1, row 3 on page 2
             foreach (string text in new[] { "NAME2", "TEXT3", "NOTE3" }) Assert.Contains(text, drawn);
@@ -239,12 +235,7 @@ namespace JalvaTia.Tests
         {
             DataManager D = DataManagerTests.Build();
             using (Table_KKIHON form = ListMoveTests.Open(new Table_KKIHON(D), "KKIHON_KIHON"))
-            {
-                Row row1 = (Row)typeof(Table_KKIHON).GetField("row1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                row1.MoveFieldNo("X_SEIRIBANGO");
-                ((TextBox)row1.Editor).Text = "1234";
-                row1.MoveFieldNo("X_Number");
-            }
+                TypeOn(form, "row1", "X_Number", ("X_SEIRIBANGO", "1234"));
             Assert.Contains("1234", Drawn(D, "KOP001"));   // 第一表
             Assert.Contains("１２３４", Drawn(D, "KZTMP1"));   // 税理士法第33条の2第1項の添付書面, turned full-width by PrintKZTMP1
         }
