@@ -72,6 +72,23 @@ namespace JalvaTia.Tests
                     }
         }
 
+        [Fact]
+        public void The寡婦CheckBoxOf申告書A第二表StoresItsTickOnT_8_1_1()
+        {
+            // No cell named the 控除 tabs' check boxes, so a click found no field and closed the program
+            DataManager D = DataManagerTests.Build();
+            using (Table_KOA012 form = ListMoveTests.Open(new Table_KOA012(D), "KOA012_SINKOKU"))
+            {
+                form.tabControl1.SelectedIndex = 4;   // 寡婦
+                Application.DoEvents();
+                var box = (laCheckBox)typeof(Table_KOA012).GetField("laCheckBox8", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                box.Checked = true;
+                Assert.Equal(1m, D["KOA024_T_8_1_1"].C);
+                box.Checked = false;
+                Assert.Equal(0m, D["KOA024_T_8_1_1"].C);
+            }
+        }
+
         static System.Collections.Generic.IEnumerable<Row> Rows(Control c) =>
             c.Controls.Cast<Control>().SelectMany(k => k is Row r ? new[] { r } : Rows(k));
 
