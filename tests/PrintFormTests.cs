@@ -16,7 +16,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Print forms (issues 20, 26, 29, 36, 39): the forms of ShotokuPrn27 hold the fields their screens take, their detail rows print amounts as amounts, the 申告書 sheets print the return's 申告区分 and the screens of their page, the 添付書面 take a long address over two lines, and the forms are titled as the menu names them.</summary>
+    /// <summary>Print forms (issues 20, 26, 29, 36, 39, 42): the forms of ShotokuPrn27 hold the fields their screens take, their detail rows print amounts as amounts, the 申告書 sheets print the return's 申告区分 and the screens of their page, the 添付書面 take a long address over two lines, and the forms are titled as the menu names them.</summary>
     public class PrintFormTests
     {
         /// <summary>The texts the print class of the screen's print key draws (on the sheet named, if one is), as PrintShotoku.Preview joins them.</summary>
@@ -228,6 +228,24 @@ namespace JalvaTia.Tests
             List<string> page3 = Drawn(D, "KOA243", "KOA243");
             foreach (string text in new[] { "10", "100" }) Assert.Contains(text, page3);
             Assert.DoesNotContain("0", page3);
+        }
+
+        [Fact]
+        public void The一般And不動産AttachedSheetsPrintARowsCostRatesMonthsAndExpense()
+        {
+            foreach (string id in new[] { "KOA213", "KOA223" })
+            {
+                DataManager D = DataManagerTests.Build();
+                D.CreateInitDBRows(id + "1", 13);   // more rows than page 3 holds (11, 不動産 12): they go to 別紙 id_1
+                DataRow[] rows = D.T.Tables[id + "1"].Select("", "VIEWIDX");
+                rows[12]["C1"] = "LAST";
+                rows[11]["C9"] = 1100000m; rows[11]["C10"] = 1200000m; rows[11]["C11"] = 1300000m; rows[11]["C14"] = 0.25m;
+                rows[11]["C15"] = 7; rows[11]["C16"] = 0.5m; rows[11]["C17"] = 0.75m; rows[11]["C25"] = 1400000m;
+                List<string> attached = Drawn(D, id, id + "_1");
+                foreach (string text in new[] { "1,100,000", "1,200,000", "1,300,000", "0.250", "7", "0.500", "0.750", "1,400,000", "LAST" })
+                    Assert.Contains(text, attached);
+                Assert.DoesNotContain("0", attached);
+            }
         }
 
         [Fact]
