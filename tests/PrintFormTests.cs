@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
@@ -20,15 +21,15 @@ namespace JalvaTia.Tests
     public class PrintFormTests
     {
         /// <summary>The texts the print class of the screen's print key draws (on the sheet named, if one is), as PrintShotoku.Preview joins them.</summary>
-        internal static List<string> Drawn(DataManager D, string id_, string sheet = null)
+        internal static List<string> Drawn(DataManager D, string id_, string sheet = null, List<OutRecClass> records = null)
         {
             FendevioLogControl.IsFendevioLogControl = new FendevioLogControl(false, (int)D.Product, D.Ban);
             CalcCommon.CalculateKIHONStart(D);
             return Drawn((PrintClass)typeof(FormMain).Assembly.GetType("JalvaTia.Shotoku27.PrintShotoku")
-                .GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { id_, D }), sheet);
+                .GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { id_, D }), sheet, records);
         }
 
-        internal static List<string> Drawn(PrintClass printClass, string sheet = null)
+        internal static List<string> Drawn(PrintClass printClass, string sheet = null, List<OutRecClass> records = null)
         {
             printClass.TargetFlags = 1;
             List<string> drawn = new List<string>();
@@ -37,7 +38,7 @@ namespace JalvaTia.Tests
                 doc.PrintMode = PrintMode.A4_MODE;
                 doc.DrawClassList.AddRange(printClass.DrawClasses);
                 foreach (DrawClass dc in printClass.DrawClasses)
-                    if (sheet == null || dc.ID == sheet) dc.onProcessData += (ref OutRecClass r) => { if (r.IsPrint) drawn.AddRange(r.Text); };
+                    if (sheet == null || dc.ID == sheet) dc.onProcessData += (ref OutRecClass r) => { if (r.IsPrint) { drawn.AddRange(r.Text); records?.Add(r); } };
                 doc.PrintController = new PreviewPrintController();
                 doc.Print();
             }
@@ -246,6 +247,22 @@ namespace JalvaTia.Tests
                     Assert.Contains(text, attached);
                 Assert.DoesNotContain("0", attached);
             }
+        }
+
+        [Fact]
+        public void KOC112PrintsEightDigitKOC113AmountsWithinTheirSlots()
+        {
+            DataManager D = DataManagerTests.Build();
+            D["KOC113_T_1_3_1"].C = 12345678m;   // ２面 row 1
+            D["KOC113_T_1_3_11"].C = 37037034m;  // its 計
+            List<OutRecClass> drawn = new List<OutRecClass>();
+            Drawn(D, "KOC112", "KOC112", drawn);
+            drawn.RemoveAll(r => r.Text[0] != "12,345,678" && r.Text[0] != "37,037,034");
+            Assert.Equal(2, drawn.Count);
+            using (Bitmap b = new Bitmap(1, 1))
+            using (Graphics g = Graphics.FromImage(b))
+                foreach (OutRecClass r in drawn)   // the text's width in mm within its slot's, so right-aligned it stays clear of the slot to its left
+                    Assert.True(g.MeasureString(r.Text[0], r.Font, PointF.Empty, StringFormat.GenericTypographic).Width * 25.4f / g.DpiX <= r.Range.Width);
         }
 
         [Fact]
