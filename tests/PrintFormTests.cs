@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
@@ -16,19 +17,19 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Print forms (issues 20, 26, 29, 36, 39): the forms of ShotokuPrn27 hold the fields their screens take, their detail rows print amounts as amounts, the 申告書 sheets print the return's 申告区分 and the screens of their page, the 添付書面 take a long address over two lines, and the forms are titled as the menu names them.</summary>
+    /// <summary>Print forms (issues 20, 26, 29, 36, 39, 42): the forms of ShotokuPrn27 hold the fields their screens take, their detail rows print amounts as amounts, the 申告書 sheets print the return's 申告区分 and the screens of their page, the 添付書面 take a long address over two lines, and the forms are titled as the menu names them.</summary>
     public class PrintFormTests
     {
         /// <summary>The texts the print class of the screen's print key draws (on the sheet named, if one is), as PrintShotoku.Preview joins them.</summary>
-        internal static List<string> Drawn(DataManager D, string id_, string sheet = null)
+        internal static List<string> Drawn(DataManager D, string id_, string sheet = null, List<OutRecClass> records = null)
         {
             FendevioLogControl.IsFendevioLogControl = new FendevioLogControl(false, (int)D.Product, D.Ban);
             CalcCommon.CalculateKIHONStart(D);
             return Drawn((PrintClass)typeof(FormMain).Assembly.GetType("JalvaTia.Shotoku27.PrintShotoku")
-                .GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { id_, D }), sheet);
+                .GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { id_, D }), sheet, records);
         }
 
-        internal static List<string> Drawn(PrintClass printClass, string sheet = null)
+        internal static List<string> Drawn(PrintClass printClass, string sheet = null, List<OutRecClass> records = null)
         {
             printClass.TargetFlags = 1;
             List<string> drawn = new List<string>();
@@ -37,7 +38,7 @@ namespace JalvaTia.Tests
                 doc.PrintMode = PrintMode.A4_MODE;
                 doc.DrawClassList.AddRange(printClass.DrawClasses);
                 foreach (DrawClass dc in printClass.DrawClasses)
-                    if (sheet == null || dc.ID == sheet) dc.onProcessData += (ref OutRecClass r) => { if (r.IsPrint) drawn.AddRange(r.Text); };
+                    if (sheet == null || dc.ID == sheet) dc.onProcessData += (ref OutRecClass r) => { if (r.IsPrint) { drawn.AddRange(r.Text); records?.Add(r); } };
                 doc.PrintController = new PreviewPrintController();
                 doc.Print();
             }
@@ -228,6 +229,40 @@ namespace JalvaTia.Tests
             List<string> page3 = Drawn(D, "KOA243", "KOA243");
             foreach (string text in new[] { "10", "100" }) Assert.Contains(text, page3);
             Assert.DoesNotContain("0", page3);
+        }
+
+        [Fact]
+        public void The一般And不動産AttachedSheetsPrintARowsCostRatesMonthsAndExpense()
+        {
+            foreach (string id in new[] { "KOA213", "KOA223" })
+            {
+                DataManager D = DataManagerTests.Build();
+                D.CreateInitDBRows(id + "1", 13);   // more rows than page 3 holds (11, 不動産 12): they go to 別紙 id_1
+                DataRow[] rows = D.T.Tables[id + "1"].Select("", "VIEWIDX");
+                rows[12]["C1"] = "LAST";
+                rows[11]["C9"] = 1100000m; rows[11]["C10"] = 1200000m; rows[11]["C11"] = 1300000m; rows[11]["C14"] = 0.25m;
+                rows[11]["C15"] = 7; rows[11]["C16"] = 0.5m; rows[11]["C17"] = 0.75m; rows[11]["C25"] = 1400000m;
+                List<string> attached = Drawn(D, id, id + "_1");
+                foreach (string text in new[] { "1,100,000", "1,200,000", "1,300,000", "0.250", "7", "0.500", "0.750", "1,400,000", "LAST" })
+                    Assert.Contains(text, attached);
+                Assert.DoesNotContain("0", attached);
+            }
+        }
+
+        [Fact]
+        public void KOC112PrintsEightDigitKOC113AmountsWithinTheirSlots()
+        {
+            DataManager D = DataManagerTests.Build();
+            D["KOC113_T_1_3_1"].C = 12345678m;   // ２面 row 1
+            D["KOC113_T_1_3_11"].C = 37037034m;  // its 計
+            List<OutRecClass> drawn = new List<OutRecClass>();
+            Drawn(D, "KOC112", "KOC112", drawn);
+            drawn.RemoveAll(r => r.Text[0] != "12,345,678" && r.Text[0] != "37,037,034");
+            Assert.Equal(2, drawn.Count);
+            using (Bitmap b = new Bitmap(1, 1))
+            using (Graphics g = Graphics.FromImage(b))
+                foreach (OutRecClass r in drawn)   // the text's width in mm within its slot's, so right-aligned it stays clear of the slot to its left
+                    Assert.True(g.MeasureString(r.Text[0], r.Font, PointF.Empty, StringFormat.GenericTypographic).Width * 25.4f / g.DpiX <= r.Range.Width);
         }
 
         [Fact]
