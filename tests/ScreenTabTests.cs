@@ -91,5 +91,25 @@ namespace JalvaTia.Tests
                 Assert.Equal("KOA024_T_3_1_1", ((IInputCompo)row("row4").Editor).GetFldNo());
             }
         }
+
+        [Fact]
+        public void Each控除CheckBoxOf第一表BStores1WhenTickedAnd0WhenTickedAgain()
+        {
+            // No cell named the 控除 tabs' check boxes: a click threw in laCheckBox.OnCheckedChanged and closed the program
+            DataManager D = DataManagerTests.Build();
+            using (Table_KOA024 form = ListMoveTests.Open(new Table_KOA024(D), "KOA024_SINKOKU"))
+                foreach (var (box, field) in new[] { (1, "5_0_1"), (11, "5_2_8"), (12, "5_2_17"), (13, "5_6_17"), (2, "5_4_8"),
+                    (3, "5_4_17"), (4, "6_0_1"), (5, "6_2_7"), (6, "6_4_7"), (7, "8_1_1"), (8, "8_1_2"), (9, "8_1_3"), (10, "9_1_1") })
+                {
+                    var check = (laCheckBox)typeof(Table_KOA024).GetField("laCheckBox" + box, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                    Control page = check;
+                    while (!(page is TabPage)) page = page.Parent;
+                    form.tabControl1.SelectedTab = (TabPage)page; Application.DoEvents();   // its tab, drawn as the user sees it
+                    check.Checked = true;   // as a click toggles it
+                    Assert.Equal(1m, D["KOA024_T_" + field].C);
+                    check.Checked = false;
+                    Assert.Equal(0m, D["KOA024_T_" + field].C);
+                }
+        }
     }
 }
