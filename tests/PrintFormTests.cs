@@ -174,6 +174,25 @@ namespace JalvaTia.Tests
         }
 
         [Fact]
+        public void A寄附金TypedIntoRecord5OfEitherScreenKeepsItsDateAndNameAndPrintsOnItsSheet()
+        {
+            foreach (var (kind, sheet) in new[] { (1, "KOP011"), (0, "KOP002") })   // 一般B: 第一表 KOA024; Ａ: 第二表 KOA012
+            {
+                DataManager D = DataManagerTests.Build();
+                D["X_KKIHON_T_1_22_1"].C = kind;
+                new CalculateMain(D);   // as FormMain_Load joins them
+                using (FormMDIBase form = kind == 1 ? ListMoveTests.Open(new Table_KOA024(D), "KOA024_SINKOKU")
+                    : (FormMDIBase)ListMoveTests.Open(new Table_KOA012(D), "KOA012_SINKOKU"))
+                    TypeOn(form, "row12", "KOA024_T_7_3_1", ("KOA024_T_7_3_5", "27"), ("KOA024_T_7_4_5", "11"), ("KOA024_T_7_5_5", "23"),
+                        ("KOA024_T_7_6_5", "CHIYODA"), ("KOA024_T_7_7_5", "REDCROSS"), ("KOA024_T_7_8_5", "50000"));
+                string[] kept = { "27", "11", "23", "CHIYODA", "REDCROSS", "50,000" };   // date, 所在地, 名称, amount
+                Assert.Equal(kept, new[] { 3, 4, 5, 6, 7, 8 }.Select(f => D["KOA024_T_7_" + f + "_5"].S));
+                List<string> drawn = Drawn(D, sheet, sheet);
+                foreach (string text in kept) Assert.Contains(text, drawn);
+            }
+        }
+
+        [Fact]
         public void OccupationTaxOfficeAndFilingDateTypedOn基本情報ReachTheFirstSheetAndPage1()
         {
             DataManager D = DataManagerTests.Build();
