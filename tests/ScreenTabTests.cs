@@ -78,15 +78,20 @@ namespace JalvaTia.Tests
             // No cell named the 控除 tabs' check boxes, so a click found no field and closed the program
             DataManager D = DataManagerTests.Build();
             using (Table_KOA012 form = ListMoveTests.Open(new Table_KOA012(D), "KOA012_SINKOKU"))
-            {
-                form.tabControl1.SelectedIndex = 4;   // 寡婦
-                Application.DoEvents();
-                var box = (laCheckBox)typeof(Table_KOA012).GetField("laCheckBox8", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                box.Checked = true;
-                Assert.Equal(1m, D["KOA024_T_8_1_1"].C);
-                box.Checked = false;
-                Assert.Equal(0m, D["KOA024_T_8_1_1"].C);
-            }
+                TickAndUntick(form, "laCheckBox8", D["KOA024_T_8_1_1"]);   // on the 寡婦 tab
+        }
+
+        /// <summary>Shows the check box's tab as the user sees it, then ticks and unticks the box as clicks toggle it: its field holds 1, then 0.</summary>
+        static void TickAndUntick(Form form, string box, DataItem field)
+        {
+            var check = (laCheckBox)MainWindowTests.Field(form, box);
+            Control page = check;
+            while (!(page is TabPage)) page = page.Parent;
+            ((TabControl)page.Parent).SelectedTab = (TabPage)page; Application.DoEvents();
+            check.Checked = true;
+            Assert.Equal(1m, field.C);
+            check.Checked = false;
+            Assert.Equal(0m, field.C);
         }
 
         static System.Collections.Generic.IEnumerable<Row> Rows(Control c) =>
@@ -117,16 +122,7 @@ namespace JalvaTia.Tests
             using (Table_KOA024 form = ListMoveTests.Open(new Table_KOA024(D), "KOA024_SINKOKU"))
                 foreach (var (box, field) in new[] { (1, "5_0_1"), (11, "5_2_8"), (12, "5_2_17"), (13, "5_6_17"), (2, "5_4_8"),
                     (3, "5_4_17"), (4, "6_0_1"), (5, "6_2_7"), (6, "6_4_7"), (7, "8_1_1"), (8, "8_1_2"), (9, "8_1_3"), (10, "9_1_1") })
-                {
-                    var check = (laCheckBox)typeof(Table_KOA024).GetField("laCheckBox" + box, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                    Control page = check;
-                    while (!(page is TabPage)) page = page.Parent;
-                    form.tabControl1.SelectedTab = (TabPage)page; Application.DoEvents();   // its tab, drawn as the user sees it
-                    check.Checked = true;   // as a click toggles it
-                    Assert.Equal(1m, D["KOA024_T_" + field].C);
-                    check.Checked = false;
-                    Assert.Equal(0m, D["KOA024_T_" + field].C);
-                }
+                    TickAndUntick(form, "laCheckBox" + box, D["KOA024_T_" + field]);
         }
     }
 }
