@@ -1,5 +1,9 @@
+using System;
 using System.Collections.Generic;
+using System.Data;
+using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
@@ -9,7 +13,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Setting panels (issue 36 items 5, 6, issue 39 item 5): オプション ▸ 設定 ▸ 保存 and what its OK does to the open return, and 決算書 印字設定 in the A3 dialog.</summary>
+    /// <summary>Setting panels (issue 36 items 5, 6, issue 39 item 5, issue 45): オプション ▸ 設定 ▸ 保存 and what its OK does to the open return, auto-save beside the edits, and 決算書 印字設定 in the A3 dialog.</summary>
     public class SettingPanelTests
     {
         static object Field(object o, string name) => MainWindowTests.Field(o, name);
@@ -26,8 +30,11 @@ namespace JalvaTia.Tests
             }
         }
 
-        [Fact]
-        public void Unticking自動保存StopsTheOpenReturnsAutoSave()
+        /// <summary>
+        /// A new return on a main window whose handle is made, with the schema FormMain_Load reads
+        /// and auto-save every minute; its timer is then set to tick every 20 ms.
+        /// </summary>
+        static void WithAutoSave(Action<FormMain, DataManager, string> test)
         {
             ConfigSerializeClass setting = ConfigManager.GetInstance().Setting;
             bool isAutoSave = setting.IsAutoSave;
@@ -35,22 +42,74 @@ namespace JalvaTia.Tests
             using (var form = new FormMain())
             {
                 typeof(FormMainBase).GetField("configManager", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, ConfigManager.GetInstance());
+                Assert.NotEqual(IntPtr.Zero, form.Handle);
                 var D = (DataManager)Field(form, "_dataManager");
+                using (Stream s = typeof(FormMain).Assembly.GetManifestResourceStream("JalvaTia.Shotoku27.Shotoku2015.xsd")) D.T.ReadXmlSchema(s);
+                D.DBChangeEventEntry();
+                string recovery = D.TempFilePath + LambdaMainProperty.Extention;
                 try
                 {
                     setting.IsAutoSave = true; setting.AutoSaveInterval = 1;
                     D.New();
-                    Assert.NotNull(Field(D, "autoSaveTimer"));
-                    setting.IsAutoSave = false;   // 自動保存 unticked on the 保存 page, then OK
-                    MainWindowTests.Call(form, "AfterOptionSetProc");
-                    Assert.Null(Field(D, "autoSaveTimer"));
+                    File.Delete(recovery);
+                    ((System.Timers.Timer)Field(D, "autoSaveTimer")).Interval = 20;
+                    test(form, D, recovery);
                 }
                 finally
                 {
-                    D.Clear();
+                    D.CloseProcess();
                     setting.IsAutoSave = isAutoSave; setting.AutoSaveInterval = interval;
                 }
             }
+        }
+
+        /// <summary> Runs the window's messages for ms milliseconds or until the recovery file is there. </summary>
+        static void Pump(int ms, string recovery)
+        {
+            for (DateTime end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end && !File.Exists(recovery); Thread.Sleep(5))
+                Application.DoEvents();
+        }
+
+        [Fact]
+        public void AutoSaveWaitsWhileTheWindowEditsTheReturnsRowsAndFields()
+        {
+            WithAutoSave((form, D, recovery) =>
+            {
+                DataTable rows = D.T.Tables["KOA2431"];
+                for (DateTime end = DateTime.Now.AddSeconds(1); DateTime.Now < end; )   // typing 3頁 rows, with no pause for the window's messages
+                {
+                    D.CreateInitDBRows("KOA2431", 3);
+                    rows.Rows[0]["C1"] = "建物";
+                    rows.Rows[1]["C9"] = 1000m;
+                    rows.Rows.RemoveAt(2);
+                    D["KOA2431_NEW_" + rows.Rows.Count].S = "1";
+                }
+                Assert.False(File.Exists(recovery));   // no auto-save ran beside the edits
+                Pump(5000, recovery);
+                Assert.True(File.Exists(recovery));   // it runs once the window is free
+            });
+        }
+
+        [Fact]
+        public void Ticking自動保存AgainSavesTheOpenReturnsLatestEdit()
+        {
+            ConfigSerializeClass setting = ConfigManager.GetInstance().Setting;
+            WithAutoSave((form, D, recovery) =>
+            {
+                D["X_NOZEISHANM"].SC = "山田";
+                setting.IsAutoSave = false;   // 自動保存 unticked on the 保存 page, then OK
+                MainWindowTests.Call(form, "AfterOptionSetProc");
+                Pump(300, recovery);
+                Assert.False(File.Exists(recovery));
+                setting.IsAutoSave = true;   // ticked again, then OK
+                MainWindowTests.Call(form, "AfterOptionSetProc");
+                D["X_NOZEISHANM"].SC = "山田太郎";
+                Pump(5000, recovery);
+                DataManager D2 = DataManagerTests.Build();
+                D2.RecoveryOpen(recovery, true);
+                Assert.Equal("山田太郎", D2["X_NOZEISHANM"].S);
+                D2.Clear();
+            });
         }
 
         [Fact]

@@ -328,17 +328,22 @@ namespace JalvaTia.Lambda
 
         #region 自動保存・回復
 
-        /// <summary> Starts the auto-save timer when auto-save is on in the settings (interval in minutes). </summary>
+        /// <summary>
+        /// Starts the auto-save timer when an interval is set (minutes); each tick saves only while
+        /// auto-save is on. It ticks on the thread of the form that hands in AutoSaveProcedure, so
+        /// the copy never runs while the screens edit the data.
+        /// </summary>
         private void StartTimer()
         {
             StopTimer();
             ConfigSerializeClass setting = ConfigManager.GetInstance().Setting;
-            if (AutoSaveProcedure == null || !setting.IsAutoSave || setting.AutoSaveInterval <= 0)
+            if (AutoSaveProcedure == null || setting.AutoSaveInterval <= 0)
                 return;
             autoSaveTimer = new System.Timers.Timer(setting.AutoSaveInterval * 60000d);
+            autoSaveTimer.SynchronizingObject = AutoSaveProcedure.Target as System.ComponentModel.ISynchronizeInvoke;
             autoSaveTimer.Elapsed += delegate(object sender_, ElapsedEventArgs e_)
             {
-                if (AutoSaveProcedure != null)
+                if (AutoSaveProcedure != null && ConfigManager.GetInstance().Setting.IsAutoSave)
                     AutoSaveProcedure(sender_, e_);
             };
             autoSaveTimer.Start();

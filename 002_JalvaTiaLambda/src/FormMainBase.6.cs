@@ -682,7 +682,7 @@ namespace JalvaTia.Lambda
 		{
             _dataManager.AllCalculate = configManager.Setting.IsRealTimeCalc;
 
-            if (!configManager.Setting.IsAutoSave || configManager.Setting.AutoSaveInterval <= 0)
+            if (configManager.Setting.AutoSaveInterval <= 0)
             {
                 _dataManager.StopTimer();
             }
