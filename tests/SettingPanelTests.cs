@@ -34,7 +34,7 @@ namespace JalvaTia.Tests
         /// A new return on a main window whose handle is made, with the schema FormMain_Load reads
         /// and auto-save every minute; its timer is then set to tick every 20 ms.
         /// </summary>
-        static void WithAutoSave(Action<FormMain, DataManager, string> test)
+        static void WithAutoSave(Action<FormMain, DataManager> test)
         {
             ConfigSerializeClass setting = ConfigManager.GetInstance().Setting;
             bool isAutoSave = setting.IsAutoSave;
@@ -46,14 +46,13 @@ namespace JalvaTia.Tests
                 var D = (DataManager)Field(form, "_dataManager");
                 using (Stream s = typeof(FormMain).Assembly.GetManifestResourceStream("JalvaTia.Shotoku27.Shotoku2015.xsd")) D.T.ReadXmlSchema(s);
                 D.DBChangeEventEntry();
-                string recovery = D.TempFilePath + LambdaMainProperty.Extention;
                 try
                 {
                     setting.IsAutoSave = true; setting.AutoSaveInterval = 1;
                     D.New();
-                    File.Delete(recovery);
+                    D.RecoveryDataDelete();
                     ((System.Timers.Timer)Field(D, "autoSaveTimer")).Interval = 20;
-                    test(form, D, recovery);
+                    test(form, D);
                 }
                 finally
                 {
@@ -64,16 +63,16 @@ namespace JalvaTia.Tests
         }
 
         /// <summary> Runs the window's messages for ms milliseconds or until the recovery file is there. </summary>
-        static void Pump(int ms, string recovery)
+        static void Pump(int ms, DataManager D)
         {
-            for (DateTime end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end && !File.Exists(recovery); Thread.Sleep(5))
+            for (DateTime end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end && D.RecoveryData() == ""; Thread.Sleep(5))
                 Application.DoEvents();
         }
 
         [Fact]
         public void AutoSaveWaitsWhileTheWindowEditsTheReturnsRowsAndFields()
         {
-            WithAutoSave((form, D, recovery) =>
+            WithAutoSave((form, D) =>
             {
                 DataTable rows = D.T.Tables["KOA2431"];
                 for (DateTime end = DateTime.Now.AddSeconds(1); DateTime.Now < end; )   // typing 3頁 rows, with no pause for the window's messages
@@ -84,9 +83,9 @@ namespace JalvaTia.Tests
                     rows.Rows.RemoveAt(2);
                     D["KOA2431_NEW_" + rows.Rows.Count].S = "1";
                 }
-                Assert.False(File.Exists(recovery));   // no auto-save ran beside the edits
-                Pump(5000, recovery);
-                Assert.True(File.Exists(recovery));   // it runs once the window is free
+                Assert.Equal("", D.RecoveryData());   // no auto-save ran beside the edits
+                Pump(5000, D);
+                Assert.NotEqual("", D.RecoveryData());   // it runs once the window is free
             });
         }
 
@@ -94,19 +93,19 @@ namespace JalvaTia.Tests
         public void Ticking自動保存AgainSavesTheOpenReturnsLatestEdit()
         {
             ConfigSerializeClass setting = ConfigManager.GetInstance().Setting;
-            WithAutoSave((form, D, recovery) =>
+            WithAutoSave((form, D) =>
             {
                 D["X_NOZEISHANM"].SC = "山田";
                 setting.IsAutoSave = false;   // 自動保存 unticked on the 保存 page, then OK
                 MainWindowTests.Call(form, "AfterOptionSetProc");
-                Pump(300, recovery);
-                Assert.False(File.Exists(recovery));
+                Pump(300, D);
+                Assert.Equal("", D.RecoveryData());
                 setting.IsAutoSave = true;   // ticked again, then OK
                 MainWindowTests.Call(form, "AfterOptionSetProc");
                 D["X_NOZEISHANM"].SC = "山田太郎";
-                Pump(5000, recovery);
+                Pump(5000, D);
                 DataManager D2 = DataManagerTests.Build();
-                D2.RecoveryOpen(recovery, true);
+                D2.RecoveryOpen(D.RecoveryData(), true);
                 Assert.Equal("山田太郎", D2["X_NOZEISHANM"].S);
                 D2.Clear();
             });
