@@ -32,7 +32,8 @@ namespace JalvaTia.Tests
 
         /// <summary>
         /// A new return on a main window whose handle is made, with the schema FormMain_Load reads
-        /// and auto-save every minute; its timer is then set to tick every 20 ms.
+        /// and auto-save every minute; its timer is then set to tick every 500 ms, well above the
+        /// 20-35 ms one save takes, so that the ticks the window runs never pile up.
         /// </summary>
         static void WithAutoSave(Action<FormMain, DataManager> test)
         {
@@ -51,7 +52,7 @@ namespace JalvaTia.Tests
                     setting.IsAutoSave = true; setting.AutoSaveInterval = 1;
                     D.New();
                     D.RecoveryDataDelete();
-                    ((System.Timers.Timer)Field(D, "autoSaveTimer")).Interval = 20;
+                    ((System.Timers.Timer)Field(D, "autoSaveTimer")).Interval = 500;
                     test(form, D);
                 }
                 finally
@@ -75,6 +76,8 @@ namespace JalvaTia.Tests
             WithAutoSave((form, D) =>
             {
                 DataTable rows = D.T.Tables["KOA2431"];
+                var timer = (System.Timers.Timer)Field(D, "autoSaveTimer");
+                timer.Interval = 20;   // about 50 ticks while the edits run
                 for (DateTime end = DateTime.Now.AddSeconds(1); DateTime.Now < end; )   // typing 3頁 rows, with no pause for the window's messages
                 {
                     D.CreateInitDBRows("KOA2431", 3);
@@ -83,6 +86,7 @@ namespace JalvaTia.Tests
                     rows.Rows.RemoveAt(2);
                     D["KOA2431_NEW_" + rows.Rows.Count].S = "1";
                 }
+                timer.Interval = 500;
                 Assert.Equal("", D.RecoveryData());   // no auto-save ran beside the edits
                 Pump(5000, D);
                 Assert.NotEqual("", D.RecoveryData());   // it runs once the window is free
@@ -98,7 +102,7 @@ namespace JalvaTia.Tests
                 D["X_NOZEISHANM"].SC = "山田";
                 setting.IsAutoSave = false;   // 自動保存 unticked on the 保存 page, then OK
                 MainWindowTests.Call(form, "AfterOptionSetProc");
-                Pump(300, D);
+                Pump(1500, D);   // three intervals
                 Assert.Equal("", D.RecoveryData());
                 setting.IsAutoSave = true;   // ticked again, then OK
                 MainWindowTests.Call(form, "AfterOptionSetProc");
