@@ -497,9 +497,9 @@ namespace JalvaTia.FendevioLog
             {
                 for (int i = 0; i < uds_.Rows.Count; i++)
                 {
-                    // Rows with an empty Result are skipped. The (String) cast throws on DBNull,
-                    // and the empty catch below then drops the whole record.
-                    if ((String)uds_.Rows[i]["Result"] != "")
+                    // Rows with an empty Result are skipped. A DBNull Result counts as empty,
+                    // so that row is skipped as well.
+                    if (!(uds_.Rows[i]["Result"] is System.DBNull) && (String)uds_.Rows[i]["Result"] != "")
                     {
                         /* 結果 */
                         Details[9] += ((Count == 0) ? ((uds_.Rows[i]["Result"] is System.DBNull) ? string.Empty : (String)uds_.Rows[i]["Result"]) : CONVERT_NEW_LINE + ((uds_.Rows[i]["Result"] is System.DBNull) ? string.Empty : (String)uds_.Rows[i]["Result"]));
