@@ -372,6 +372,11 @@ namespace JalvaTia.FendevioLog
                                                 {
                                                     //連番付きファイル名
                                                     RestoreFilePath = GetFileName(DirectoryInfoSet.FullName, RestoreFilePath);
+                                                    if (RestoreFilePath.Length == 0)
+                                                    {
+                                                        LogFileListClassSet.camelComplete = false;
+                                                        continue;
+                                                    }
                                                     System.IO.File.Copy(BackUpFilePath, RestoreFilePath);
                                                     // camelComplete is set only on the in-memory list;
                                                     // the XML index in the backup folder is not
@@ -382,11 +387,10 @@ namespace JalvaTia.FendevioLog
                                                 {
                                                     try
                                                     {
-                                                        // With overwrite allowed, File.Copy without the
-                                                        // overwrite flag still throws when the target
-                                                        // exists, so that file is only marked incomplete and
-                                                        // the loop continues.
-                                                        System.IO.File.Copy(BackUpFilePath, RestoreFilePath);
+                                                        // With overwrite allowed, an existing target is
+                                                        // replaced; a failed copy only marks that file
+                                                        // incomplete and the loop continues.
+                                                        System.IO.File.Copy(BackUpFilePath, RestoreFilePath, camelSameFile);
                                                         LogFileListClassSet.camelComplete = true;
                                                     }
                                                     catch
@@ -432,8 +436,8 @@ namespace JalvaTia.FendevioLog
             {
                 FileInfo fi = new FileInfo(FilePath_);
                 // Only base names of exactly 9 characters (6-character prefix plus 3 digits) get a
-                // numbered name; anything else returns an empty string, which makes the following
-                // File.Copy throw and ends the whole restore with false.
+                // numbered name; anything else returns an empty string, and the caller skips that
+                // file.
                 if (fi.Name.Replace(fi.Extension, string.Empty).Length != 9)
                 {
                     return string.Empty;
