@@ -296,15 +296,15 @@ namespace JalvaTia.FendevioLog {
                         } else {
 
                             // No usable rewrite file exists, so the original log is left as it was
-                            // and this batch is not recorded. The caller gets no exception in this
-                            // case.
+                            // and this batch is not recorded. The failure is passed on to the
+                            // caller.
                             WriteLog(Path.GetFileName(this.GetType().Assembly.Location), this.GetType().FullName, MethodInfo.GetCurrentMethod().Name, rewrite_ + "ERROR③");
 
                             if (File.Exists(tmpfile_) == true) {
                                 File.Delete(tmpfile_);
                             }
 
-                            return;
+                            throw;
                         }
 
 
@@ -325,7 +325,7 @@ namespace JalvaTia.FendevioLog {
                         File.Delete(rewrite_);
                     }
 
-                    return ;
+                    throw new LambdaException();
                 }
 
             } catch (FileNotFoundException fnfex) {
@@ -692,8 +692,8 @@ namespace JalvaTia.FendevioLog {
 
                 //最後に作業していたファイルがなくなっていないこと
                 //かつ0バイトでないこと
-                //かつ作業ファイルのサイズの方が大きい場合
-                if (tmpFileInfo_ != null && tmpFileInfo_.Length > 0 && tmpFileInfo_.Length > LogFileInfo_.Length) {
+                //かつログファイルがないか、作業ファイルのサイズの方が大きい場合
+                if (tmpFileInfo_ != null && tmpFileInfo_.Length > 0 && (LogFileInfo_.Exists == false || tmpFileInfo_.Length > LogFileInfo_.Length)) {
                     WriteLog(Path.GetFileName(this.GetType().Assembly.Location), this.GetType().FullName, MethodInfo.GetCurrentMethod().Name, tmpFileInfo_.FullName + "を" + FilePath_ + "に移動");
                     LogFileInfo_.Delete();
                     File.Move(tmpFileInfo_.FullName, FilePath_);
