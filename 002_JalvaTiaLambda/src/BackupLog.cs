@@ -19,6 +19,7 @@ namespace JalvaTia.Lambda
 		private int maxCount;
 		private BackupDB oldLogDB;
 		private FileStream logFileStream;
+		private bool readFailed;
 
 		public BackupLog(int maxCount_)
 		{
@@ -37,6 +38,7 @@ namespace JalvaTia.Lambda
 		public void Read(string fileName_)
 		{
 			// A missing file leaves oldLogDB unchanged rather than empty.
+			readFailed = false;
 			if (!File.Exists(fileName_)) return;
 
 			XmlReaderSettings settings = new XmlReaderSettings();
@@ -54,7 +56,8 @@ namespace JalvaTia.Lambda
 						oldLogDB.LOGLST.EndLoadData();
 					}
 				} catch {
-					// なにもしなくていいよ。
+					// Only note the failure here.
+					readFailed = true;
 				}
 			}
 		}
@@ -69,6 +72,7 @@ namespace JalvaTia.Lambda
 				// The file is re-read so the new rows are appended to its current content, not to
 				// what was in memory.
 				Read(fileName_);
+				if (readFailed) throw new LambdaException();
 
 				int delCount = 0;
 				int maxNo = maxCount;
