@@ -306,7 +306,7 @@ namespace JalvaTia.Lambda
 						sqno++;
 					}
 
-					dialog.SetPosition2(sqno * 100 / selectDatas.Count);
+					dialog.SetPosition2((sqno - 1) * 100 / selectDatas.Count);
 
 					try {
 						// The destination is checked after each file. If it is gone or unreadable,
