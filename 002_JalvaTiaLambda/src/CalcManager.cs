@@ -59,6 +59,7 @@ namespace JalvaTia.Lambda
 				D.InvokeEvent = true;
 			} finally {
 				myMutex.ReleaseMutex();
+				myMutex.Close();
 			}
 		}
 
