@@ -69,6 +69,7 @@ namespace JalvaTia.Lambda
 			try {
 				setting.Save<ConfigSerializeClass>();
 			} catch (Exception) {
+				throw;
 			}
 		}
 

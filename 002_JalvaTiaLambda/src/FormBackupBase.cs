@@ -752,7 +752,14 @@ namespace JalvaTia.Lambda
 		{
 			// Saves the configuration and column settings while the step-1 controls still exist.
 			// FormClosed later disposes these controls and sets them to null.
-			configManager.Save();
+			try
+			{
+				configManager.Save();
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
 			if (backupManager.IsBackup)
 			{
 				this.userControlBackup1.SaveColumnSetting();
