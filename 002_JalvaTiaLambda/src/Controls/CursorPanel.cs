@@ -36,9 +36,9 @@ namespace JalvaTia.Lambda.Controls
         /// <param name="e"></param>
         protected override void OnPaint(PaintEventArgs e)
         {
-            // Painting is handed entirely to DrawCursor; with no subscriber the event is null and
-            // this call throws on the first paint.
-            DrawCursor(this, e);
+            // Painting is handed entirely to DrawCursor; with no subscriber nothing is drawn.
+            InvokeDrawCursor handler = DrawCursor;
+            if (handler != null) handler(this, e);
         }
     }
 }
