@@ -24,6 +24,8 @@ namespace JalvaTia.Lambda.Controls
 
         private bool isInput;
 
+        private Font _cellFont;
+
         protected bool OnTextChangedflg; //015 単項目で元プログラムの金額の（＋、−）入れ替え処理が働かなかった対応
 
         /// <summary>
@@ -398,7 +400,11 @@ namespace JalvaTia.Lambda.Controls
                         //リッチテキストの文字数制限を解除
                         this.MaxLength = 0;
                         //フォント変更
-                        this.Font = new Font("ＭＳ ゴシック",9.4f);
+                        if (_cellFont == null)
+                        {
+                            _cellFont = new Font("ＭＳ ゴシック",9.4f);
+                        }
+                        this.Font = _cellFont;
                         //ちらつき防止処理
                         this.SetStyle(ControlStyles.DoubleBuffer, true);
 
