@@ -588,7 +588,11 @@ namespace JalvaTia.Lambda.Controls
 
 							// The padding added to each line's height depends on the screen DPI: 2
 							// pixels at 96 DPI, 4 otherwise.
-							int onusi13 = System.Drawing.Graphics.FromHwnd(this.Handle).DpiX == 96 ? 2 : 4;
+							int onusi13;
+							using (System.Drawing.Graphics dpiG = System.Drawing.Graphics.FromHwnd(this.Handle))
+							{
+								onusi13 = dpiG.DpiX == 96 ? 2 : 4;
+							}
 							for (int i = 0; i < valueList.Count; i++)
 							{
 
@@ -927,7 +931,7 @@ namespace JalvaTia.Lambda.Controls
 								for (int j = (int)r.Left; j < (int)r.Right; j += 5)
 								{
 									g_.DrawLine(
-										new Pen(Color.LightGray, 1)
+										Pens.LightGray
 										, new Point(j, (int)(y))
 										, new Point(j + 1, (int)(y))
 										);
@@ -1400,11 +1404,12 @@ namespace JalvaTia.Lambda.Controls
 			SuspendLayout();
 			try
 			{
-				System.Drawing.Graphics g = this.CreateGraphics();
-
-				foreach (Cell c in _cells)
+				using (System.Drawing.Graphics g = this.CreateGraphics())
 				{
-					DrawCell(c, g);
+					foreach (Cell c in _cells)
+					{
+						DrawCell(c, g);
+					}
 				}
 			}
 			catch
@@ -1452,7 +1457,7 @@ namespace JalvaTia.Lambda.Controls
 					{
 						isMove = false;
 					}
-					else if (_dataManager[fNo_].A == 0 && (c.Attribute == FieldAttribute.計算 || c.Attribute == FieldAttribute.淡色化
+					else if (_dataManager[fNo_].A == 0 && (c == null || c.Attribute == FieldAttribute.計算 || c.Attribute == FieldAttribute.淡色化
 						|| c.Attribute == 0 || c.Attribute == FieldAttribute.非表示))
 					{
 						isMove = false;

@@ -667,8 +667,7 @@ namespace JalvaTia.Lambda.Controls
 			{
 				bool ret = true;
 				// An empty field number passes this check, and GetCell can then return null. If
-				// the attribute is also unset, reading c.Attribute throws, and that exception is
-				// rethrown.
+				// the attribute is also unset, the move is blocked.
 				if (GetCell(fNo_) != null || fNo_ == string.Empty)
 				{
 					Cell c = GetCell(fNo_);
@@ -680,7 +679,7 @@ namespace JalvaTia.Lambda.Controls
 						ret = false;
 					else if (att == FieldAttribute.未指定)
 					{
-						if (c.Attribute == FieldAttribute.計算 || c.Attribute == FieldAttribute.淡色化 || c.Attribute == FieldAttribute.未指定 || c.Attribute == FieldAttribute.非表示)
+						if (c == null || c.Attribute == FieldAttribute.計算 || c.Attribute == FieldAttribute.淡色化 || c.Attribute == FieldAttribute.未指定 || c.Attribute == FieldAttribute.非表示)
 							ret = false;
 					}
 				}
@@ -715,7 +714,7 @@ namespace JalvaTia.Lambda.Controls
 						ret = false;
 					else if (att == FieldAttribute.未指定)
 					{
-						if (c.Attribute == FieldAttribute.計算 || c.Attribute == FieldAttribute.淡色化 || c.Attribute == FieldAttribute.未指定 || c.Attribute == FieldAttribute.非表示)
+						if (c == null || c.Attribute == FieldAttribute.計算 || c.Attribute == FieldAttribute.淡色化 || c.Attribute == FieldAttribute.未指定 || c.Attribute == FieldAttribute.非表示)
 							ret = false;
 					}
 				}
