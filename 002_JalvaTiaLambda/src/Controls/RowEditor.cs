@@ -197,7 +197,9 @@ namespace JalvaTia.Lambda.Controls
             {
                 // The lists are cleared before parsing. If a line throws partway through, the Row
                 // holds only the cells parsed so far, and the exception goes on to the caller's
-                // message box.
+                // message box. The flag is set first so that FormClosed restores the starting
+                // layout unless OK clears it after a full rebuild.
+                IsRefresh = true;
                 Row.FixedCells.Clear();
                 string[] vals;
                 int j;
@@ -385,9 +387,9 @@ namespace JalvaTia.Lambda.Controls
                 if (IsRefresh)
                 {
                     #region 元の設定情報に戻す処理
-                    // This branch runs only when Refresh was pressed and OK was not. It rebuilds
-                    // the Row from the text captured at form load, so a previewed layout does not
-                    // survive a cancel.
+                    // This branch runs when the Row was rebuilt (preview, load or a failed OK) and OK
+                    // did not finish. It rebuilds the Row from the text captured at form load, so
+                    // a previewed or loaded layout does not survive a cancel.
                     textBox_FixedCell.Text = FixedCells;
                     textBox_Cell.Text = Cells;
                     SetRowData();
