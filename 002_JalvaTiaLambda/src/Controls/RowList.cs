@@ -484,8 +484,9 @@ namespace JalvaTia.Lambda.Controls
 			{
 				if (ShowColumnCursor && columnCursorPanel != null)
 				{
-					Pen myPen = new Pen(meisai.ForeColor, 1);
-					SolidBrush b = new SolidBrush(meisai.BackColor);
+					using (Pen myPen = new Pen(meisai.ForeColor, 1))
+					using (SolidBrush b = new SolidBrush(meisai.BackColor))
+					{
 
 					int leftover = header.Width;
 					int point = leftover;
@@ -585,6 +586,7 @@ namespace JalvaTia.Lambda.Controls
 							g_.DrawLine(myPen, 0, 0, point, 0);
 						}
 					}
+					}
 				}
 			}
 			catch
@@ -618,8 +620,9 @@ namespace JalvaTia.Lambda.Controls
 			{
 				if (ShowRowCursor && rowCursorPanel != null)
 				{
-					Pen myPen = new Pen(meisai.ForeColor, 1);
-					SolidBrush b = new SolidBrush(meisai.BackColor);
+					using (Pen myPen = new Pen(meisai.ForeColor, 1))
+					using (SolidBrush b = new SolidBrush(meisai.BackColor))
+					{
 
 					// Row positions start below the column cursor strip and the header. OnPaint
 					// sets _columnCursorHeight to 0 when that strip is not shown, so the offset
@@ -729,6 +732,7 @@ namespace JalvaTia.Lambda.Controls
 						{
 							g_.DrawLine(myPen, 0, _columnCursorHeight, 0, point);
 						}
+					}
 					}
 				}
 			}
@@ -980,12 +984,18 @@ namespace JalvaTia.Lambda.Controls
 				}
 				if (keepInputControlFocus_)
 				{
-					_cellEditor.Visible = true;
-					_cellEditor.Focus();
+					if (_cellEditor != null)
+					{
+						_cellEditor.Visible = true;
+						_cellEditor.Focus();
+					}
 				}
 				else
 				{
-					_cellEditor.Visible=false;
+					if (_cellEditor != null)
+					{
+						_cellEditor.Visible=false;
+					}
 					header.Editor = null;
 					meisai.Editor = null;
 					footer.Editor = null;
