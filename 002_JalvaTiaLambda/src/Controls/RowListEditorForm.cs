@@ -253,6 +253,7 @@ namespace JalvaTia.Lambda.Controls
             try
             {
                 //固定セルの作成
+                this.IsRefresh = true;
                 this.Row.FixedCells.Clear();
                 foreach (String line_ in this.textBox_FixedCell.Lines)
                 {
@@ -449,7 +450,7 @@ namespace JalvaTia.Lambda.Controls
             // again so the row goes back to how it was when the form opened.
             try
             {
-                // Only Row is refreshed here, not RowList, unlike the other apply paths.
+                // Row and RowList are both refreshed here, as in the other apply paths.
                 if (this.IsRefresh)
                 {
                     //Reload
@@ -459,6 +460,7 @@ namespace JalvaTia.Lambda.Controls
                     SetRowData();
                     //明細を描画する
                     this.Row.Refresh();
+                    this.RowList.Refresh();
                 }
             }
             catch (Exception err)
