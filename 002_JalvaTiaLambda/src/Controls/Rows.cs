@@ -136,10 +136,10 @@ namespace JalvaTia.Lambda.Controls
 								else
 									this.MaxMeisaiCount = (_maxMeisaiCount > size) ? size : _maxMeisaiCount;
 
-								// If the data shrank so that the current page now starts past the
-								// end, the view returns to the first page. Without this the page
+								// If the data shrank so that the current page now starts at or past
+								// the end, the view returns to the first page. Without this the page
 								// slice below would get a negative length.
-								if (value.Length < this.CurrentPage * this.MaxMeisaiCount - 1)
+								if (value.Length <= this.CurrentPage * this.MaxMeisaiCount)
 								{
 									this.CurrentPage = 0;
 								}
@@ -182,7 +182,7 @@ namespace JalvaTia.Lambda.Controls
 								// subtracted as a margin.
 								int _maxMeisaiCount = (int)Utility.RoundDown((decimal)((float)32748 / ControlsManager.GetInstance().AdjustmentWidth / _unitWidth) - 1, 1);
 								this.MaxMeisaiCount = (_maxMeisaiCount > MEISAIYOKO_COUNT) ? MEISAIYOKO_COUNT : _maxMeisaiCount;
-								if (value.Length < this.CurrentPage * this.MaxMeisaiCount - 1)
+								if (value.Length <= this.CurrentPage * this.MaxMeisaiCount)
 								{
 									this.CurrentPage = 0;
 								}
@@ -915,9 +915,12 @@ namespace JalvaTia.Lambda.Controls
 							int ind = 2;
 							// At any DPI other than 96, the line boxes get 4 pixels of padding
 							// instead of 2, so descenders are not clipped.
-							if (Graphics.FromHwnd(this.Handle).DpiX != 96f)
+							using (Graphics hg = Graphics.FromHwnd(this.Handle))
 							{
-								ind = 4;
+								if (hg.DpiX != 96f)
+								{
+									ind = 4;
+								}
 							}
 
 							for (int i = 0; i < stringAry.Count; i++)
@@ -1088,7 +1091,7 @@ namespace JalvaTia.Lambda.Controls
 
 				format.FormatFlags = StringFormatFlags.NoWrap;
 
-				Brush brush = new SolidBrush(Color.Black);
+				Brush brush = Brushes.Black;
 				if (this._dataRows != null && this._dataRows.Length > 0 && this.GetAttribute(c_.FieldName, rowNum_) != FieldAttribute.未指定)
 				{
 					if (this.GetAttribute(c_.FieldName, rowNum_) == FieldAttribute.淡色化)
@@ -1152,7 +1155,7 @@ namespace JalvaTia.Lambda.Controls
 								float y1 = (c_.Location.Y + i) * ControlsManager.GetInstance().AdjustmentHeight;
 								for (int j = (int)r1.Left; j < (int)r1.Right; j += 5)
 								{
-									g_.DrawLine(new Pen(Color.LightGray, 1), new Point(j, (int)y1), new Point(j + 1, (int)y1));
+									g_.DrawLine(Pens.LightGray, new Point(j, (int)y1), new Point(j + 1, (int)y1));
 								}
 							}
 						}
@@ -1183,6 +1186,11 @@ namespace JalvaTia.Lambda.Controls
 						g_.DrawString(GetDisplayValue(c_, this.GetData(c_.FieldName, rowNum_)).Replace(Environment.NewLine, string.Empty), this.Font, brush, r1, format);
 					}
 				}
+				if (brush != Brushes.Black)
+					brush.Dispose();
+				format.Dispose();
+				if (altBrush != null)
+					altBrush.Dispose();
 			}
 			catch
 			{
@@ -1355,9 +1363,9 @@ namespace JalvaTia.Lambda.Controls
 					if (this._dataRows != null && this._dataRows.Length > 0)
 					{
 						// The stored value is the index of the selected button. A non-numeric
-						// value throws, and that exception is rethrown from the paint loop, where
-						// it is then ignored.
-						num = int.Parse(GetData(c_.FieldName, rowNum_));
+						// value selects none of them.
+						if (!int.TryParse(GetData(c_.FieldName, rowNum_), out num))
+							num = -1;
 					}
 					SolidBrush backBrush = new SolidBrush(LaColor[(int)(short)this.CalcColor]);
 					g_.FillRectangle(backBrush, r.Location.X + 1, r.Location.Y + 1, r.Size.Width - 1, r.Size.Height - 1);
@@ -1485,6 +1493,9 @@ namespace JalvaTia.Lambda.Controls
 					bufG.FillRectangle(backBrush, 0, bitmap.Height - 1, bitmap.Width, 1);
 					bufG.FillRectangle(backBrush, bitmap.Width - 2, 1, 1, bitmap.Height - 1);
 					bufG.FillRectangle(backBrush, bitmap.Width - 1, 0, 1, bitmap.Height);
+					backBrush.Dispose();
+					bufG.Dispose();
+					bitmap.Dispose();
 
 					PushButtonState _el = PushButtonState.Default;
 					if (c_.FieldName != null && c_.FieldName != string.Empty)
