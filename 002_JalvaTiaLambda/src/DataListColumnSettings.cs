@@ -234,10 +234,11 @@ namespace JalvaTia.Lambda
 			// BeginUpdate pairs with EndUpdate in the finally block, so an exception cannot leave
 			// the grid suspended.
 			grid.BeginUpdate();
+			Graphics g = null;
 			try
 			{
 				//文字サイズから列幅を算出するため、拡張処理を行う。
-				Graphics g = grid.CreateGraphics();
+				g = grid.CreateGraphics();
 				Font drawFont = grid.Font;
 
 				grid.DisplayLayout.Bands[0].Columns.ClearUnbound();
@@ -298,6 +299,10 @@ namespace JalvaTia.Lambda
 			}
 			finally
 			{
+				if (g != null)
+				{
+					g.Dispose();
+				}
 				grid.EndUpdate();
 			}
 		}
@@ -439,12 +444,14 @@ namespace JalvaTia.Lambda
 				if (sortItems.Count > 0)
 				{
 					this.grid.DisplayLayout.Bands[0].SortedColumns.Clear();
-					// Sort orders are looked up as 0..Count-1. A gap such as {0, 2} makes the
-					// lookup for 1 throw, and the sort is left partly applied.
-					for (int i = 0; i < sortItems.Count; i++)
+					// Saved sort orders are applied in ascending order, so a gap such as {0, 2}
+					// is passed over.
+					List<int> orders = new List<int>(sortItems.Keys);
+					orders.Sort();
+					foreach (int order in orders)
 					{
 						this.grid.DisplayLayout.Bands[0].SortedColumns.Add(
-							sortItems[i].Key, (sortItems[i].SortType == SortIndicator.Descending));
+							sortItems[order].Key, (sortItems[order].SortType == SortIndicator.Descending));
 					}
 				}
 			} 
