@@ -150,8 +150,8 @@ namespace JalvaTia.Lambda
             // 文字列をbyte配列に変換して送信
             byte[] buf_tx = Encoding.GetEncoding("shift_jis").GetBytes(command + '\0');
             int result = 0;
-            // Byte count passed is one more than the buffer length.
-            IntPtr ret_ep = Ddeml.DdeClientTransaction( buf_tx, buf_tx.Length + 1, _conversation_handle, IntPtr.Zero, Ddeml.CF_TEXT, Ddeml.XTYP_EXECUTE, timeout, ref result );
+            // Byte count passed is the buffer length, terminating NUL included.
+            IntPtr ret_ep = Ddeml.DdeClientTransaction( buf_tx, buf_tx.Length, _conversation_handle, IntPtr.Zero, Ddeml.CF_TEXT, Ddeml.XTYP_EXECUTE, timeout, ref result );
             
             
             if (ret_ep == IntPtr.Zero)
@@ -203,8 +203,8 @@ namespace JalvaTia.Lambda
             }
             Ddeml.DdeUninitialize( _instance_id );
 
-            // _connected is not cleared here, so Uninitialize without Disconnect leaves it true
-            // and a later Connect after Initialize throws.
+            // DdeUninitialize ends any open conversation, so _connected is cleared as well.
+            _connected = false;
             _initialized = false;
         }
 
