@@ -233,6 +233,7 @@ namespace JalvaTia.Lambda
 			}
 			catch (Exception)
 			{
+				throw;
 			}
 		}
 
@@ -267,8 +268,10 @@ namespace JalvaTia.Lambda
 					this.Height += 1;
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				this.SetVisibleControl(MIN_PAGENO);
 			}
 		}
 
