@@ -331,7 +331,7 @@ namespace JalvaTia.Lambda
             }
 
             //読み取り専用なら削除ボタン抑止
-            this.ultraButtonDelete.Enabled = (!isReadOnly);
+            this.ultraButtonDelete.Enabled = (!isReadOnly && canDelete);
 
             // notDeleteItems must be set before any selection, as the loop reads it without a null
             // check; a match disables only delete, and the move buttons are set below.
