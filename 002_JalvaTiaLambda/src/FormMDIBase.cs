@@ -238,7 +238,7 @@ namespace JalvaTia.Lambda
         /// <returns></returns>
         public virtual DataRow GetActiveRow()
         {
-            object result = new object();
+            object result = null;
             try
             {
                 if (Row is Rows)
@@ -1697,7 +1697,8 @@ namespace JalvaTia.Lambda
 
             // The DPI is read from this window and stored in the shared ControlsManager, where
             // other code reads it. Only 96 DPI skips the size adjustment.
-            Lambda.Controls.ControlsManager.GetInstance().DPI = Graphics.FromHwnd(this.Handle).DpiX;
+            using (Graphics g = Graphics.FromHwnd(this.Handle))
+                Lambda.Controls.ControlsManager.GetInstance().DPI = g.DpiX;
             //標準ＤＰＩ（９６．０）でなければサイズ調整
             if (Lambda.Controls.ControlsManager.GetInstance().DPI != 96.0)
                 DPISizeChange();
@@ -1843,7 +1844,7 @@ namespace JalvaTia.Lambda
                 else
                     maxWidth = this.AutoScrollMinSize.Width;
 
-                if (this.AutoScrollMinSize.Width == 0)
+                if (this.AutoScrollMinSize.Height == 0)
                 {
                     if (maxHeight < c.Location.Y + c.Height)
                         maxHeight = c.Location.Y + c.Height - 10;
