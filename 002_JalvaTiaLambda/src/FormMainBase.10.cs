@@ -401,16 +401,18 @@ namespace JalvaTia.Lambda
                                 // becomes 2030-04-01.
                                 CultureInfo myCultureInfo = new CultureInfo("ja-JP", false);
                                 myCultureInfo.DateTimeFormat.Calendar = new GregorianCalendar();
-                                // This loop reads NUMBER1 even when the check above found no such
-                                // table. In that case the general catch below sets the cloud flag
-                                // to 1.
-                                foreach (DataRow Row in _dataManager.CipherD.T.Tables["NUMBER1"].Rows)
+                                // This loop reads NUMBER1 only when the loaded file has such a
+                                // table.
+                                if (_dataManager.CipherD.T.Tables["NUMBER1"] != null)
                                 {
-                                    if (DateTime.TryParse(Row["delete_date"].ToString(), myCultureInfo, DateTimeStyles.None, out tempDateTime))
+                                    foreach (DataRow Row in _dataManager.CipherD.T.Tables["NUMBER1"].Rows)
                                     {
-                                        if (SaishuDelYotei.CompareTo(tempDateTime) > 0)
+                                        if (DateTime.TryParse(Row["delete_date"].ToString(), myCultureInfo, DateTimeStyles.None, out tempDateTime))
                                         {
-                                            SaishuDelYotei = tempDateTime;
+                                            if (SaishuDelYotei.CompareTo(tempDateTime) > 0)
+                                            {
+                                                SaishuDelYotei = tempDateTime;
+                                            }
                                         }
                                     }
                                 }
@@ -420,7 +422,7 @@ namespace JalvaTia.Lambda
                                 _dataManager.CipherD["X_DeleteYotei"].S = SaishuDelYotei != DateTime.MaxValue ? string.Format("{0:D4}年{1:D2}月{2:D2}日", SaishuDelYotei.Year, SaishuDelYotei.Month, SaishuDelYotei.Day) : "";
                                 // The count uses thousands separators, so 12345 rows becomes
                                 // "12,345".
-                                _dataManager.CipherD["X_RegistSum"].S = string.Format("{0:#,0}", _dataManager.CipherD.T.Tables["NUMBER1"].Rows.Count);
+                                _dataManager.CipherD["X_RegistSum"].S = string.Format("{0:#,0}", _dataManager.CipherD.T.Tables["NUMBER1"] != null ? _dataManager.CipherD.T.Tables["NUMBER1"].Rows.Count : 0);
 
                                 // The encrypted file is now in step with the cloud, so its cloud
                                 // flag is cleared before saving.
