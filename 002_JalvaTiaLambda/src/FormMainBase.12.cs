@@ -332,9 +332,11 @@ namespace JalvaTia.Lambda
                                         dialog.SetCopyCount(_count2 + "/" + _selectCount2.ToString() + "ファイル中");
 
                                         dialog.SetPosition(0);
-                                        // _ret is overwritten for each file, so the final message
-                                        // reflects the last file that was processed.
-                                        _ret = this._dataManager.Convert(convertProc_, fileName, dialog);
+                                        // _ret stays false once any file has failed, so the final
+                                        // message reflects every file that was processed.
+                                        bool previousOk = _count2 == 1 || _ret;
+                                        _ret = false;
+                                        _ret = this._dataManager.Convert(convertProc_, fileName, dialog) && previousOk;
                                         completed = true;
 
                                         dialog.SetPosition(100);
@@ -721,7 +723,9 @@ namespace JalvaTia.Lambda
                                         dialog.SetPosition(0);
                                         // The cast selects the Convert overload that takes the
                                         // progress interface.
-                                        _ret = this._dataManager.Convert(convertProc_, oldHenkanProc_, fileName, (IDialogProgress)dialog);
+                                        bool previousOk = _count2 == 1 || _ret;
+                                        _ret = false;
+                                        _ret = this._dataManager.Convert(convertProc_, oldHenkanProc_, fileName, (IDialogProgress)dialog) && previousOk;
                                         completed = true;
 
                                         dialog.SetPosition(100);
@@ -799,7 +803,7 @@ namespace JalvaTia.Lambda
                     }
 
                     // Sync goes straight to the result message with no unlink step. _ret again
-                    // holds only the last file's result.
+                    // is false if any file failed.
                     if (_ret)
                     {
                         MessageBoxEx.Show(ProcessCaption_ + "しました。", "確認");
