@@ -94,7 +94,11 @@ namespace JalvaTia.Lambda
             try
             {
                 System.Drawing.Rectangle bounds = Screen.PrimaryScreen.Bounds;
-                float dpi = System.Drawing.Graphics.FromHwnd(this.Handle).DpiX;
+                float dpi;
+                using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(this.Handle))
+                {
+                    dpi = g.DpiX;
+                }
                 bool isNotSupported = false;
                 if (dpi == 96f)
                 {
@@ -316,6 +320,7 @@ namespace JalvaTia.Lambda
                     // バージョンアップに失敗しました。ダウンロードサイトからプログラムのダウンロードを行ってください。
                     messageManagerLambda.MessageShow("M90");
                     Close();
+                    return;
                 }
                 if (filePathBefore != string.Empty && File.Exists(filePathUpdateAfter))
                 {
