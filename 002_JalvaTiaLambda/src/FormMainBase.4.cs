@@ -285,9 +285,11 @@ namespace JalvaTia.Lambda
                                     this._dataManager.Open(one, false);
                                     ret = true;
                                 }
-                                catch (Exception)
+                                catch (Exception openEx)
                                 {
                                     ret = false;
+                                    saveName = "";
+                                    this.messageManagerLambda.MessageShow("M40", new string[] { ProcessCaption_, new LambdaException("", openEx).GetExceptionDetailString() });
                                 }
 
                             }
@@ -866,7 +868,7 @@ namespace JalvaTia.Lambda
         protected void DeleteStatusFormShowProc(FormOpenBase _form, DialogPropertyEditBase dialogProperty_)
         {
             // SubID and caption depend on the form type: FormDeleteBase uses 07, anything else
-            // uses 08. Exceptions are swallowed, so a failure just shows nothing.
+            // uses 08. Exceptions are reported to the user with message M40.
             try
             {
                 string subId = (_form is FormDeleteBase ? "07" : "08");
@@ -900,8 +902,9 @@ namespace JalvaTia.Lambda
 
                 _form.ShowDialog();
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                this.messageManagerLambda.MessageShow("M40", new string[] { (_form is FormDeleteBase ? "データの削除" : "ステータス変更"), new LambdaException("", e).GetExceptionDetailString() });
             }
         }
 
