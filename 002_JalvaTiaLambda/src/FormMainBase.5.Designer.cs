@@ -394,7 +394,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting197.Title = "確認";
 			this.messageSetting198.AcceptButton = "M01No";
 			this.messageSetting198.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting198.Button");
-			this.messageSetting198.CancelButton = "M01Yes";
+			this.messageSetting198.CancelButton = "M01No";
 			this.messageSetting198.CheckBoxText = "";
 			this.messageSetting198.IconType = MessageIconType.Error;
 			this.messageSetting198.ID = "M201";
