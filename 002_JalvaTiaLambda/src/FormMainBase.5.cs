@@ -168,7 +168,7 @@ namespace JalvaTia.Lambda
             try
             {
                 ToolBase targetTool;
-                targetTool = ((ToolsCollectionBase)this.ultraToolbarsManager1.Tools)[Key_];
+                targetTool = GetTool(Key_);
                 if (((UltraToolbarBase)this.ultraToolbarsManager1.Toolbars["MainMenu"]).Tools.Exists(Key_))
                 {
                     ((ToolsCollectionBase)((UltraToolbarBase)this.ultraToolbarsManager1.Toolbars["MainMenu"]).Tools).Remove(targetTool);
