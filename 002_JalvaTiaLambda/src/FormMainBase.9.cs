@@ -253,6 +253,7 @@ namespace JalvaTia.Lambda
                                                     // years and not in another calendar.
                                                     CultureInfo jp = new CultureInfo("ja-JP", false);
                                                     jp.DateTimeFormat.Calendar = new GregorianCalendar();
+                                                    if (_dataManager.CipherD.T.Tables["NUMBER1"] != null)
                                                     foreach (DataRow dr in _dataManager.CipherD.T.Tables["NUMBER1"].Rows)
                                                     {
                                                         DateTime deleteDate;
@@ -282,7 +283,7 @@ namespace JalvaTia.Lambda
                                                     // The thousands-grouped row count, for example 1234
                                                     // rows gives "1,234".
                                                     _dataManager.CipherD["X_RegistSum"].S =
-                                                        string.Format("{0:#,0}", _dataManager.CipherD.T.Tables["NUMBER1"].Rows.Count);
+                                                        string.Format("{0:#,0}", (_dataManager.CipherD.T.Tables["NUMBER1"] != null) ? _dataManager.CipherD.T.Tables["NUMBER1"].Rows.Count : 0);
                                                     //ローカルで修正したため設定変更
                                                     _dataManager.CipherD["X_Cloud"].I = 0;
 
@@ -296,11 +297,13 @@ namespace JalvaTia.Lambda
                                                     // cloud-held while it was not saved as local.
                                                     // Nothing in this method catches the rethrow.
                                                     _dataManager.CipherD["X_Cloud"].I = 1;
+                                                    _dataManager.CipherD.UnLock();
                                                     throw ex;
                                                 }
                                                 catch (Exception ex)
                                                 {
                                                     _dataManager.CipherD["X_Cloud"].I = 1;
+                                                    _dataManager.CipherD.UnLock();
                                                     throw ex;
                                                 }
 
