@@ -381,7 +381,11 @@ namespace JalvaTia.Lambda
 					}
 
 					configManager.Setting.OpenFileLogDataListControl = UCDataListRecentOpen;
-				} catch (Exception) {
+				} catch (Exception ex) {
+					_isStartCheckOK = false;
+					messageManagerLambda.MessageShow("M85", new string[] { ex.Message });
+					Close();
+					return;
 				}
 
 				DataRecoveryProc();
@@ -457,8 +461,8 @@ namespace JalvaTia.Lambda
 		/// <param name="e"></param>
 		private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
 		{
-			// Every save step shares a single try, so a failure in one step skips all the steps
-			// after it without any message.
+			// The config saves, the list save and the close processing each have their own try,
+			// so a failure is shown and the later steps still run.
 			try {
 				//念のため、先がちら付かないように
 				SplashClose();
@@ -477,12 +481,21 @@ namespace JalvaTia.Lambda
 				//正常に終了できたら開いているファイルパスをクリアする
 				MynumberConfigManager.GetInstance().Setting.OpenFilePath = "";
 				MynumberConfigManager.GetInstance().Save(true);
+			} catch (Exception ex) {
+				MessageBox.Show(ex.Message);
+			}
 
+			try {
 				// リスト情報を保存
 				ListManager.Save();
+			} catch (Exception ex) {
+				MessageBox.Show(ex.Message);
+			}
 
+			try {
 				_dataManager.CloseProcess();
-			} catch {
+			} catch (Exception ex) {
+				MessageBox.Show(ex.Message);
 			}
 
 		}
