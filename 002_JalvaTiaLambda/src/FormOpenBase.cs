@@ -113,6 +113,7 @@ namespace JalvaTia.Lambda
                     {
                         // The folder tree's reset request is forwarded only if a handler is
                         // already attached to RootDirectoryReset when the path is set.
+                        this.userControlFolderTree.RootDirectoryReset -= new UserControlFolderTree.RootDirectoryResetHandler(this.RootDirectoryResetProc);
                         this.userControlFolderTree.RootDirectoryReset += new UserControlFolderTree.RootDirectoryResetHandler(this.RootDirectoryResetProc);
                     }
 
@@ -301,7 +302,10 @@ namespace JalvaTia.Lambda
                 try
                 {
                     // ツールバーのフィルタ選択の幅を変更する
-                    this.ultraToolbarsManager1.Tools["フィルタ選択"].SharedProps.Width = (int)(this.ultraToolbarsManager1.Tools["フィルタ選択"].SharedProps.Width * System.Drawing.Graphics.FromHwnd(this.Handle).DpiX / 96.0f);
+                    using (Graphics dpiGraphics = System.Drawing.Graphics.FromHwnd(this.Handle))
+                    {
+                        this.ultraToolbarsManager1.Tools["フィルタ選択"].SharedProps.Width = (int)(this.ultraToolbarsManager1.Tools["フィルタ選択"].SharedProps.Width * dpiGraphics.DpiX / 96.0f);
+                    }
 
                     this.userControlFolderTree.DataListControl = this.userControlDataList1;
 
@@ -854,6 +858,7 @@ namespace JalvaTia.Lambda
                         index = filtIndex;
                     }
                 }
+                gs.Dispose();
                 tool.SelectedIndex = index;
 
                 // ドロップダウンの幅 文字数 + 文字列前後の余白 + ボーダ？の幅
@@ -1381,7 +1386,7 @@ namespace JalvaTia.Lambda
                             foreach (object item in row.ItemArray)
                             {
                                 dataTable.Append("\"");
-                                dataTable.Append(item.ToString());
+                                dataTable.Append(item.ToString().Replace("\"", "\"\""));
                                 dataTable.Append("\",");
                             }
 
