@@ -212,7 +212,7 @@ namespace JalvaTia.Lambda
 			this.buttonHelp3.Padding = new System.Drawing.Size(5, 0);
 			this.buttonHelp3.Size = new System.Drawing.Size(236, 59);
 			this.buttonHelp3.TabIndex = 2;
-			this.buttonHelp3.Text = "申告区分の異なるデータの\r\n相互関係を表示する(&2)";
+			this.buttonHelp3.Text = "申告区分の異なるデータの\r\n相互関係を表示する(&3)";
 			this.buttonHelp3.Click += new System.EventHandler(this.buttonHelp3_Click);
 			// 
 			// buttonHelp2
@@ -382,7 +382,7 @@ namespace JalvaTia.Lambda
 			// 
 			// FormOpeningBase
 			// 
-			this.AcceptButton = this.buttonCancel;
+			this.AcceptButton = this.buttonOpen;
 			this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
 			this.BackColor = System.Drawing.Color.WhiteSmoke;
