@@ -110,6 +110,7 @@ namespace JalvaTia.Lambda
 						buttonHelp2.Visible = false;
 						break;
 					case ProductType.CbCReport:
+					case ProductType.CorporationTax:
 					case ProductType.ConsumptionTax:
 					case ProductType.TransferPricing:
 						break;
