@@ -20,6 +20,8 @@ namespace JalvaTia.Lambda
 
         private int currentPageNo = 0;
 
+        private bool restoringPage = false;
+
         [System.ComponentModel.Category("FormWizardBase"), ]
         public String Button1Title
         {
@@ -200,8 +202,24 @@ namespace JalvaTia.Lambda
                 {
                     // This restores the previous page through the setter. currentPageNo has
                     // already been set to the failed value, so the two differ and the old page is
-                    // shown again. If that also throws, the setter calls itself again.
-                    this.CurrentPageNo = this.beforePageNo;
+                    // shown again. If that also throws, the original error is thrown.
+                    if (this.restoringPage)
+                    {
+                        throw;
+                    }
+                    this.restoringPage = true;
+                    try
+                    {
+                        this.CurrentPageNo = this.beforePageNo;
+                    }
+                    catch (Exception)
+                    {
+                        throw ex;
+                    }
+                    finally
+                    {
+                        this.restoringPage = false;
+                    }
                 }
 
             }
