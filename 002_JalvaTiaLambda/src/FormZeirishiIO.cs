@@ -148,7 +148,11 @@ namespace JalvaTia.Lambda
 
 			// Column widths are designed at 96 DPI and scaled to the screen. At 144 DPI, Name
 			// becomes 130 * 144 / 96 = 195.
-			float pixelscale = Graphics.FromHwnd(Handle).DpiX;
+			float pixelscale;
+			using (Graphics g = Graphics.FromHwnd(Handle))
+			{
+				pixelscale = g.DpiX;
+			}
 
 			this.ultraGridZeirishi.DisplayLayout.Bands[0].Columns["Name"].Width = (int)(130 * pixelscale / 96);
 			this.ultraGridZeirishi.DisplayLayout.Bands[0].Columns["CorpName"].Width = (int)(225 * pixelscale / 96);
