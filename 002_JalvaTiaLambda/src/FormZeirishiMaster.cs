@@ -264,8 +264,9 @@ namespace JalvaTia.Lambda
                         ZeirishiDBLoad();
                         ZeirishiRowSelect(f.ZeirishiID);
                     }
-                    catch (Exception)
+                    catch (Exception ex_)
                     {
+                        MessageMan.MessageShow("M123", "読込", "読み込む", ((ex_.Data["FileName"] == null) ? (ZeirishiManager.IsConvertOldFile ? ZeirishiManager.ZeirishiFileName : ZeirishiManager.NewZeirishiFileName) : ex_.Data["FileName"].ToString()), ex_.Message);
                     }
                 }
             }
@@ -299,8 +300,11 @@ namespace JalvaTia.Lambda
                 // MoveRow swaps by ViewIndex, which only matches the screen while the grid is in
                 // plain ViewIndex ascending order. If another sort is active, the user is first
                 // offered a reset, and this click moves nothing.
-                if (IsSorted() && MessageMan.MessageShow("M119") == "M119OK")
-                    SortOFF();
+                if (IsSorted())
+                {
+                    if (MessageMan.MessageShow("M119") == "M119OK")
+                        SortOFF();
+                }
                 else
                 {
                     int direction = (sender == buttonUP) ? -1 : 1; // 位置移動
@@ -316,7 +320,7 @@ namespace JalvaTia.Lambda
             }
             catch (Exception ex_)
             {
-                MessageMan.MessageShow("M123", "保存", "保存する", ex_.Data["FileName"].ToString(), ex_.Message);
+                MessageMan.MessageShow("M123", "保存", "保存する", Convert.ToString(ex_.Data["FileName"]), ex_.Message);
             }
         }
 
@@ -430,7 +434,7 @@ namespace JalvaTia.Lambda
             }
             catch (Exception ex_)
             {
-                MessageMan.MessageShow("M123", "保存", "保存する", ex_.Data["FileName"].ToString(), ex_.Message);
+                MessageMan.MessageShow("M123", "保存", "保存する", Convert.ToString(ex_.Data["FileName"]), ex_.Message);
             }
         }
 
@@ -706,7 +710,7 @@ namespace JalvaTia.Lambda
             }
             catch (Exception ex_)
             {
-                messageManagerLambda_.MessageShow("M123", "保存", "保存する", ex_.Data["FileName"].ToString(), ex_.Message);
+                messageManagerLambda_.MessageShow("M123", "保存", "保存する", Convert.ToString(ex_.Data["FileName"]), ex_.Message);
             }
         }
         #endregion
