@@ -192,9 +192,12 @@ namespace JalvaTia.Lambda
                     // カラムの位置を設定
                     foreach (KeyValuePair<int, string> kvp in vPositions)
                     {
-                        // A saved key that is not a grid column throws here; nothing in GridSet
-                        // catches it, so GridSetProc's empty catch swallows it and the remaining
-                        // positions and sorts are skipped.
+                        // A saved key that is not a grid column is skipped, so the remaining
+                        // positions and sorts are still applied.
+                        if (!grid.DisplayLayout.Bands[0].Columns.Exists(kvp.Value))
+                        {
+                            continue;
+                        }
                         grid.DisplayLayout.Bands[0].Columns[kvp.Value].Header.VisiblePosition = kvp.Key;
                     }
 
@@ -203,7 +206,7 @@ namespace JalvaTia.Lambda
                     {
                         // The sort is set again after positioning; this pass covers settings whose
                         // columns were not in use or are hidden.
-                        if (setting.DefaultSort != SortIndicator.None)
+                        if (setting.DefaultSort != SortIndicator.None && grid.DisplayLayout.Bands[0].Columns.Exists(setting.Key))
                         {
                             grid.DisplayLayout.Bands[0].Columns[setting.Key].SortIndicator = setting.DefaultSort;
                         }
