@@ -349,7 +349,7 @@ namespace JalvaTia.Lambda
                     }
                     catch
                     {
-
+                        ret = false;
                     }
 
                     return ret;
