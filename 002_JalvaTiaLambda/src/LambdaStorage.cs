@@ -54,6 +54,7 @@ namespace JalvaTia.Lambda
             finally
             {
                 mtx.ReleaseMutex();
+                mtx.Close();
             }
             (new XMLRW()).Write(d, dataManager_.TempFilePath + LambdaMainProperty.Extention);
         }
