@@ -246,7 +246,7 @@ namespace JalvaTia.Lambda.Legacy
 
             {
                 // 変換プログラムを起動
-                System.Diagnostics.Process process;
+                System.Diagnostics.Process process = null;
                 try
                 {
                     process = new System.Diagnostics.Process();
@@ -262,6 +262,13 @@ namespace JalvaTia.Lambda.Legacy
                 catch
                 {
                     throw new JalvaTia.VelsaLia.LambdaException(ERR1);
+                }
+                finally
+                {
+                    if (process != null)
+                    {
+                        process.Dispose();
+                    }
                 }
             }
         }
@@ -396,7 +403,7 @@ namespace JalvaTia.Lambda.Legacy
                         foreach(string data in System.IO.File.ReadAllLines(name + "\\Genka.txt", System.Text.Encoding.GetEncoding("Shift_JIS"))){
                             string key = data.Split(':')[0].Trim();
                             // A line without ':' throws IndexOutOfRangeException, and the catch
-                            // below drops the rest of that folder's keys.
+                            // below drops that folder.
                             string value = data.Split(':')[1].Trim();
 
                             switch (key)
@@ -459,6 +466,7 @@ namespace JalvaTia.Lambda.Legacy
                 }
                 catch (Exception)
                 {
+                    System.Array.Resize<System.Collections.Generic.Dictionary<string, string>>(ref meta, meta.Length - 1);
                 }
             }
 
