@@ -286,7 +286,8 @@ namespace JalvaTia.Lambda.Legacy
                 // DBを変換
                 try
                 {
-                    Process cmd = new Process();
+                    using (Process cmd = new Process())
+                    {
                     // The window style only takes effect with shell execute enabled. Convert.exe
                     // is resolved relative to the current directory or the search path.
                     cmd.StartInfo.UseShellExecute = true;
@@ -297,6 +298,7 @@ namespace JalvaTia.Lambda.Legacy
                     // Wait until the converter has exited, so Convert.dat or Err.dat is complete
                     // before it is read.
                     cmd.WaitForExit();
+                    }
                 }
                 catch
                 {
@@ -582,7 +584,7 @@ namespace JalvaTia.Lambda.Legacy
                 throw new LambdaException(exception.Message, exception);
             }
             // The array starts with one slot per matched folder. It shrinks by one for each folder
-            // that has no HOTEIWIN.BDT.
+            // that has no HOTEIWIN.BDT or cannot be read.
             Dictionary<string, string>[] metaList = new Dictionary<string, string>[paths.Length];
             int count = 0;
             foreach (string path in paths)
@@ -618,15 +620,15 @@ namespace JalvaTia.Lambda.Legacy
                 catch (FileNotFoundException)
                 {
                     // Dropping the last slot keeps the array length equal to the number of folders
-                    // that have a header file.
+                    // read in full.
                     Array.Resize<Dictionary<string, string>>(ref metaList, metaList.Length - 1);
                     continue;
                 }
                 catch(Exception)
                 {
                     // For other errors, such as a duplicate key in one header file, the slot is
-                    // reused, but the array is not shortened. A slot at the end may therefore be
-                    // left null.
+                    // reused and the last slot is dropped as well.
+                    Array.Resize<Dictionary<string, string>>(ref metaList, metaList.Length - 1);
                     continue;
                 } 
             }
