@@ -291,9 +291,13 @@ namespace JalvaTia.Lambda.Legacy
                     configMan_.Setting.OcrPaperSize遺産 = iniValue_;
                     break;
                 case "PageScaleOcr遺産":
-                    // Unlike the other numeric keys, this parse is not guarded. An empty or
-                    // non-numeric value throws out of IniToConfig.
-                    configMan_.Setting.PageScale遺産 = decimal.Parse(iniValue_);
+                    // Like the other numeric keys, this parse is guarded. An empty or
+                    // non-numeric value leaves the existing setting as it was.
+                    try
+                    {
+                        configMan_.Setting.PageScale遺産 = decimal.Parse(iniValue_);
+                    }
+                    catch { }
                     break;
                 case "PrinterNameOcr贈与":
                     configMan_.Setting.PrinterNameOcr贈与 = iniValue_;
@@ -309,8 +313,13 @@ namespace JalvaTia.Lambda.Legacy
                     // only when the fourth value arrives. The slots are read as left, top, right,
                     // bottom, and width and height are derived from them. For example, 10, 20,
                     // 110, 220 gives X=10, Y=20, W=100, H=200. The counter is never reset, so a
-                    // fifth mapping entry for this key would index past the array and throw.
-                    camelPrinterAdjustOcr相続税[camelOcr相続Counter] = float.Parse(iniValue_);
+                    // fifth mapping entry for this key would index past the array and throw. An
+                    // empty or non-numeric value is not counted, so the setting stays as it was.
+                    try
+                    {
+                        camelPrinterAdjustOcr相続税[camelOcr相続Counter] = float.Parse(iniValue_);
+                    }
+                    catch (FormatException) { break; }
                     camelOcr相続Counter += 1;
                     if (camelOcr相続Counter == 4)
                     {
@@ -325,7 +334,11 @@ namespace JalvaTia.Lambda.Legacy
                     // Same four-slot accumulation as PrinterAdjustOcr, kept in separate arrays and
                     // counters, so the two rectangles never mix values. Values 5, 5, 200, 290 give
                     // a rectangle of 5, 5, 195, 285.
-                    camelPrinterAdjustOcr贈与[camelOcr贈与Counter] = float.Parse(iniValue_);
+                    try
+                    {
+                        camelPrinterAdjustOcr贈与[camelOcr贈与Counter] = float.Parse(iniValue_);
+                    }
+                    catch (FormatException) { break; }
                     camelOcr贈与Counter += 1;
                     if (camelOcr贈与Counter == 4)
                     {
@@ -483,7 +496,7 @@ namespace JalvaTia.Lambda.Legacy
                     line = line.Trim().Replace("\"", "");
                     // A blank line ends a block. The collected items are written only if a row was
                     // found and at least one item was read. A final block with no blank line after
-                    // it is never written.
+                    // it is written when the file ends.
                     if (line == "")
                     {
                         //リスト項目の反映
@@ -544,6 +557,12 @@ namespace JalvaTia.Lambda.Legacy
                             }                            
                         }
                     }                   
+                }
+
+                //リスト項目の反映
+                if (listRow_ != null && listData_ != "")
+                {
+                    listRow_.ITEMS = Utility.SpaceConvert(listData_);
                 }
             }
         }        
