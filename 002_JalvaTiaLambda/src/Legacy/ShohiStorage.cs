@@ -122,8 +122,7 @@ namespace JalvaTia.Lambda.Legacy
             {
                 throw new LambdaException(de.Message, de);
             }
-            // The array is sized for every folder, but skipped folders leave null entries at the
-            // end, so callers must allow for nulls.
+            // The array is sized for every folder and shrinks by one for each skipped folder.
             Dictionary<String, String>[] ret = new Dictionary<String, String>[pathList.Length];
             foreach (String path in pathList)
             {
@@ -136,6 +135,7 @@ namespace JalvaTia.Lambda.Legacy
                 }
                 catch (Exception)
                 {
+                    Array.Resize<Dictionary<String, String>>(ref ret, ret.Length - 1);
                     continue;
                 }
                 using (data)
@@ -242,8 +242,9 @@ namespace JalvaTia.Lambda.Legacy
                     }
                     catch (Exception)
                     {
-                        // Continuing here leaves ret[n] partially filled, and the next valid
-                        // folder overwrites it because n is not advanced.
+                        // The array shrinks by one, and the next valid folder reuses the slot
+                        // because n is not advanced.
+                        Array.Resize<Dictionary<String, String>>(ref ret, ret.Length - 1);
                         continue;
                     }
                     n++;
