@@ -119,7 +119,8 @@ namespace JalvaTia.Lambda.Legacy
                 { // Convert.exeを実行し、CSV出力
                     try
                     {
-                        var process = new System.Diagnostics.Process();
+                        using (var process = new System.Diagnostics.Process())
+                        {
                         process.StartInfo.UseShellExecute = true;
                         process.StartInfo.FileName = "Convert.exe";
                         process.StartInfo.Arguments = '"' + tempDir + '"';
@@ -128,6 +129,7 @@ namespace JalvaTia.Lambda.Legacy
                         // The import waits for the converter to finish, because the log files are
                         // checked only after it exits.
                         process.WaitForExit();
+                        }
                     }
                     catch
                     {
@@ -219,7 +221,7 @@ namespace JalvaTia.Lambda.Legacy
 
                                         // Adding a table whose name already exists in OldT throws
                                         // DuplicateNameException, which the general catch
-                                        // swallows, so the remaining CSVs are skipped.
+                                        // rethrows as a LambdaException.
                                         dataManager_.OldT.Tables.Add(dt);
                                     }
                                 }
@@ -229,9 +231,10 @@ namespace JalvaTia.Lambda.Legacy
                         {
                             throw new LambdaException(ae.Message, ae);
                         }
-                        catch (InvalidOperationException) { }
-                        catch (Exception)
+                        catch (InvalidOperationException ioe) { throw new LambdaException(ioe.Message, ioe); }
+                        catch (Exception e)
                         {
+                            throw new LambdaException(e.Message, e);
                         }
                         finally
                         {
@@ -409,13 +412,13 @@ namespace JalvaTia.Lambda.Legacy
                 }
                 catch (FileNotFoundException)
                 {
-                    // A folder with no STKINF.DAT shrinks the array. Other failures leave a partly
-                    // filled entry that the next folder overwrites.
+                    // A folder with no STKINF.DAT shrinks the array. Other failures shrink it too.
                     Array.Resize<Dictionary<String, String>>(ref ret, ret.Length - 1);
                     continue;
                 }
                 catch (Exception)
                 {
+                    Array.Resize<Dictionary<String, String>>(ref ret, ret.Length - 1);
                     continue;
                 }
             }
