@@ -182,8 +182,8 @@ namespace JalvaTia.Lambda.Legacy
 
             #endregion  //## End.
 
-            // The array is sized for every matched folder. Slots for folders that fail may stay
-            // null or be trimmed away below.
+            // The array is sized for every matched folder. Slots for folders that fail are
+            // trimmed away below.
             System.Collections.Generic.Dictionary<string, string>[] metaData1 = new System.Collections.Generic.Dictionary<string, string>[searchDirs.Length];
 
             #region 相続データディレクトリから各固有情報を取得する
@@ -255,14 +255,14 @@ namespace JalvaTia.Lambda.Legacy
                 }
                 catch (System.Exception)
                 {
+                    System.Array.Resize(ref metaData1, metaData1.Length - 1);
                 }
             }
 
             #endregion
 
-            // Slots left by folders that failed with exceptions other than FileNotFound stay in
-            // the array: either null, or a partly filled dictionary that the next folder
-            // overwrites.
+            // Folders that failed with any exception are trimmed from the array, so only fully
+            // read folders remain.
             return metaData1;
         }
 
