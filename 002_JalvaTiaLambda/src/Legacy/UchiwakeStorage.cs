@@ -121,15 +121,17 @@ namespace JalvaTia.Lambda.Legacy
             //変換処理を行う
             try
             {
-                System.Diagnostics.Process p = new System.Diagnostics.Process();
-                p.StartInfo.UseShellExecute = true;
-                // Convert.exe is resolved relative to the current directory. This call blocks
-                // until the converter exits, and any failure to start it becomes DBError:1.
-                p.StartInfo.FileName = @"Convert.exe";
-                p.StartInfo.Arguments = "\"" + workFolderPath + "\"";
-                p.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
-                p.Start();
-                p.WaitForExit();
+                using (System.Diagnostics.Process p = new System.Diagnostics.Process())
+                {
+                    p.StartInfo.UseShellExecute = true;
+                    // Convert.exe is resolved relative to the current directory. This call blocks
+                    // until the converter exits, and any failure to start it becomes DBError:1.
+                    p.StartInfo.FileName = @"Convert.exe";
+                    p.StartInfo.Arguments = "\"" + workFolderPath + "\"";
+                    p.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
+                    p.Start();
+                    p.WaitForExit();
+                }
             }
             catch
             {
@@ -483,7 +485,8 @@ namespace JalvaTia.Lambda.Legacy
                 }
                 catch (System.Exception)
                 {
-                    // An unopenable BDT skips the folder, leaving its array slot null at the end.
+                    // An unopenable BDT skips the folder and trims the array by one.
+                    System.Array.Resize(ref metaData2, metaData2.Length - 1);
                     continue;
                 }
 
@@ -527,6 +530,7 @@ namespace JalvaTia.Lambda.Legacy
                 }
                 catch (System.Exception)
                 {
+                    System.Array.Resize(ref metaData2, metaData2.Length - 1);
                 }
                 finally
                 {
