@@ -71,8 +71,8 @@ namespace JalvaTia.Lambda
 		[Conditional("DEBUGMODE")]
 		public static void SetOperation(string operation_)
 		{
-			// The setters write to sl directly, so a row must already exist before any of them is
-			// called.
+			// Each setter makes sure a row exists before writing to it.
+			CheckRow();
 			sl.OPERATION = operation_;
 
 			// The name is kept apart from the row so that it outlives the row, which Flush drops.
@@ -91,6 +91,7 @@ namespace JalvaTia.Lambda
 		[Conditional("DEBUGMODE")]
 		public static void SetSrc(string fileName_, string no_, string name_, string kubun_, string nendo_, string version_)
 		{
+			CheckRow();
 			sl.SRC_FILENAME = fileName_;
 			sl.SRC_NO = no_;
 			sl.SRC_NAME = name_;
@@ -106,11 +107,12 @@ namespace JalvaTia.Lambda
 		[Conditional("DEBUGMODE")]
 		public static void SetSrc(DataManager d_)
 		{
+			CheckRow();
 			sl.SRC_FILENAME = d_["X_FileName"].S;
 			sl.SRC_NO = d_["X_Number"].S;
 			sl.SRC_NAME = d_["X_NOZEISHANM"].S;
 			sl.SRC_KUBUN = d_["X_SHINKOKUKBNkubunCD"].S;
-			sl.SRC_NENDO = (string.IsNullOrEmpty(d_["X_JIGYONENDOFROMyy"].S))
+			sl.SRC_NENDO = (!string.IsNullOrEmpty(d_["X_JIGYONENDOFROMyy"].S))
 				? string.Format("{0}.{1}.{2}", d_["X_JIGYONENDOFROMyy"].S, d_["X_JIGYONENDOFROMmm"].S, d_["X_JIGYONENDOFROMdd"].S)
 				: string.Format("{0}.{1}.{2}", d_["X_KAZEIKIKANFROMyy"].S, d_["X_KAZEIKIKANFROMmm"].S, d_["X_KAZEIKIKANFROMdd"].S);
 			sl.SRC_VERSION = string.Format("{0}{1}版{2} ({3})", d_.Edition, "年度", d_.Version, Assembly.GetEntryAssembly().GetName().Version);
@@ -123,6 +125,7 @@ namespace JalvaTia.Lambda
 		[Conditional("DEBUGMODE")]
 		public static void SetSrc(string fileName_)
 		{
+			CheckRow();
 			// Any failure while reading the file is swallowed, so logging never stops a
 			// conversion, and the fields set before the failure stay on the row.
 			try
@@ -176,6 +179,7 @@ namespace JalvaTia.Lambda
 		[Conditional("DEBUGMODE")]
 		public static void SetDst(string fileName_, string no_, string name_, string kubun_, string nendo_, string version_)
 		{
+			CheckRow();
 			sl.DST_FILENAME = fileName_;
 			sl.DST_NO = no_;
 			sl.DST_NAME = name_;
@@ -191,11 +195,12 @@ namespace JalvaTia.Lambda
 		[Conditional("DEBUGMODE")]
 		public static void SetDst(DataManager d_)
 		{
+			CheckRow();
 			sl.DST_FILENAME = d_["X_FileName"].S;
 			sl.DST_NO = d_["X_Number"].S;
 			sl.DST_NAME = d_["X_NOZEISHANM"].S;
 			sl.DST_KUBUN = d_["X_SHINKOKUKBNkubunCD"].S;
-			sl.DST_NENDO = (string.IsNullOrEmpty(d_["X_JIGYONENDOFROMyy"].S))
+			sl.DST_NENDO = (!string.IsNullOrEmpty(d_["X_JIGYONENDOFROMyy"].S))
 				? string.Format("{0}.{1}.{2}", d_["X_JIGYONENDOFROMyy"].S, d_["X_JIGYONENDOFROMmm"].S, d_["X_JIGYONENDOFROMdd"].S)
 				: string.Format("{0}.{1}.{2}", d_["X_KAZEIKIKANFROMyy"].S, d_["X_KAZEIKIKANFROMmm"].S, d_["X_KAZEIKIKANFROMdd"].S);
 			sl.DST_VERSION = string.Format("{0}{1}版{2} ({3})", d_.Edition, "年度", d_.Version, Assembly.GetEntryAssembly().GetName().Version);
@@ -208,6 +213,7 @@ namespace JalvaTia.Lambda
 		[Conditional("DEBUGMODE")]
 		public static void SetDst(string fileName_)
 		{
+			CheckRow();
 			try
 			{
 				FendevioData md = new FendevioData();
@@ -252,6 +258,7 @@ namespace JalvaTia.Lambda
 		[Conditional("DEBUGMODE")]
 		public static void SetResult(string result_)
 		{
+			CheckRow();
 			sl.RESULT = result_;
 		}
 
@@ -261,6 +268,7 @@ namespace JalvaTia.Lambda
 		[Conditional("DEBUGMODE")]
 		public static void SetResult(Exception e_)
 		{
+			CheckRow();
 			sl.RESULT = e_.ToString();
 		}
 
@@ -277,7 +285,7 @@ namespace JalvaTia.Lambda
 				if ((sl == null) || (sl.RESULT == string.Empty))
 					return;
 
-				if (sl.OPERATION != string.Empty)
+				if (sl.OPERATION == string.Empty)
 					sl.OPERATION = operationName;
 				// The user and time are stamped at flush time, not when the operation started.
 				sl.USER = Environment.UserName;
