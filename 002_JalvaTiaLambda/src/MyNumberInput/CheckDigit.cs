@@ -48,7 +48,7 @@ namespace JalvaTia.Lambda.MyNumberInput
 
             // [0-9] matches only ASCII digits, so full-width digits and empty input are reported
             // as 数字エラー before the length is checked.
-            if (Regex.IsMatch(bango_, @"^[0-9]+$") == false)
+            if (Regex.IsMatch(bango_, @"^[0-9]+\z") == false)
             {
                 return CheckNumResult.数字エラー;
             }           // if
