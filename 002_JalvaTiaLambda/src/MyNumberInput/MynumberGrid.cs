@@ -289,7 +289,11 @@ namespace JalvaTia.Lambda.MyNumberInput
             {
                 // Widths are given for 96 DPI and scaled to the screen. For example, 150 at 144
                 // DPI becomes 225. Creating the Handle here forces the control's window to exist.
-                float dpiX = Graphics.FromHwnd(this.Handle).DpiX;
+                float dpiX;
+                using (Graphics g = Graphics.FromHwnd(this.Handle))
+                {
+                    dpiX = g.DpiX;
+                }
 
                 foreach (UltraGridColumn column in this.DisplayLayout.Bands[0].Columns)
                 {
@@ -362,7 +366,7 @@ namespace JalvaTia.Lambda.MyNumberInput
             {
                 if (System.Windows.Forms.Clipboard.ContainsText())
                 {
-                    string[] lines = System.Windows.Forms.Clipboard.GetText().Split(new string[] { Environment.NewLine }, System.StringSplitOptions.None);
+                    string[] lines = System.Windows.Forms.Clipboard.GetText().Split(new string[] { Environment.NewLine, "\n" }, System.StringSplitOptions.None);
                     string pasteText = lines[0];
 
                     // Only the first clipboard line is pasted, and only if it is all ASCII digits.
@@ -1401,7 +1405,7 @@ namespace JalvaTia.Lambda.MyNumberInput
                         if (columns_[j] != "Number")
                         {
                             outText = Uds.Rows[i].GetCellValue(columns_[j]).ToString();
-                            // Quotes are doubled only when the value contains a comma.
+                            // Quotes are doubled when the value contains a comma, a tab or a line break.
                             // SetDoubleQuotation then wraps the value for a comma, a tab or a line
                             // break.
                             outText = GetOutTextEx(outText); // 引用符つけない場合は、CSVだとデータが見えてしまうので、加工して出力
@@ -1522,7 +1526,9 @@ namespace JalvaTia.Lambda.MyNumberInput
 
         public static string GetOutTextEx(string text_)
         {
-            if (text_.IndexOf(",") != -1)
+            if (text_.IndexOf(",") != -1 ||
+                text_.IndexOf("\t") != -1 ||
+                text_.IndexOf(Environment.NewLine) != -1)
             {
                 text_ = text_.Replace("\"", "\"\"");
             }

@@ -440,7 +440,7 @@ namespace JalvaTia.Lambda.MyNumberInput
             {
                 if (Clipboard.ContainsText())
                 {
-                    string[] strLines = Clipboard.GetText().Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
+                    string[] strLines = Clipboard.GetText().Split(new string[] { Environment.NewLine, "\n" }, StringSplitOptions.None);
                     string strValue = strLines[0];
                     if (strValue != "" && Regex.IsMatch(strValue, @"^[0-9]+$"))
                     {

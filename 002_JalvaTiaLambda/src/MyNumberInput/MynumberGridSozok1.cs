@@ -512,7 +512,7 @@ namespace JalvaTia.Lambda.MyNumberInput
                 {
                     // Only the first line of clipboard text is considered. It is pasted only when
                     // it is all ASCII digits; otherwise nothing happens.
-                    string[] strs = System.Windows.Forms.Clipboard.GetText().Split(new string[] { System.Environment.NewLine }, StringSplitOptions.None);
+                    string[] strs = System.Windows.Forms.Clipboard.GetText().Split(new string[] { System.Environment.NewLine, "\n" }, StringSplitOptions.None);
                     string s = strs[0];
                     // 数字のみでないと貼り付けしない
                     if (s != "" && System.Text.RegularExpressions.Regex.IsMatch(s, "^[0-9]+$"))
