@@ -106,9 +106,9 @@ namespace JalvaTia.Lambda.Print
                         System.Windows.Forms.VisualStyles.PushButtonState.Disabled);
                     // Text is drawn only when the formatted value is a string, in GrayText with
                     // the grid's font.
-                    if (this.FormattedValue is string)
+                    if (formattedValue is string)
                     {
-                        TextRenderer.DrawText(graphics, (string)this.FormattedValue,
+                        TextRenderer.DrawText(graphics, (string)formattedValue,
                             this.DataGridView.Font, drawBounds, SystemColors.GrayText);
                     }
                 }
