@@ -569,12 +569,16 @@ namespace JalvaTia.Lambda.Print {
                             val = string.Format(outrec_.OutFormat.FormatString, outrec_.IsJustify[0] ? num : Math.Abs(num));
                             if (outrec_.OutFormat.切捨単位 > 1) {
                                 // This drops the rounding unit's trailing zeros from the formatted
-                                // text. Money also drops one comma per three digits. Example: unit
-                                // 1000 gives 3 digits plus 1 comma = 4 chars, so "1,234,000"
-                                // becomes "1,234".
+                                // text. Money is instead reformatted from the amount divided by the
+                                // unit, so its commas stay grouped. Example: unit 1000 turns
+                                // "1,234,000" into "1,234".
                                 int digits = outrec_.OutFormat.切捨単位.ToString().Length - 1;
-                                if (outrec_.Code == DrawCode.金額) digits += digits / 3;
-                                val = (val.Length <= digits) ? string.Empty : val.Substring(0, val.Length - digits);
+                                if (outrec_.Code == DrawCode.金額) {
+                                    decimal cut = Math.Truncate(num / outrec_.OutFormat.切捨単位);
+                                    val = (cut == 0) ? string.Empty : string.Format(outrec_.OutFormat.FormatString, outrec_.IsJustify[0] ? cut : Math.Abs(cut));
+                                } else {
+                                    val = (val.Length <= digits) ? string.Empty : val.Substring(0, val.Length - digits);
+                                }
                             }
                         } else {
                             int point = val.IndexOf('.');
@@ -596,9 +600,10 @@ namespace JalvaTia.Lambda.Print {
                                     // For row-based data, a zero is printed only where zero
                                     // printing is on and the row exists. A condition callback that
                                     // returns false blanks it.
-                                    if (outrec_.Jyoken.ゼロ印刷 && recno_ < DataRows[int.Parse(outrec_.FieldName.要素１) - 1].Length) {
+                                    int zeroTable = outrec_.FieldName._データ種類 == DataKind.DataSet ? 0 : int.Parse(outrec_.FieldName.要素１) - 1;
+                                    if (outrec_.Jyoken.ゼロ印刷 && recno_ < DataRows[zeroTable].Length) {
                                         if (outrec_.Jyoken.条件あり && onJyokenZero != null
-                                            && DataRows[int.Parse(outrec_.FieldName.要素１) - 1].Length > recno_
+                                            && DataRows[zeroTable].Length > recno_
                                             && !onJyokenZero.Invoke(outrec_.FieldName, this.DataManager, recno_)) {
                                             val = string.Empty;
                                         }
@@ -1646,7 +1651,7 @@ namespace JalvaTia.Lambda.Print {
 							iSpace = (range_.Height - canvas_.MeasureString(text_[ii].Substring(text_[ii].Length-1, 1), font_, range_.Location, format_).Width*stretch_) / SpCount;
 						} else {
 							//金額、数字は間隔は均等割付
-							iSpace = (range_.Height - canvas_.MeasureString(text_[ii].Substring(text_[ii].Length-1, 1), font_, range_.Location, format_).Width * stretch_) / (text_.Length - 1);
+							iSpace = (range_.Height - canvas_.MeasureString(text_[ii].Substring(text_[ii].Length-1, 1), font_, range_.Location, format_).Width * stretch_) / (text_[ii].Length - 1);
 						}
 						string after = string.Empty;
 
@@ -1660,7 +1665,7 @@ namespace JalvaTia.Lambda.Print {
 							}
 						}
 						if (after.Length > 0) {
-							canvas_.DrawString(after, font_, new SolidBrush(color_), range_.Location, format_);
+							DrawString(canvas_, after, font_, color_, new RectangleF(pos.X, pos.Y, 0, 0), format_, stretch_, rotate_);
 						}
 					}
 					range_.X += width;
@@ -1823,6 +1828,7 @@ namespace JalvaTia.Lambda.Print {
             range_.Y /= stretch_;
             if (range_.Height > 0) range_.Height /= stretch_;
 			StringFormat sf = new StringFormat(format_);
+			SolidBrush brush = new SolidBrush(color_);
             try {
                 // For vertical text GDI+ swaps the axes, so the two alignments are swapped here to
                 // keep the form's meaning.
@@ -1841,9 +1847,9 @@ namespace JalvaTia.Lambda.Print {
                         // With rotation, the origin is moved to the target point after rotating,
                         // so the text turns about its own start.
                         canvas_.TranslateTransform(range_.X, range_.Y, MatrixOrder.Append);
-                        canvas_.DrawString(text_, font_, new SolidBrush(color_), 0, 0);
+                        canvas_.DrawString(text_, font_, brush, 0, 0);
                     } else {
-                        canvas_.DrawString(text_, font_, new SolidBrush(color_), range_, sf);
+                        canvas_.DrawString(text_, font_, brush, range_, sf);
                     }
                     canvas_.Transform = save;
                 } else {
@@ -1855,17 +1861,18 @@ namespace JalvaTia.Lambda.Print {
                         canvas_.Transform.Reset();
                         canvas_.RotateTransform(rotate_, MatrixOrder.Append);
                         canvas_.TranslateTransform(range_.X * scaleX, range_.Y * scaleY, MatrixOrder.Append);
-                        canvas_.DrawString(text_, font_, new SolidBrush(color_), 0, 0);
+                        canvas_.DrawString(text_, font_, brush, 0, 0);
                         canvas_.Transform = save;
                     } else {
                         if (range_.Width > 0 || range_.Height > 0)
-                            canvas_.DrawString(text_, font_, new SolidBrush(color_), range_, sf);
+                            canvas_.DrawString(text_, font_, brush, range_, sf);
                         else
-                            canvas_.DrawString(text_, font_, new SolidBrush(color_), range_.Location, sf);
+                            canvas_.DrawString(text_, font_, brush, range_.Location, sf);
                     }
                 }
             } finally {
                 sf.Dispose();
+                brush.Dispose();
             }
 		}
         
