@@ -450,10 +450,17 @@ namespace JalvaTia.Lambda.Print
                 }
 
                 // The width is parsed with the current culture, the same way ConvertTo writes it.
-                PenClass pen_ = new PenClass(dashStyle, float.Parse(strings[1]));
+                PenClass pen_ = new PenClass(dashStyle, strings.Length > 1 ? float.Parse(strings[1]) : CurrentWidth(context));
                 return pen_;
             }
             return base.ConvertFrom(context, culture, value);
+        }
+
+        private static float CurrentWidth(ITypeDescriptorContext context)
+        {
+            PenClass old_ = (context != null && context.PropertyDescriptor != null && context.Instance != null)
+                ? context.PropertyDescriptor.GetValue(context.Instance) as PenClass : null;
+            return old_ != null ? old_.太さ : 0.1f;
         }
     }
 
@@ -723,9 +730,11 @@ namespace JalvaTia.Lambda.Print
             {
                 FormatClass f_ = (FormatClass)value;
 
-                // Only the first four fields are written. ConvertFrom accepts either four or five
-                // fields.
+                // The fifth field is written only when a conversion is set. ConvertFrom accepts
+                // either four or five fields.
                 string strFormat_ = string.Format("{0},{1},{2},{3}", f_.固定桁数, f_.小数以下桁数, f_.ゼロ補完, f_.切捨単位);
+                if (!f_.文字列変換.Equals(FormatClass.ConvertString.無変換))
+                    strFormat_ += "," + f_.文字列変換.ToString();
                 return strFormat_;
             }
             return base.ConvertTo(context, culture, value, destinationType);
