@@ -172,7 +172,7 @@ namespace JalvaTia.Lambda.Print
             }
             // When every part is empty, trimming leaves only the kind marker, for example "X__"
             // becomes "X" and "_T___" becomes "T". Such results are turned into an empty string.
-            if (result == "D" || result == "T" || result == "X") result = "";
+            if (result == "D" || result == "D__C" || result == "T" || result == "X") result = "";
 
             return result;
         }
@@ -535,9 +535,13 @@ namespace JalvaTia.Lambda.Print
                                 converted._データ種類 = DataKind.DataSet;
                             }
                         }
-                        // For DataSet text the item sits in buf[1]. Element 1 is filled only when
-                        // a third part exists.
-                        if (buf.Length > 2) converted.要素１ = buf[2];
+                        // For DataSet text the item sits in buf[1]. For the other kinds element 1
+                        // is filled only when a third part exists.
+                        if (converted._データ種類 == DataKind.DataSet)
+                        {
+                            if (buf.Length > 1) converted.要素１ = buf[1];
+                        }
+                        else if (buf.Length > 2) converted.要素１ = buf[2];
                         if (converted._データ種類 == DataKind.非データベース)
                         {
                             if (buf.Length > 3) converted.要素２ = buf[3];
@@ -549,7 +553,7 @@ namespace JalvaTia.Lambda.Print
                             // "ID_D_table_Cn", and the 'C' prefix is stripped the same way as in
                             // the constructor.
                             converted.要素２ = "C";
-                            if (buf[3][0] == 'C')
+                            if (buf[3].Length > 0 && buf[3][0] == 'C')
                             {
                                 converted.要素３ = buf[3].Substring(1);
                             }
@@ -778,6 +782,12 @@ namespace JalvaTia.Lambda.Print
     [TypeConverter(typeof(TargetClassConverter))]
     public class TargetClassConverter : ExpandableObjectConverter
     {
+        private static bool HasName(string[] parts, string name)
+        {
+            foreach (string part in parts)
+                if (part.Trim() == name) return true;
+            return false;
+        }
         public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType)
         {
             if (destinationType == typeof(TargetClass))
@@ -813,11 +823,24 @@ namespace JalvaTia.Lambda.Print
         {
             if (value is string)
             {
-                // This expects five Boolean.Parse tokens in order, such as
-                // "True,False,True,False,False". Other tokens throw FormatException, and fewer
-                // than five throw IndexOutOfRangeException. Each initializer goes through a
+                // Boolean text has five Boolean.Parse tokens in order, such as
+                // "True,False,True,False,False". Other text is read as the copy names written by
+                // ConvertTo. Each initializer goes through a
                 // setter, so all five entered flags become true.
                 string[] buf = value.ToString().Split(new char[] { ',' }, 5);
+                bool flag;
+                if (buf.Length < 5 || !Boolean.TryParse(buf[0], out flag))
+                {
+                    string[] names = value.ToString().Split(',');
+                    return new TargetClass
+                    {
+                        提出用 = HasName(names, "提出用"),
+                        入力用 = HasName(names, "入力用"),
+                        控用 = HasName(names, "控用"),
+                        OCR = HasName(names, "OCR"),
+                        OCR入力 = HasName(names, "OCR入力")
+                    };
+                }
                 var converted = new TargetClass
                 {
                     提出用 = Boolean.Parse(buf[0]),
@@ -1140,6 +1163,13 @@ namespace JalvaTia.Lambda.Print
     [TypeConverter(typeof(JyokenClassConverter))]
     public class JyokenClassConverter : ExpandableObjectConverter
     {
+        private static readonly string[] JyokenNames = { "ゼロ印刷", "条件あり", "税務署印字項目", "実体なし", "選択項目", "最初頁のみ", "最終頁のみ", "丸括弧" };
+        private static bool HasName(string[] parts, int count, string name)
+        {
+            for (int i = 0; i < count; i++)
+                if (parts[i].Trim() == name) return true;
+            return false;
+        }
         public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType)
         {
             if (destinationType == typeof(JyokenClass))
@@ -1179,10 +1209,29 @@ namespace JalvaTia.Lambda.Print
         {
             if (value is string)
             {
-                // This expects seven Boolean tokens in order, then the flag string. The limit of 8
-                // keeps any further commas inside the flag string. Bad or missing tokens throw
-                // just as in TargetClassConverter.
+                // Boolean text has seven Boolean tokens in order, then the flag string. The limit of 8
+                // keeps any further commas inside the flag string. Other text is read as the
+                // condition names written by ConvertTo, followed by the flag string.
                 string[] buf = value.ToString().Split(new char[] { ',' }, 8);
+                bool flag;
+                if (buf.Length < 8 || !Boolean.TryParse(buf[0], out flag))
+                {
+                    string[] parts = value.ToString().Split(',');
+                    int n = 0;
+                    while (n < parts.Length && Array.IndexOf(JyokenNames, parts[n].Trim()) >= 0) n++;
+                    return new JyokenClass
+                    {
+                        ゼロ印刷 = HasName(parts, n, "ゼロ印刷"),
+                        条件あり = HasName(parts, n, "条件あり"),
+                        税務署印字項目 = HasName(parts, n, "税務署印字項目"),
+                        実体なし = HasName(parts, n, "実体なし"),
+                        選択項目 = HasName(parts, n, "選択項目"),
+                        最初頁のみ = HasName(parts, n, "最初頁のみ"),
+                        最終頁のみ = HasName(parts, n, "最終頁のみ"),
+                        丸括弧 = HasName(parts, n, "丸括弧"),
+                        個別判定要素 = string.Join(",", parts, n, parts.Length - n)
+                    };
+                }
                 var converted = new JyokenClass
                 {
                     ゼロ印刷 = Boolean.Parse(buf[0]),
@@ -1234,6 +1283,11 @@ namespace JalvaTia.Lambda.Print
         private Boolean ShouldSerializeColorValue()
         {
             return this._BaseColor != Color.Black;
+        }
+
+        private Boolean ShouldSerialize色()
+        {
+            return ShouldSerializeColorValue();
         }
 
         [Description("色が重なったときの透過度")]
