@@ -48,6 +48,8 @@ namespace JalvaTia.Lambda.Print
                 // The search starts at column 0 of the first displayed row and goes right, then
                 // down. Rows above that row are never tried.
                 int intCol = 0, intRow = this.FirstDisplayedScrollingRowIndex;
+                if (intRow < 0)
+                    return;
                 while (IsCellEnabled(intCol, intRow) == false)
                 {
                     if (intCol + 1 < this.ColumnCount)
@@ -88,10 +90,14 @@ namespace JalvaTia.Lambda.Print
             base.OnMouseClick(e);   // under Mono the click on a check box ticks it here (its content click)
             // The walk starts at the current cell and goes right, then down. After the last cell
             // it wraps to row 0, column 0. An enabled current cell is kept as is.
+            if (this.CurrentCell == null)
+                return;
             int intCol = this.CurrentCell.ColumnIndex;
-            int intRow = this.CurrentCell.RowIndex;
+            int intRow = this.CurrentCell.RowIndex, intTried = 0;
             while (!IsCellEnabled(intCol, intRow))
             {
+                if (++intTried > this.ColumnCount * this.RowCount)
+                    return;
                 if (intCol + 1 < this.ColumnCount)
                 {
                     intCol++;
@@ -142,6 +148,8 @@ namespace JalvaTia.Lambda.Print
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
+            if (this.CurrentCell == null)
+                return base.ProcessDialogKey(keyData);
             int intRow1 = this.CurrentCell.RowIndex;
             int intCol1 = this.CurrentCell.ColumnIndex;
 
@@ -171,8 +179,10 @@ namespace JalvaTia.Lambda.Print
                             {
                                 return false;
                             }
+                            if (IsCellEnabled(intCol1, intRow1) == false)
+                                return true;
                         }
-                    } while (IsCellEnabled(intCol1, intRow1) == false);
+                    } while (IsCellEnabled(intCol1, intRow1) == false || this.Rows[intRow1].Visible == false);
                     this.CurrentCell = this[intCol1, intRow1];
                     return true;
                 case Keys.Left:
@@ -196,8 +206,10 @@ namespace JalvaTia.Lambda.Print
                             {
                                 return false;
                             }
+                            if (IsCellEnabled(intCol1, intRow1) == false)
+                                return true;
                         }
-                    } while (IsCellEnabled(intCol1, intRow1) == false);
+                    } while (IsCellEnabled(intCol1, intRow1) == false || this.Rows[intRow1].Visible == false);
                     this.CurrentCell = this[intCol1, intRow1];
                     return true;
                 case Keys.Up:
@@ -210,8 +222,10 @@ namespace JalvaTia.Lambda.Print
                         else
                         {
                             intRow1 = this.CurrentCell.RowIndex;
+                            if (IsCellEnabled(intCol1, intRow1) == false)
+                                return true;
                         }
-                    } while (IsCellEnabled(intCol1, intRow1) == false);
+                    } while (IsCellEnabled(intCol1, intRow1) == false || this.Rows[intRow1].Visible == false);
                     this.CurrentCell = this[intCol1, intRow1];
                     return true;
                 case Keys.Down:
@@ -224,15 +238,17 @@ namespace JalvaTia.Lambda.Print
                         else
                         {
                             intRow1 = this.CurrentCell.RowIndex;
+                            if (IsCellEnabled(intCol1, intRow1) == false)
+                                return true;
                         }
 
-                    } while (IsCellEnabled(intCol1, intRow1) == false);
+                    } while (IsCellEnabled(intCol1, intRow1) == false || this.Rows[intRow1].Visible == false);
                     this.CurrentCell = this[intCol1, intRow1];
                     return true;
             }
 
-            // Keys not listed are neither handled here nor passed to base.ProcessDialogKey.
-            return false;
+            // Keys not listed are passed to base.ProcessDialogKey.
+            return base.ProcessDialogKey(keyData);
         }
 
         /// <summary>
