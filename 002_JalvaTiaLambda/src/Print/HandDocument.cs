@@ -184,6 +184,7 @@ namespace JalvaTia.Lambda.Print
 
             //マイナンバーログ用集計の初期化
             DrawMyNumberDictionary = new Dictionary<int, DrawMyNumberCls>();
+            LogWrittenIDs.Clear();
 
             this.IsAbort = false;
             this.CurrentPageNo = 1;					// 開始ページを初期化する
@@ -263,7 +264,7 @@ namespace JalvaTia.Lambda.Print
 				}
             // This seeds the static part mask from the starting class. OnPrintPage consumes it one
             // bit per sheet.
-            HandDocument.targetflags = this.CurrentDrawClass.TargetFlags;
+            HandDocument.targetflags = this.CurrentDrawClass.TargetFlags & this.CurrentDrawClass.Target.Target;
             }//OnBeginPrint
 
         /// <summary>1ページ印刷</summary>
@@ -380,7 +381,7 @@ namespace JalvaTia.Lambda.Print
                                 {
                                 // This reloads the mask from the current class so that the next
                                 // OnPrintPage call prints all of its parts again.
-                                HandDocument.targetflags = this.CurrentDrawClass.TargetFlags;
+                                HandDocument.targetflags = this.CurrentDrawClass.TargetFlags & this.CurrentDrawClass.Target.Target;
                                 }
                             // 残りクラスがある
                             else if (++this.drawClassIndex < this.DrawClassList.Count)
@@ -464,7 +465,7 @@ namespace JalvaTia.Lambda.Print
                 DrawMyNumberCls DrawMyNumberRs = null;
                 // Within a range, at most one log entry is written: the loop breaks at the first
                 // sheet whose MyNumberWrite is true. An ID is never logged twice in the same
-                // document, because LogWrittenIDs is checked before writing and appended to after
+                // print job, because LogWrittenIDs is checked before writing and appended to after
                 // writing.
                 for (Int32 i = Start_; i <= End_; i++)
                 {
