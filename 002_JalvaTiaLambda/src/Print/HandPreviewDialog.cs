@@ -869,7 +869,10 @@ namespace JalvaTia.Lambda.Print
             {
                 this.CurrentPageNo = num;
             }
-            this.CurrentPageNo = num;
+            else
+            {
+                this.CurrentPageNo = this.CurrentPageNo;
+            }
         }
 
         private void trackBarScale_Scroll(object sender, EventArgs e)
