@@ -370,18 +370,23 @@ namespace JalvaTia.Lambda.Print
                 psFormat.Alignment = StringAlignment.Center;
                 psFormat.LineAlignment = StringAlignment.Center;
                 //頁名
-                g.DrawString(this.Caption + "一頁", new Font("MS ゴシック", 16), Brushes.Navy, new RectangleF(
+                Font pageFont = new Font("MS ゴシック", 16);
+                g.DrawString(this.Caption + "一頁", pageFont, Brushes.Navy, new RectangleF(
                     pictureBoxPaper.Location.X, pictureBoxPaper.Location.Y, pictureBoxPaper.Size.Width,
                     this.PosCenter), psFormat);
-                g.DrawString(this.Caption + "二頁", new Font("MS ゴシック", 16), Brushes.Navy, new RectangleF(
+                g.DrawString(this.Caption + "二頁", pageFont, Brushes.Navy, new RectangleF(
                     pictureBoxPaper.Location.X, this.PosCenter, pictureBoxPaper.Size.Width,
                     pictureBoxPaper.Size.Height - this.PosCenter), psFormat);
+                pageFont.Dispose();
+                psFormat.Dispose();
                 //中心線
+                clear.Dispose();
                 clear = new Pen(Color.DarkGray);
                 clear.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
                 g.DrawLine(clear, pictureBoxPaper.Location.X, this.PosCenter,
                     pictureBoxPaper.Size.Width, this.PosCenter);
                 //１ページ目
+                clear.Dispose();
                 clear = new Pen(Color.Black);
                 clear.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
                 g.DrawLine(clear, pictureBoxPaper.Location.X, pictureBoxPaper.Location.Y + 40,
@@ -404,6 +409,8 @@ namespace JalvaTia.Lambda.Print
                     pictureBoxPaper.Location.Y,
                     pictureBoxPaper.Size.Width - 41,
                     pictureBoxPaper.Size.Height);
+
+                clear.Dispose();
 
                 this.DrawNewLine();
             }
@@ -473,6 +480,7 @@ namespace JalvaTia.Lambda.Print
                 //右線
                 g.DrawLine(clear, this.PosRight, pictureBoxPaper.Location.Y,
                     this.PosRight, pictureBoxPaper.Size.Height);
+                clear.Dispose();
             }
             finally
             {
