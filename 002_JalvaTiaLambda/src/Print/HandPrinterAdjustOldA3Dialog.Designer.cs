@@ -592,6 +592,7 @@ namespace JalvaTia.Lambda.Print
             this.pictureBoxPaper.MouseLeave += new System.EventHandler(this.pictureBoxPaper_MouseLeave);
             this.pictureBoxPaper.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBoxPaper_MouseMove);
             this.pictureBoxPaper.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBoxPaper_MouseUp);
+            this.pictureBoxPaper.Paint += new System.Windows.Forms.PaintEventHandler(this.HandPrinterAdjustOldA3Dialog_Paint);
             // 
             // HandPrinterAdjustOldA3Dialog
             // 

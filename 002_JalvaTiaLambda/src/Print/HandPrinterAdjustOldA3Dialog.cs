@@ -343,8 +343,8 @@ namespace JalvaTia.Lambda.Print
         #region 印刷位置確認用
 
         /// <summary>
-        /// Painting the form draws on the picture box through CreateGraphics, so the drawing is not
-        /// kept and has to be redone on each Paint.
+        /// Painting the form or the picture box draws on the picture box through CreateGraphics, so
+        /// the drawing is not kept and has to be redone on each Paint.
         /// </summary>
         private void HandPrinterAdjustOldA3Dialog_Paint(object sender, PaintEventArgs e)
         {

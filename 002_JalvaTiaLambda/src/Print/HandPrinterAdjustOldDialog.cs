@@ -408,9 +408,14 @@ namespace JalvaTia.Lambda.Print
                 System.Drawing.StringFormat sf = new StringFormat();
                 sf.Alignment = StringAlignment.Center;
                 sf.LineAlignment = StringAlignment.Center;
-                grap.DrawString(this.Caption, new Font("MS ゴシック", 18),
-                    Brushes.Navy, new RectangleF(pictureBoxPaper.Location,
-                    pictureBoxPaper.Size), sf);
+                using (Font captionFont = new Font("MS ゴシック", 18))
+                {
+                    grap.DrawString(this.Caption, captionFont,
+                        Brushes.Navy, new RectangleF(pictureBoxPaper.Location,
+                        pictureBoxPaper.Size), sf);
+                }
+                sf.Dispose();
+                myPen.Dispose();
                 myPen = new System.Drawing.Pen(Color.Black);
                 myPen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
                 grap.DrawLine(myPen,
@@ -433,6 +438,7 @@ namespace JalvaTia.Lambda.Print
                     pictureBoxPaper.Size.Height - 51,
                     pictureBoxPaper.Size.Width,
                     pictureBoxPaper.Size.Height - 51);
+                myPen.Dispose();
                 DrawNewLine();
             }
             finally
@@ -489,6 +495,7 @@ namespace JalvaTia.Lambda.Print
                     PosBottom,
                     pictureBoxPaper.Size.Width,
                     PosBottom);
+                myPen.Dispose();
             }
             finally
             {
@@ -1060,6 +1067,7 @@ namespace JalvaTia.Lambda.Print
             this.pictureBoxPaper.MouseLeave += new System.EventHandler(this.pictureBoxPaper_MouseLeave);
             this.pictureBoxPaper.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBoxPaper_MouseMove);
             this.pictureBoxPaper.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBoxPaper_MouseUp);
+            this.pictureBoxPaper.Paint += new System.Windows.Forms.PaintEventHandler(this.HandPrinterAdjustOldDialog_Paint);
             // 
             // HandPrinterAdjustOldDialog
             // 
