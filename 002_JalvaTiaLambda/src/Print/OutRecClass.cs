@@ -260,7 +260,7 @@ namespace JalvaTia.Lambda.Print {
 							OutFormat=new FormatClass(items[26], Code);
 							// Text values take every column from 27 on; a line that ends at column
 							// 26 still gets one slot so Text[0] can be read.
-							if (items.Length-27 > 0) Text=new string[items.Length-27]; else Text=new string[1];
+							if (items.Length-27 > 0) Text=new string[items.Length-27]; else Text=new string[] { "" };
 							for (int i=27; i < items.Length; i++) Text[i-27]=items[i];
 							Repeat=1;
 							// Count is the length of the first text line only; a null Text[0]
@@ -331,7 +331,7 @@ namespace JalvaTia.Lambda.Print {
 				//
 				// コメント
 				//
-				retVal=string.Format("{0},{1}", drawCode(Code), Text[0]);
+				retVal=string.Format("{0},\"{1}\"", drawCode(Code), Text[0]);
 			} else {
 				//
 				// 共通項目
