@@ -96,7 +96,7 @@ namespace JalvaTia.Lambda.Print
         }
 
         /// <summary>
-        /// Offsets for this mode as stored in the settings. For あて名 they start empty on load.
+        /// Offsets for this mode as stored in the settings.
         /// </summary>
         public RectangleF PrinterAdjust
         {
@@ -246,8 +246,7 @@ namespace JalvaTia.Lambda.Print
                     this.FooterAlign = cm.Setting.FooterAlign遺産;
                     this.FooterText = cm.Setting.FooterText遺産;
                     break;
-                // The offsets are set to an empty rectangle here and are not read from the saved
-                // settings.
+                // The offsets are read from the saved address-label settings.
                 case PrintMode.あて名:
                     //ラベルプリンタ
                  
@@ -255,7 +254,7 @@ namespace JalvaTia.Lambda.Print
                     this.PaperFeed = cm.Setting.AddressPaperFeed;
                     this.Orientation = cm.Setting.AddressOrientation;
                     this.PaperSize = cm.Setting.AddressPaperSize;
-                    this.PrinterAdjust = new RectangleF(0, 0, 0, 0);
+                    this.PrinterAdjust = cm.Setting.PrinterAdjustAddr;
                     this.PageScale = cm.Setting.PageScaleAddr;
                     this.PageLocation = cm.Setting.PageLocationAddr;
                     break;
