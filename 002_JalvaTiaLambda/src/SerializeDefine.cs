@@ -358,9 +358,12 @@ namespace JalvaTia.Lambda
         public void SaveTab(Infragistics.Win.UltraWinTabControl.UltraTabControl tabControl_)
         {
             this.Name = tabControl_.Name;
-            // SelectedTab is read without a null check, so saving a tab control with no selected
-            // tab throws here.
-            this.selectIndex = tabControl_.SelectedTab.Index;
+            // SelectedTab is null when the control has no selected tab; the index held so far
+            // is then kept.
+            if (tabControl_.SelectedTab != null)
+            {
+                this.selectIndex = tabControl_.SelectedTab.Index;
+            }
             this.ParentName = ConfigSerializeClass.GetControlPathName(tabControl_);
         }
         /// <summary>
