@@ -104,20 +104,23 @@ public static  class ShowHelp
 
             if (is64bit == true)
             {
-                string[] verInstance = Registry.LocalMachine.OpenSubKey("SOFTWARE").OpenSubKey("Wow6432Node").OpenSubKey("Adobe").OpenSubKey("Acrobat Reader").GetSubKeyNames();
-
-                foreach (string verInstance1 in verInstance)
+                using (RegistryKey readerKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Wow6432Node\\Adobe\\Acrobat Reader"))
                 {
-                    double.TryParse(verInstance1, out verHit);
-                    // A version counts only when it has an InstallPath subkey, so leftover keys
-                    // from uninstalled versions are skipped.
-                    if (verInstll < verHit)
+                    string[] verInstance = readerKey.GetSubKeyNames();
+
+                    foreach (string verInstance1 in verInstance)
                     {
-                        using (RegistryKey openKey = Registry.LocalMachine.OpenSubKey("SOFTWARE").OpenSubKey("Wow6432Node").OpenSubKey("Adobe").OpenSubKey("Acrobat Reader").OpenSubKey(verInstance1).OpenSubKey("InstallPath"))
+                        double.TryParse(verInstance1, out verHit);
+                        // A version counts only when it has an InstallPath subkey, so leftover keys
+                        // from uninstalled versions are skipped.
+                        if (verInstll < verHit)
                         {
-                            if (openKey != null)
+                            using (RegistryKey openKey = readerKey.OpenSubKey(verInstance1 + "\\InstallPath"))
                             {
-                                verInstll = verHit;
+                                if (openKey != null)
+                                {
+                                    verInstll = verHit;
+                                }
                             }
                         }
                     }
@@ -125,18 +128,21 @@ public static  class ShowHelp
             }
             else
             {
-                string[] verInstance = Registry.LocalMachine.OpenSubKey("SOFTWARE").OpenSubKey("Adobe").OpenSubKey("Acrobat Reader").GetSubKeyNames();
-
-                foreach (string verInstance2 in verInstance)
+                using (RegistryKey readerKey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Adobe\\Acrobat Reader"))
                 {
-                    double.TryParse(verInstance2, out verHit);
-                    if (verInstll < verHit)
+                    string[] verInstance = readerKey.GetSubKeyNames();
+
+                    foreach (string verInstance2 in verInstance)
                     {
-                        using (RegistryKey openKey = Registry.LocalMachine.OpenSubKey("SOFTWARE").OpenSubKey("Adobe").OpenSubKey("Acrobat Reader").OpenSubKey(verInstance2).OpenSubKey("InstallPath"))
+                        double.TryParse(verInstance2, out verHit);
+                        if (verInstll < verHit)
                         {
-                            if (openKey != null)
+                            using (RegistryKey openKey = readerKey.OpenSubKey(verInstance2 + "\\InstallPath"))
                             {
-                                verInstll = verHit;
+                                if (openKey != null)
+                                {
+                                    verInstll = verHit;
+                                }
                             }
                         }
                     }
@@ -239,7 +245,14 @@ public static  class ShowHelp
         pdfProc = Process.Start(stringPathPDF, " \"" + pathPDF + "\"");
 
         //ファイルが開くまで待つ
-        pdfProc.WaitForInputIdle();
+        try
+        {
+            pdfProc.WaitForInputIdle();
+        }
+        catch (InvalidOperationException)
+        {
+            // The file was handed to a reader instance that is already running.
+        }
 
         //割り込みのプロセス名を作る
         string ServerName = "Acroview" + verStr;
@@ -256,7 +269,7 @@ public static  class ShowHelp
                 if (ConnectAdobeReader(pathPDF, PageNum_, ServerName, false))
                     return;
                 System.Threading.Thread.Sleep(1000);
-                ConnectAdobeReader(pathPDF, PageNum_, ServerName, false);
+                ConnectAdobeReader(pathPDF, PageNum_, ServerName, true);
 
                 return;
             }
@@ -350,7 +363,11 @@ public static  class ShowHelp
         {
             if (IsAdobeDC(isReader_, is64bit_) == true)
             {
-                ret_ = GetAdobeDCVersion(isReader_, is64bit_);
+                string dcVer = GetAdobeDCVersion(isReader_, is64bit_);
+                if (dcVer != string.Empty)
+                {
+                    ret_ = dcVer;
+                }
             }
         }
         catch
@@ -458,8 +475,8 @@ public static  class ShowHelp
         {
         }
 
-        // Zero means nothing matched, and the empty string returned then replaces the caller's
-        // version through GetMaxVersion.
+        // Zero means nothing matched, and the empty string returned then leaves the caller's
+        // version in place through GetMaxVersion.
         if (verDC2 > 0)
         {
             ret_ = ((isReader_ == true) ? "R" : "A") + verDC2.ToString();
