@@ -175,6 +175,7 @@ namespace JalvaTia.Lambda
 							// only if the source is newer, the source is deleted, and no move
 							// happens below.
 							sameFlg=true;
+							destFileName=ti.FileName;
 							FileInfo fileCheck=new FileInfo(ti.FileName);
 							//更新されていたら上書きコピー
 							if (fileCheck.LastWriteTime<fileInfo.LastWriteTime)
@@ -187,7 +188,7 @@ namespace JalvaTia.Lambda
 						//ファイル名だけが等しい場合は枝番をつける
 						string tempDestFileName="";
 						string dir=Path.GetDirectoryName(destFileName);
-						string file=Path.GetFileName(destFileName);
+						string file=Path.GetFileName(fileName_);
 						// Tries prefixes 0002_ to 9999_, e.g. report.doc becomes 0002_report.doc;
 						// if all are taken, the unprefixed name stays and the move below fails.
 						for(int i=2;i<10000;i++)
@@ -199,9 +200,9 @@ namespace JalvaTia.Lambda
 								break;
 							}
 						}
-						// Only the first item with the same bare name is checked; any later
-						// matches are skipped.
-						break;
+						// Later items with the same bare name are still checked, so a same-path
+						// match is found.
+						continue;
 					}
 				}
 
@@ -210,13 +211,12 @@ namespace JalvaTia.Lambda
 					fileInfo.MoveTo(destFileName);
 				}
 
-				// A new entry is added even in the same-path case, so one source path can have
-				// several entries.
+				// A new entry is added only when no item with the same source path exists.
 				TrashItem trashItem=new TrashItem();
 				trashItem.FileName=destFileName;
 				trashItem.SourceFileName=fileName_;
 				trashItem.Date=DateTime.Now;
-				trashItems.Add(trashItem);
+				if (sameFlg==false) trashItems.Add(trashItem);
 			}
 			catch(LambdaException exception)
 			{
