@@ -42,7 +42,10 @@ namespace JalvaTia.Lambda
       fendevioData = new FendevioData();
       // Reading Handle forces the window handle to be created, so the DPI is known before
       // SettingReset uses it for minimum column widths.
-      curDPI = (int)System.Drawing.Graphics.FromHwnd(Handle).DpiX;
+      using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(Handle))
+      {
+        curDPI = (int)g.DpiX;
+      }
 
       // ターゲットのリストビュー表示の基本設定
       SettingReset();
