@@ -141,9 +141,9 @@ namespace JalvaTia.Lambda
                     {
                         value = configManager.Setting.TrashDirectory;
                     }
-                    // This is a substring test, not a strict prefix test. Any path that does not
-                    // contain the working folder falls back to the working folder itself.
-                    if (!IsTrashBox() && value.IndexOf(workDirectory) < 0)
+                    // Any path that is not the working folder or inside it falls back to the
+                    // working folder itself.
+                    if (!IsTrashBox() && !IsInWorkDirectory(value))
                     {
                         value = workDirectory;
                     }
@@ -195,7 +195,7 @@ namespace JalvaTia.Lambda
                         isReadOnlyDirectory = true;
                     }
                     isInitializing = false;
-                    if (value.IndexOf(workDirectory) >= 0)
+                    if (IsInWorkDirectory(value))
                     {
                         if (ultraTree1.SelectedNodes.Count<=0 || ultraTree1.SelectedNodes[0].Key != value && value!="")
                         {
@@ -277,6 +277,15 @@ namespace JalvaTia.Lambda
             {
                 WorkDirectory = RootDirectoryReset();
             }
+        }
+
+        /// <summary>
+        /// True when the path is the working folder or a folder inside it.
+        /// </summary>
+        private bool IsInWorkDirectory(string path)
+        {
+            return path == workDirectory
+                || path.StartsWith(workDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar);
         }
 
         ConfigManager configManager;
