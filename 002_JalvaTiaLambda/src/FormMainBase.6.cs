@@ -486,7 +486,7 @@ namespace JalvaTia.Lambda
 
                 //列設定ファイルを空にする
                 using (StreamWriter sw = new StreamWriter(
-                            UserControlDataList.COLUMNSETTING_FILENAME, false))
+                            Path.Combine(Application.StartupPath, UserControlDataList.COLUMNSETTING_FILENAME), false))
                 {
                     sw.Write("");
                 }
@@ -498,7 +498,7 @@ namespace JalvaTia.Lambda
                 }
 
                 FilterManager newManager = new FilterManager();
-                newManager.FileName = UserControlDataList.FILTERSETTING_FILENAME;
+                newManager.FileName = Path.Combine(Application.StartupPath, UserControlDataList.FILTERSETTING_FILENAME);
                 newManager.Save<FilterManager>();
 
                 RecentDataListInitialize();

@@ -284,19 +284,23 @@ namespace JalvaTia.Lambda
                         // 一旦クリアしてから設定を反映しなおす
                         ultraGridZeirishi.DisplayLayout.Bands[0].SortedColumns.Clear();
                         // 添字順で並び替えしてから適用する
-                        for (int i = 0; i < sortedDic.Count; i++)
+                        List<int> orders = new List<int>(sortedDic.Keys);
+                        orders.Sort();
+                        foreach (int i in orders)
                         {
-                            // Applies the saved sort keys in order 0, 1, 2 and so on. The saved
-                            // orders must run from 0 to Count-1 with no gaps, or the lookup
-                            // throws. The outer catch then ends the load with the sort list
-                            // already cleared.
+                            // Applies the saved sort keys in ascending order of their saved
+                            // position. Gaps left by removed columns are skipped.
                             ultraGridZeirishi.DisplayLayout.Bands[0].SortedColumns.Add(sortedDic[i].Key, sortedDic[i].SortType == SortIndicator.Descending);
                         }
                     }
                 }
                 else
                 {
-                    float xDpi = Graphics.FromHwnd(this.Handle).DpiX;
+                    float xDpi;
+                    using (Graphics g = Graphics.FromHwnd(this.Handle))
+                    {
+                        xDpi = g.DpiX;
+                    }
                     foreach (UltraGridColumn col1 in ultraGridZeirishi.DisplayLayout.Bands[0].Columns)
                     {
                         // Designer widths are for 96 dpi and are scaled only when no settings are
@@ -314,7 +318,7 @@ namespace JalvaTia.Lambda
         public static void SettingReset()
         {
             //設定ファイルを書換えて切り捨てる
-            StreamWriter writer = new StreamWriter(ZEIRISHI_GRID_SETTINGFILE, false);
+            StreamWriter writer = new StreamWriter(Path.Combine(System.Windows.Forms.Application.StartupPath, ZEIRISHI_GRID_SETTINGFILE), false);
             try
             {
                 writer.Write("");
