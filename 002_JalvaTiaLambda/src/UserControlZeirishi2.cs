@@ -127,8 +127,9 @@ namespace JalvaTia.Lambda
                 // without an explicit close button.
                 this.userControlDataList1.ultraGridColumnChooser1.Leave += new EventHandler(ultraGridColumnChooser1_Leave);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
