@@ -51,6 +51,7 @@ namespace JalvaTia.Lambda
             // Scales the design-time height, which assumes 96 DPI, to the screen's DPI. At 144 DPI
             // the height of 245 becomes 367.
             this.ultraGroupBox4.Height = (int)((ultraGroupBox4.Height * gh.DpiX) / 96f);
+            gh.Dispose();
 
         }
 
