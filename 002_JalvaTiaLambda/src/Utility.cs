@@ -258,7 +258,7 @@ namespace JalvaTia.Lambda
             // The digits after the decimal separator are read as an integer, so 12.34 gives 34. A
             // value without a separator gives 0.
             int idx = value_.ToString().IndexOf('.');
-            return idx != -1 ? int.Parse(value_.ToString().Substring(idx+1,value_.ToString().Length - (idx + 1))) : 0;
+            return idx != -1 ? long.Parse(value_.ToString().Substring(idx+1,value_.ToString().Length - (idx + 1))) : 0;
         }
         #endregion
 
@@ -727,7 +727,7 @@ namespace JalvaTia.Lambda
 
                                 // m.Value is passed as a regex pattern, so a placeholder must not
                                 // contain characters that have a meaning in a regex.
-                                retStr = Regex.Replace(retStr, m.Value, FieldFormatDecode(md_, repString));
+                                retStr = Regex.Replace(retStr, m.Value, FieldFormatDecode(md_, repString).Replace("$", "$$"));
                                 ok=true;
                                 break;
                             }
@@ -890,10 +890,10 @@ namespace JalvaTia.Lambda
 
             foreach (KeyValuePair<string, string> kvp in fields_)
             {
-                // The search starts at the first child of the document's first node, so that node
-                // must be the root element and not a declaration.
-                itXmlFieldsNode = itXmlDoc_.FirstChild.FirstChild;
+                // The search starts at the first child of the root element.
+                itXmlFieldsNode = itXmlDoc_.DocumentElement.FirstChild;
                 over = false;
+                if (itXmlFieldsNode != null)
                 do
                 {
                     // An element with no children, such as <X/>, never matches, so a new element
@@ -1776,7 +1776,11 @@ namespace JalvaTia.Lambda
             Size ret = new Size(size_.Width, size_.Height);
             try
             {
-                float dpi = Graphics.FromHwnd(form_.Handle).DpiX;
+                float dpi;
+                using (Graphics g = Graphics.FromHwnd(form_.Handle))
+                {
+                    dpi = g.DpiX;
+                }
 
                 // 96 dpi is the 100% baseline. For example, at 144 dpi the factor is 1.5, so
                 // 1000x700 becomes 1500x1050. DpiX scales both axes.
@@ -1795,11 +1799,16 @@ namespace JalvaTia.Lambda
         {
             try
             {
-                // At 96 dpi the form is left as it is and not set to size_.
-                if (Graphics.FromHwnd(form_.Handle).DpiX != 96)
+                float dpi;
+                using (Graphics g = Graphics.FromHwnd(form_.Handle))
                 {
-                    form_.Height = (int)((Graphics.FromHwnd(form_.Handle).DpiX / 96) * size_.Height);
-                    form_.Width = (int)((Graphics.FromHwnd(form_.Handle).DpiX / 96) * size_.Width);
+                    dpi = g.DpiX;
+                }
+                // At 96 dpi the form is left as it is and not set to size_.
+                if (dpi != 96)
+                {
+                    form_.Height = (int)((dpi / 96) * size_.Height);
+                    form_.Width = (int)((dpi / 96) * size_.Width);
                 }
             }
             catch (Exception ex)
@@ -1817,18 +1826,28 @@ namespace JalvaTia.Lambda
         {
             // Unlike FormSizeChange, this always resizes to 1000x700 scaled, and failures are not
             // caught.
-            form_.Height = (int)((Graphics.FromHwnd(form_.Handle).DpiX / 96) * 700);
-            form_.Width = (int)((Graphics.FromHwnd(form_.Handle).DpiX / 96) * 1000);
+            float dpi;
+            using (Graphics g = Graphics.FromHwnd(form_.Handle))
+            {
+                dpi = g.DpiX;
+            }
+            form_.Height = (int)((dpi / 96) * 700);
+            form_.Width = (int)((dpi / 96) * 1000);
         }
 
         public static void FormMinimumSizeChange(Form form_)
         {
             try
             {
-                if (Graphics.FromHwnd(form_.Handle).DpiX != 96)
+                float dpi;
+                using (Graphics g = Graphics.FromHwnd(form_.Handle))
+                {
+                    dpi = g.DpiX;
+                }
+                if (dpi != 96)
                 {
                     // The base minimum is 630x469 at 96 dpi.
-                    form_.MinimumSize = new Size((int)((Graphics.FromHwnd(form_.Handle).DpiX / 96) * 630), (int)((Graphics.FromHwnd(form_.Handle).DpiX / 96) * 469));
+                    form_.MinimumSize = new Size((int)((dpi / 96) * 630), (int)((dpi / 96) * 469));
                 }
             }
             catch (Exception ex)
@@ -1839,9 +1858,14 @@ namespace JalvaTia.Lambda
         {
             try
             {
-                if (Graphics.FromHwnd(form_.Handle).DpiX != 96)
+                float dpi;
+                using (Graphics g = Graphics.FromHwnd(form_.Handle))
                 {
-                    form_.MinimumSize = new Size((int)((Graphics.FromHwnd(form_.Handle).DpiX / 96) * size_.Width), (int)((Graphics.FromHwnd(form_.Handle).DpiX / 96) * size_.Height));
+                    dpi = g.DpiX;
+                }
+                if (dpi != 96)
+                {
+                    form_.MinimumSize = new Size((int)((dpi / 96) * size_.Width), (int)((dpi / 96) * size_.Height));
                 }
             }
             catch (Exception ex)
@@ -1855,9 +1879,14 @@ namespace JalvaTia.Lambda
             int ret = value_;
             try
             {
-                if (Graphics.FromHwnd(ptr_).DpiX != 96)
+                float dpi;
+                using (Graphics g = Graphics.FromHwnd(ptr_))
                 {
-                    ret = (int)((Graphics.FromHwnd(ptr_).DpiX / 96) * value_);
+                    dpi = g.DpiX;
+                }
+                if (dpi != 96)
+                {
+                    ret = (int)((dpi / 96) * value_);
                 }
             }
             catch (Exception ex)
