@@ -181,7 +181,7 @@ namespace JalvaTia.Lambda
 				}
 			}
 			catch( System.Xml.XmlException )	// 暗号化データを保存した際に圧縮と暗号化のどちらで壊れたのか識別するために使用
-			{
+			{	throw ;
 			}
 			catch( System.Exception e )
 			{	throw e ;
