@@ -131,7 +131,7 @@ namespace JalvaTia.Lambda
                 if (File.Exists(camelZeirishiFileName) && !File.Exists(camelNewZeirishiFileName))
                 {
                     // Set before the conversion, so it stays true even when ConvertOldFile
-                    // swallows a read failure.
+                    // fails.
                     IsConvertOldFile = true;
                     ConvertOldFile();
                 }
@@ -293,7 +293,8 @@ namespace JalvaTia.Lambda
             }
             catch
             {
-                    //読めなければ捨てる
+                    //読めなければ呼び出し元へ通知する
+                    throw;
             }
 
         }
