@@ -944,7 +944,7 @@ namespace JalvaTia.ZendaTro
                 {
                     // Only a lock on the temporary copy is released here. A lock on the data file
                     // is kept.
-                    if( Path.GetExtension( this.dataFileStream.Name ) == ".mtemp" )
+                    if( this.dataFileStream != null && Path.GetExtension( this.dataFileStream.Name ) == ".mtemp" )
                     {
                         UnLock();
                     }
