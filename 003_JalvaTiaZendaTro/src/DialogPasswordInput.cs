@@ -140,8 +140,8 @@ namespace JalvaTia.ZendaTro
 		/// <param name="e"></param>
 		protected override void buttonOK_Click(object sender, EventArgs e)
 		{
-			// This stays true unless the worker reports an exception, so a cancelled progress
-			// dialog with no exception still logs as a sign-in.
+			// This stays true unless the worker reports an exception or the progress dialog is
+			// cancelled.
 			bool _isSignIn = true;
 
 			//暗号化データを開く
@@ -175,13 +175,18 @@ namespace JalvaTia.ZendaTro
 						}
 						catch (System.Exception ex)
 						{
-							_dialog.Threadexception = new LambdaException("", ex);
+							_dialog.Threadexception = new LambdaException(ex.Message, ex);
 							_dialog.DialogResult = DialogResult.OK;
 						}
 					});
 
 				//進捗ダイアログを表示
-				_dialog.ShowDialog();
+				if (_dialog.ShowDialog() == DialogResult.Cancel && _dialog.Threadexception == null)
+				{
+					cipherD.Clear();
+					this.DialogResult = DialogResult.None;
+					_isSignIn = false;
+				}
 
 				if (_dialog.Threadexception != null)
 				{
