@@ -229,7 +229,7 @@ namespace JalvaTia.VelsaLia
                 ret = WNetGetUniversalName(path_src,
                     UNIVERSAL_NAME_INFO_LEVEL, pBuffer, ref bufferSize);
                 // Read before freeing because the string pointer points into the same buffer.
-                uni = (UNIVERSAL_NAME_INFO)Marshal.PtrToStructure(pBuffer, typeof(UNIVERSAL_NAME_INFO));
+                if (ret == 0) uni = (UNIVERSAL_NAME_INFO)Marshal.PtrToStructure(pBuffer, typeof(UNIVERSAL_NAME_INFO));
                 Marshal.FreeCoTaskMem(pBuffer);
                 // On any other result, such as a local drive, the input path is returned
                 // unchanged.
