@@ -106,7 +106,14 @@ namespace JalvaTia.VelsaLia
                             // Runs in finally, so a failed read of the common file still leads to
                             // the copy check. Exists is tested first, so Length is only read for
                             // an existing file. The copy overwrites.
-                            myMasterPathInfo.CopyTo(masterPath, true);
+                            try
+                            {
+                                myMasterPathInfo.CopyTo(masterPath, true);
+                            }
+                            catch (Exception)
+                            {
+                                masterPath = myMasterPath;
+                            }
                         }
                     }
                 }
@@ -154,7 +161,14 @@ namespace JalvaTia.VelsaLia
                         //もし存在していなければ、コピーする。
                         if ((!masterInfo.Exists) || (masterInfo.Length < 100) || (version < myVersion))
                         {
-                            myMasterPathInfo.CopyTo(masterPath, true);
+                            try
+                            {
+                                myMasterPathInfo.CopyTo(masterPath, true);
+                            }
+                            catch (Exception)
+                            {
+                                masterPath = myMasterPath;
+                            }
                         }
                     }
                 }
