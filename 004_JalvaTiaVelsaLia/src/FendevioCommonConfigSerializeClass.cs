@@ -127,12 +127,16 @@ namespace JalvaTia.VelsaLia
             }
 
             //旧設定の作業フォルダ保存用
-            WorkDirectorySetting wdsOld = this[productType_, oldBan_];
+            WorkDirectorySetting wdsOld = null;
+            foreach (WorkDirectorySetting item in this.workDirectorySettings)
+            {
+                if ((item.ProductType == productType_) && (item.Ban == oldBan_)) { wdsOld = item; break; }
+            }
+            if (wdsOld == null) return; //旧設定がなければ、何もしない
 
             //それぞれの項目を新しいものへコピーする。
             WorkDirectorySetting wdsNew = this[productType_, ban_];
-            // Reading the old ban through the indexer adds an empty entry if none existed, and the
-            // new entry then gets "". Only WorkDirectory is copied.
+            // Only WorkDirectory is copied.
             wdsNew.WorkDirectory = wdsOld.WorkDirectory;
         }
 
