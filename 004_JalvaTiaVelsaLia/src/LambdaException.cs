@@ -58,10 +58,10 @@ namespace JalvaTia.VelsaLia
         /// <returns></returns>
         public bool IsContainMessageID(string key_)
         {
-            // This is a substring test, so "M1" also matches a stored "M18".
+            // Each comma-separated ID is compared whole, so "M1" does not match a stored "M18".
             try
             {
-                if (this.Data[MESSAGEIDKEY].ToString().IndexOf(key_) >= 0)
+                if (Array.IndexOf(this.Data[MESSAGEIDKEY].ToString().Split(','), key_) >= 0)
                 {
                     //含まれている場合
                     return true;
