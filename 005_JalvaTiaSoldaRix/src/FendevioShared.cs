@@ -99,11 +99,11 @@ namespace JalvaTia.SoldaRix {
                     case "H01020":
                         // This is the complement of the condition above when 19 is 0, 1 or 2, so
                         // at most one of each pair is selected.
-                        return (dm_["K01000_T_2_1_12"].I == 0 && ((dm_["K01000_T_1_1_19"].I == 1 && dm_["K01000_T_1_1_42"].I == 0 && dm_["K01000_T_1_1_43"].I == 0) || dm_["K01000_T_1_1_19"].I == 2));
+                        return (dm_["K01000_T_2_1_12"].I == 0 && ((dm_["K01000_T_1_1_19"].I == 1 || dm_["K01000_T_1_1_19"].I == 2) && dm_["K01000_T_1_1_42"].I == 0 && dm_["K01000_T_1_1_43"].I == 0));
                     case "H01021":
-                        return (dm_["K01000_T_2_1_12"].I == 1 && ((dm_["K01000_T_1_1_19"].I == 1 && dm_["K01000_T_1_1_42"].I == 0 && dm_["K01000_T_1_1_43"].I == 0) || dm_["K01000_T_1_1_19"].I == 2));
+                        return (dm_["K01000_T_2_1_12"].I == 1 && ((dm_["K01000_T_1_1_19"].I == 1 || dm_["K01000_T_1_1_19"].I == 2) && dm_["K01000_T_1_1_42"].I == 0 && dm_["K01000_T_1_1_43"].I == 0));
                     case "H01022":
-                        return (dm_["K01000_T_2_1_12"].I == 1 && ((dm_["K01000_T_1_1_19"].I == 1 && dm_["K01000_T_1_1_42"].I == 0 && dm_["K01000_T_1_1_43"].I == 0) || dm_["K01000_T_1_1_19"].I == 2));
+                        return (dm_["K01000_T_2_1_12"].I == 1 && ((dm_["K01000_T_1_1_19"].I == 1 || dm_["K01000_T_1_1_19"].I == 2) && dm_["K01000_T_1_1_42"].I == 0 && dm_["K01000_T_1_1_43"].I == 0));
                     case "HUKKO1":
                         // X_SHINKOKUKBNkubunCD is compared through .C here and through .I in
                         // HUKKO2 and HUKKO3.
@@ -428,7 +428,7 @@ namespace JalvaTia.SoldaRix {
                         }
                         return false;
                     case "DSOUFU":
-                        hash.Add("DSOUFU_1_1_5", "税務署長");
+                        hash.Add("DSOUFU_T_1_1_5", "税務署長");
                         return dm_.IsExistHashData(ID_, hash);
                     case "DBSHYO":
                         // A row counts when its Value is non-empty. Select with a filter leaves
@@ -1216,8 +1216,8 @@ namespace JalvaTia.SoldaRix {
                             col.DataType.Equals(typeof(Int64))) {
                             // Boxed Equals compares the type as well as the value, so the literal
                             // must match the column type. An Int16 or Int64 zero is not Equals to
-                            // the Int32 0, which makes those columns count as filled.
-                            wflag = !rows[i - 1][col.ColumnName].Equals(0);
+                            // the Int32 0, so the zero is converted to the column type first.
+                            wflag = !rows[i - 1][col.ColumnName].Equals(Convert.ChangeType(0, col.DataType));
                         } else if (col.DataType.Equals(typeof(decimal))) {
                             wflag = !rows[i - 1][col.ColumnName].Equals(0m);
                         } else if (col.DataType.Equals(typeof(string))) {
