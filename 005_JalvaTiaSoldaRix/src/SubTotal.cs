@@ -142,6 +142,9 @@ namespace JalvaTia.SoldaRix
         private int dateTo = 0;
 
         private string PriorValue = string.Empty;
+
+        /// <summary>Set once IsModified(string[]) has saved a value for the group, even a blank one.</summary>
+        private bool hasPrior = false;
         
         /// <summary>改行時の行数。</summary>
         private int _lineCount = 0;
@@ -275,11 +278,12 @@ namespace JalvaTia.SoldaRix
                 buf02 += value_[i];//改行を結合して比較
             }
 
-            // If the joined value is empty, nothing is saved. Every later call then lands here and
-            // reports no change.
-            if (String.IsNullOrEmpty(this.PriorValue))
+            // If the joined value is empty, later blank values land here and report no change; a
+            // non-blank value then ends the group.
+            if (String.IsNullOrEmpty(this.PriorValue) && !(this.hasPrior && buf02.Length > 0))
             {
                 this.PriorValue = buf02;//退避
+                this.hasPrior = true;
                 // This needs at least one element; an empty array throws here.
                 this.Text = value_[0];//表示作成
                 return false;
@@ -418,6 +422,7 @@ namespace JalvaTia.SoldaRix
             // comparing. The Text setter only writes the backing field, so IsTop must be set again
             // afterwards.
             this.PriorValue = this.Text = string.Empty;
+            this.hasPrior = false;
             this.IsTop = true;
         }
 
