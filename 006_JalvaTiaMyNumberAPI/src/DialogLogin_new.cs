@@ -291,6 +291,7 @@ namespace JalvaTia.MyNumberAPI
                     {
                         DialogResult = System.Windows.Forms.DialogResult.Cancel;
                         Close();
+                        break;
                     }
                     else if (camelResponse == "LOGIN")
                     {
@@ -298,7 +299,7 @@ namespace JalvaTia.MyNumberAPI
                         SetPage(CLOUD_PAGE.PAGE_ERROR);
                         break;
                     }
-                    // Reached after "error" too, when Close has already been called.
+                    // Reached for any reply other than "error" or "LOGIN".
                     if (IsEnableElmentCheck(camelResponse) == true)
                     {
                         SetPage(CLOUD_PAGE.PAGE_VERIFY);
