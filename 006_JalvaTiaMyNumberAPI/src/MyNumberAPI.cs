@@ -98,6 +98,9 @@ namespace JalvaTia.MyNumberAPI
 			this.paid = "";
 			this.hash = "";
 			this.dataID = "";
+			this.isEditAuthority = "";
+			this.isAccessAuthority = "";
+			this.isGroupAuthority = true;
 		}
 
         private string customerID = "";
@@ -453,7 +456,7 @@ namespace JalvaTia.MyNumberAPI
                     customerID = (dataItemNode["customer_id"].FirstChild != null) ? dataItemNode["customer_id"].FirstChild.Value : "";
                     if (dataItemNode.SelectSingleNode("permission") != null)
                     {
-                        this.linkD.IsAccessAuthority = (this.linkD.DataID != "") ? (dataItemNode["permission"].FirstChild.Value) : "true";
+                        this.linkD.IsAccessAuthority = (this.linkD.DataID != "") ? ((dataItemNode["permission"].FirstChild != null) ? dataItemNode["permission"].FirstChild.Value : "") : "true";
                     }
                     else
                     {
@@ -559,7 +562,7 @@ namespace Hand
 
             if (cookies.Count > 0)
             {
-                return cookies["paid"].Value;
+                return (cookies["paid"] != null) ? cookies["paid"].Value : "";
             }
 
             return "";
