@@ -579,6 +579,7 @@ namespace JalvaTia.SchemaCheck
                                 STargets _target = _orgTarget;
 
                                 UltraTreeNode _node = this.tree.GetNodeByKey(tc.Id + "_" + tc.Kubun);
+                                if (_node == null) continue;
                                 string _tyohyoMei = _node.Text;
                                 UltraTreeNode _parent = _node.Parent;
                                 while (!_parent.IsRootLevelNode)
