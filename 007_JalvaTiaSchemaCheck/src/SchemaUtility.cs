@@ -16,6 +16,10 @@ namespace JalvaTia.SchemaCheck
     {
         public const string TyohyoMeiSeparator = " - ";
 
+        private static System.Xml.Serialization.XmlSerializer schemaSerializer;
+
+        private static System.Xml.Serialization.XmlSerializer schemaMapSerializer;
+
         /// スキーマチェックファイルの読込
         /// <summary>
         /// スキーマチェックファイルの読込
@@ -34,7 +38,11 @@ namespace JalvaTia.SchemaCheck
                 types.Add(typeof(TabPageSetting));
                 // The type list must stay in step with the classes the definition files contain;
                 // an element of a type not listed here makes Deserialize throw.
-                System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(SchemaClass), types.ToArray());
+                if (schemaSerializer == null)
+                {
+                    schemaSerializer = new System.Xml.Serialization.XmlSerializer(typeof(SchemaClass), types.ToArray());
+                }
+                System.Xml.Serialization.XmlSerializer serializer = schemaSerializer;
                 using (System.IO.FileStream fs = new System.IO.FileStream(fileName_, System.IO.FileMode.Open, System.IO.FileAccess.Read))
                 {
                     return (SchemaClass)serializer.Deserialize(fs);
@@ -97,7 +105,11 @@ namespace JalvaTia.SchemaCheck
             {
                 List<Type> types = new List<Type>();
                 types.Add(typeof(ProgramVersion));
-                System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(typeof(SchemaCheckMapFileClass), types.ToArray());
+                if (schemaMapSerializer == null)
+                {
+                    schemaMapSerializer = new System.Xml.Serialization.XmlSerializer(typeof(SchemaCheckMapFileClass), types.ToArray());
+                }
+                System.Xml.Serialization.XmlSerializer serializer = schemaMapSerializer;
                 using (System.IO.FileStream fs = new System.IO.FileStream(fileName_, System.IO.FileMode.Open, System.IO.FileAccess.Read))
                 {
                         return (SchemaCheckMapFileClass)serializer.Deserialize(fs);
