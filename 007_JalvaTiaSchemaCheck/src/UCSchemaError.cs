@@ -610,9 +610,9 @@ namespace JalvaTia.SchemaCheck
         /// </summary>
         public static void SettingReset()
         {
-            // This path is not combined with Application.StartupPath, as it is in the load and
-            // save methods. It resolves against the current working directory.
-            using (StreamWriter stb = new StreamWriter(DENSHI_GRID_SETTINGFILE, false))
+            // This path is combined with Application.StartupPath, as it is in the load and
+            // save methods.
+            using (StreamWriter stb = new StreamWriter(Path.Combine(Application.StartupPath, DENSHI_GRID_SETTINGFILE), false))
             {
                 stb.Write("");
             }
@@ -622,8 +622,8 @@ namespace JalvaTia.SchemaCheck
         /// </summary>
         public static void SettingReset_Sozok()
         {
-            // Same as SettingReset: the path resolves against the current working directory.
-            using (StreamWriter stb = new StreamWriter(DENSHI_GRID_SETTINGFILE_SOZOK, false))
+            // Same as SettingReset: the path is combined with Application.StartupPath.
+            using (StreamWriter stb = new StreamWriter(Path.Combine(Application.StartupPath, DENSHI_GRID_SETTINGFILE_SOZOK), false))
             {
                 stb.Write("");
             }
@@ -734,7 +734,7 @@ namespace JalvaTia.SchemaCheck
                 }
 
                 UCErrorList errorList = null;
-                Dictionary<int, ColumnSettingForSaveItem> sortedHash = new Dictionary<int, ColumnSettingForSaveItem>();
+                Dictionary<UCErrorList, Dictionary<int, ColumnSettingForSaveItem>> sortedHashes = new Dictionary<UCErrorList, Dictionary<int, ColumnSettingForSaveItem>>();
                 foreach (ColumnSettingForSaveItem saveItem in camel.Items)
                 {
                     string[] keys = saveItem.Key.Split('-');
@@ -745,20 +745,24 @@ namespace JalvaTia.SchemaCheck
                             errorList.GridSettingLoad(saveItem, keys[1]);
                         }
                         // SortOrder -1 marks an unsorted column. Other sort orders are used as
-                        // dictionary keys, so a repeated value throws on Add. The catch below then
-                        // ends the load, and later items are not applied.
-                        if (saveItem.SortOrder != -1)
+                        // keys in a per-grid dictionary, so a value repeated within one grid throws
+                        // on Add. The catch below then ends the load, and later items are not applied.
+                        if (saveItem.SortOrder != -1 && errorList != null)
                         {
+                            Dictionary<int, ColumnSettingForSaveItem> sortedHash;
+                            if (!sortedHashes.TryGetValue(errorList, out sortedHash))
+                            {
+                                sortedHash = new Dictionary<int, ColumnSettingForSaveItem>();
+                                sortedHashes.Add(errorList, sortedHash);
+                            }
                             sortedHash.Add(saveItem.SortOrder, saveItem);
                         }
                     }
                 }
-                // errorList holds whatever the last TryGetValue left in it. That is the list for
-                // the last two-part key, or null if that key matched no tab. The collected sort
-                // orders are applied only to that list.
-                if (errorList != null)
+                // The sort orders collected for each grid are applied to that grid.
+                foreach (KeyValuePair<UCErrorList, Dictionary<int, ColumnSettingForSaveItem>> pair in sortedHashes)
                 {
-                    errorList.GridSettingSort(sortedHash);
+                    pair.Key.GridSettingSort(pair.Value);
                 }
             }
             catch (Exception ex)
