@@ -86,13 +86,17 @@ namespace JalvaTia.Shotoku27
                                    + D["HSZ910_T_1_3_4"].C + D["HSZ910_T_1_3_5"].C + D["HSZ910_T_1_3_6"].C
                                    + D["HSZ910_T_1_3_10"].C + D["HSZ910_T_1_3_41"].C;
             // 分離
-            D["HSZ910_T_1_3_42"].C = D["HSZ900_T_1_1_21"].C
-                                   + D["HSZ900_T_1_1_22"].C + D["HSZ900_T_1_1_23"].C + D["HSZ900_T_1_1_24"].C
-                                   + D["HSZ900_T_1_1_25"].C + D["HSZ900_T_1_1_26"].C;
+            D["HSZ910_T_1_3_42"].C = D["HSZ911_T_1_6_2"].C + D["HSZ911_T_1_7_2"].C + D["HSZ911_T_1_8_2"].C
+                                   + D["HSZ911_T_1_9_2"].C + D["HSZ911_T_1_10_2"].C + D["HSZ911_T_1_11_2"].C
+                                   + D["HSZ900_T_1_1_31"].C
+                                   + D["HSZ900_T_1_1_32"].C + D["HSZ900_T_1_1_33"].C + D["HSZ900_T_1_1_34"].C
+                                   + D["HSZ900_T_1_1_35"].C + D["HSZ900_T_1_1_36"].C;
             // 総合
             D["HSZ910_T_1_3_43"].C = D["HSZ910_T_1_1_21"].C + D["HSZ910_T_1_1_22"].C + D["HSZ910_T_1_1_23"].C
                                    + D["HSZ910_T_1_1_24"].C + D["HSZ910_T_1_1_25"].C + D["HSZ910_T_1_1_26"].C
-                                   + D["HSZ910_T_1_3_42"].C;
+                                   + D["HSZ900_T_1_1_21"].C
+                                   + D["HSZ900_T_1_1_22"].C + D["HSZ900_T_1_1_23"].C + D["HSZ900_T_1_1_24"].C
+                                   + D["HSZ900_T_1_1_25"].C + D["HSZ900_T_1_1_26"].C;
             // 譲渡損失額の内訳
             D["HSZ910_T_1_3_51"].C = D["HSZ911_T_1_31_1"].C;
             // Loss breakdown items come straight from HSZ911 rows 31 to 33; they are not part of
