@@ -567,13 +567,12 @@ namespace JalvaTia.Shotoku27
                         }
                     }
 
-                    // This step runs for every KODE04 row, flagged or not. It is indexed by i
-                    // rather than XX and reads the slot values as they stand after the copies made
-                    // so far in the loop.
-                    if ( D["KOA021_T_4_0_1"].C == 1)
+                    // This step runs only for flagged KODE04 rows. It is indexed by XX and reads
+                    // the slot values just copied above for this row.
+                    if ( D["KOA021_T_4_0_1"].C == 1 && D["KODE04_T_1_8_" + System.Convert.ToString( i)].I == 1)
                     {
-                        D["KOA021_T_4_6_" + System.Convert.ToString( i)].C = D["KOA021_T_4_3_" + System.Convert.ToString( i)].C
-                                                                             - D["KOA021_T_4_4_" + System.Convert.ToString( i)].C;
+                        D["KOA021_T_4_6_" + System.Convert.ToString( XX)].C = D["KOA021_T_4_3_" + System.Convert.ToString( XX)].C
+                                                                              - D["KOA021_T_4_4_" + System.Convert.ToString( XX)].C;
                     }
                 }
 
