@@ -108,7 +108,7 @@ namespace JalvaTia.Shotoku27
                     if (Utility.DataFieldInputCheck(D, "KOA029_T_3_3_17"))
                     {
                         decimal wk = D["KOA029_T_3_3_27"].C - D["KOA029_T_3_3_25"].C - D["KOA029_T_3_3_16"].C;
-                        // Only a positive balance is truncated to two decimal places; a zero or
+                        // Only a positive balance is truncated to the hundreds; a zero or
                         // negative balance passes through unrounded so that the split below can
                         // see it.
                         D["KOA029_T_3_3_17"].C = wk > 0 ? Utility.RoundDown(wk, 2) : wk;
