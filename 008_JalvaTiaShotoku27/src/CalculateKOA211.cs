@@ -114,6 +114,7 @@ namespace JalvaTia.Shotoku27
           + D["KOA211_T_2_5_7"].C + D["KOA211_T_2_5_8"].C;
         D["KOA211_T_2_5_10"].C = D["KOA211_T_2_3_17"].C + D["KOA211_T_2_5_4"].C
           - D["KOA211_T_2_5_9"].C;
+        D["KOA211_T_2_5_14"].C = D["KOA250_T_3_4_3"].C;
         // Negative balances become zero here, so a refund-side result never feeds the special
         // deduction below.
         D["KOA212_T_5_2_2"].C = Utility.NegativeToZero(
@@ -155,10 +156,7 @@ namespace JalvaTia.Shotoku27
         }
         D["KOA212_T_5_2_4"].C = calc;
         D["KOA211_T_2_5_11"].C = D["KOA212_T_5_2_4"].C;
-        // T_2_5_14 is subtracted on line 110 before it is refreshed here, so that step sees the
-        // value from the previous run or another form.
-        D["KOA211_T_2_5_14"].C = D["KOA250_T_3_4_3"].C;
-        // T_2_5_12 uses the value of T_2_5_14 just reassigned, unlike line 110.
+        // T_2_5_12 uses the same value of T_2_5_14 as the balance above.
         D["KOA211_T_2_5_12"].C = D["KOA211_T_2_5_10"].C - D["KOA211_T_2_5_11"].C
           - D["KOA211_T_2_5_14"].C;
       }
