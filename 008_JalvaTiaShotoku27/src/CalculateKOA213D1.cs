@@ -153,6 +153,7 @@ namespace JalvaTia.Shotoku27
                 }
                 catch (Exception e)
                 {
+                    dr.CancelEdit();
                     throw new LambdaException(error_, e);
                 }
                 dr.EndEdit();

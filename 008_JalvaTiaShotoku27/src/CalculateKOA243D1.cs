@@ -294,7 +294,8 @@ namespace JalvaTia.Shotoku27
                 }
                 catch (Exception e)
                 {
-                    // The wrapped exception skips EndEdit, and the row stays in edit mode.
+                    // The wrapped exception skips EndEdit, so the row's pending changes are cancelled first.
+                    dr.CancelEdit();
                     throw new LambdaException("KOA243-D1 Calc Error", e);
                 }
                 dr.EndEdit();

@@ -39,6 +39,7 @@ namespace JalvaTia.Shotoku27
                 }
                 catch (Exception ex)
                 {
+                    Row.CancelEdit();
                     throw new LambdaException("KOC114-D1 Calc Error", ex);
                 }
 
