@@ -71,6 +71,7 @@ namespace JalvaTia.Shotoku27
                     }
                     catch (Exception e)
                     {
+                        R.CancelEdit();
                         throw e;
                     }
                     R.EndEdit();

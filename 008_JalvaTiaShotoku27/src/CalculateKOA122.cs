@@ -68,6 +68,7 @@ namespace JalvaTia.Shotoku27
 					}
 					catch (Exception ex)
 					{
+						C_LDR.CancelEdit();
 						throw ex;
 					}
 					C_LDR.EndEdit();

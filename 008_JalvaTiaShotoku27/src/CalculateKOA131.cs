@@ -73,6 +73,7 @@ namespace JalvaTia.Shotoku27
 					}
 					catch (Exception ex)
 					{
+						C_LDR.CancelEdit();
 						throw ex;
 					}
 					C_LDR.EndEdit();

@@ -40,6 +40,7 @@ namespace JalvaTia.Shotoku27
           }
           catch (Exception e)
           {
+            dr.CancelEdit();
             throw e;
           }
           dr.EndEdit();

@@ -75,10 +75,11 @@ namespace JalvaTia.Shotoku27
                     }
                     catch (Exception e)
                     {
+                        row.CancelEdit();
                         throw e;
                     }
-                    // EndEdit only runs when the row succeeds; a failure leaves the row in edit
-                    // mode while the exception propagates.
+                    // EndEdit only runs when the row succeeds; a failure cancels the row's
+                    // pending changes while the exception propagates.
                     row.EndEdit();
                 }
 

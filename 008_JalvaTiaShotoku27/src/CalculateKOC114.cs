@@ -103,8 +103,9 @@ namespace JalvaTia.Shotoku27
                     }
                     catch (Exception ex)
                     {
-                        // If a row fails, EndEdit is never reached and the row stays in edit mode
-                        // until the outer handler wraps the error.
+                        // If a row fails, EndEdit is never reached, so the row's pending changes
+                        // are cancelled before the outer handler wraps the error.
+                        Row.CancelEdit();
                         throw ex;
                     }
 

@@ -101,8 +101,9 @@ namespace JalvaTia.Shotoku27
                     }
                     catch (Exception ex)
                     {
-                        // Rethrowing here resets the stack trace, and the failing row is left
-                        // inside BeginEdit.
+                        // Rethrowing here resets the stack trace; the failing row's pending
+                        // changes are cancelled first.
+                        Row.CancelEdit();
                         throw ex;
                     }
 

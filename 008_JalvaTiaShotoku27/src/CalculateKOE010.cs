@@ -23,6 +23,7 @@ namespace JalvaTia.Shotoku27
 						R["C20"]=Utility.HeiseiSet((int)R["C16"]);
 					}
 					catch (Exception ex) {
+						R.CancelEdit();
 						throw ex;
 					}
 					R.EndEdit();

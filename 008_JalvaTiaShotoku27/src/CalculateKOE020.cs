@@ -21,6 +21,7 @@ namespace JalvaTia.Shotoku27
 						R["C27"]=Utility.HeiseiSet((int)R["C24"]);
 					}
 					catch (Exception ex) {
+						R.CancelEdit();
 						throw ex;
 					}
 					R.EndEdit();

@@ -53,6 +53,7 @@ namespace JalvaTia.Shotoku27
                     }
                     catch (Exception D4)
                     {
+                        row.CancelEdit();
                         throw D4;
                     }
                     row.EndEdit();
@@ -80,6 +81,7 @@ namespace JalvaTia.Shotoku27
                     }
                     catch (Exception D5)
                     {
+                        row.CancelEdit();
                         throw D5;
                     }
                     row.EndEdit();
@@ -107,6 +109,7 @@ namespace JalvaTia.Shotoku27
                     }
                     catch (Exception D6)
                     {
+                        row.CancelEdit();
                         throw D6;
                     }
                     row.EndEdit();
@@ -134,6 +137,7 @@ namespace JalvaTia.Shotoku27
                     }
                     catch (Exception D7)
                     {
+                        row.CancelEdit();
                         throw D7;
                     }
                     row.EndEdit();

@@ -28,6 +28,7 @@ namespace JalvaTia.Shotoku27
                     }
                     catch (Exception D2)
                     {
+                        row.CancelEdit();
                         throw D2;
                     }
                     row.EndEdit();
