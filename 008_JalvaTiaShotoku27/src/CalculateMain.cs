@@ -18,8 +18,8 @@ namespace JalvaTia.Shotoku27
         #region 計算順
 
         /// <summary>
-        /// Shared across every instance: static lists that each constructor call appends to, so
-        /// building a second CalculateMain repeats every entry and each form is calculated again.
+        /// Shared across every instance: static lists that each constructor call clears and
+        /// fills again, so building a second CalculateMain does not repeat any entry.
         /// </summary>
         private static List<ICalculate> calculateOrder = new List<ICalculate>();
 
@@ -129,6 +129,13 @@ namespace JalvaTia.Shotoku27
             {
 
                 #region 計算順に計算クラスを登録
+
+                calculateOrder.Clear();
+                singleCalculateOrder.Clear();
+                CalculateOrderHSZ.Clear();
+                calculateOrderZeirishi.Clear();
+                nogyoIDList.Clear();
+                fudosanIDList.Clear();
 
                 // Entries may repeat on purpose (for example KOA021, KOA026, KOA214, KODE05): a
                 // later entry recalculates a form after forms it depends on have changed. Execute
@@ -834,8 +841,8 @@ namespace JalvaTia.Shotoku27
                 case "HSZ901_D_1_C1":
                 case "HSZ911_D_1_C1":
                     // The HSZ asset category in column C11 maps to a numbered list. Unknown or
-                    // empty text gives "0号". A DBNull value makes the cast throw.
-                    switch ((string)row_["C11"])
+                    // empty text gives "0号". A DBNull value also gives "0号".
+                    switch (row_["C11"] as string)
                     {
                         case "預貯金": ret = "1号"; break;
                         case "有価証券－株式以外": ret = "2号"; break;
@@ -917,9 +924,8 @@ namespace JalvaTia.Shotoku27
                     if (i == 0 ||
                         i == 1)
                     {
-                        // Both leading rows write only to row 0, so row 1 column 0 stays null
-                        // rather than empty.
-                        s[0, 0] = string.Empty;
+                        // Both leading rows get an empty first column.
+                        s[i, 0] = string.Empty;
                     }
                     else
                     {
