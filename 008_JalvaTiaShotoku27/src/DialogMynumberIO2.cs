@@ -451,6 +451,7 @@ namespace JalvaTia.Shotoku27
                     }
                     catch
                     {
+                        throw;
                     }
                 }
 
