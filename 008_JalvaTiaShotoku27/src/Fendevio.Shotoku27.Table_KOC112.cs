@@ -193,7 +193,7 @@ namespace JalvaTia.Shotoku27
 		{
 			// The vertical scroll resets to the top when the form is shown, and the horizontal
 			// position is left as it was.
-			this.AutoScrollPosition = new System.Drawing.Point(this.AutoScrollPosition.X, 0);
+			this.AutoScrollPosition = new System.Drawing.Point(-this.AutoScrollPosition.X, 0);
 		}
 		/// <summary>
 		/// Clean up any resources being used.
