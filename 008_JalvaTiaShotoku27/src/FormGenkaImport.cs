@@ -376,6 +376,8 @@ namespace JalvaTia.Shotoku27
                                 shotokuMessageManager.MessageShow("SHOTOKU010", Path.GetFileName(_filePath));
                                 shotokuMessageManager.IsDetailMessageDisp = isDetailDisp;
                                 Close();
+                                isErr = true;
+                                break;
                             }
 
                             if (!GenkaUtility.IsReadable(userControlGenkaImport1.GetRendoVersion()))
@@ -385,6 +387,8 @@ namespace JalvaTia.Shotoku27
                                 shotokuMessageManager.MessageShow(GenkaUtility.IsReadableMin(userControlGenkaImport1.GetRendoVersion()) ? "SHOTOKU011" : "SHOTOKU012", Path.GetFileName(_filePath));
                                 shotokuMessageManager.IsDetailMessageDisp = isDetailDisp;
                                 Close();
+                                isErr = true;
+                                break;
                             }
                         }
 
