@@ -61,9 +61,11 @@ namespace JalvaTia.Shotoku27
                 // The detail must be added before Select so the "Base" filter is applied with it.
                 this.userControlDataList1.SystemFilter.Select(filter);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(String.Format("絞り込みを設定できません。\n{0}", ex.Message), "エラー《絞り込み》",
+                MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.Close();
             }
         }
 
