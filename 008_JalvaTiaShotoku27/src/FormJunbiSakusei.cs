@@ -83,9 +83,13 @@ namespace JalvaTia.Shotoku27
                 filter.FilterDetails.Add(filderDatail);
                 this.userControlDataList1.SystemFilter.Select(filter);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                // The Base filter could not be set, so the list cannot be limited to
+                // unprepared records; report it and close the screen.
+                MessageBox.Show(String.Format("絞り込みを設定できません。\n{0}", ex.Message), "エラー《準備データ作成》",
+                MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.Close();
             }
 
         }
