@@ -677,7 +677,14 @@ namespace JalvaTia.Shotoku27
                                     // ShowDialog is also called by reflection, so the call blocks
                                     // until the import dialog closes. Only after that is it right
                                     // to redraw the children with the imported values.
-                                    this.TypeFormTMSImport.InvokeMember("ShowDialog", System.Reflection.BindingFlags.InvokeMethod, null, childForm, null);
+                                    try
+                                    {
+                                        this.TypeFormTMSImport.InvokeMember("ShowDialog", System.Reflection.BindingFlags.InvokeMethod, null, childForm, null);
+                                    }
+                                    finally
+                                    {
+                                        if (childForm != null) { childForm.Dispose(); }
+                                    }
 
                                     // The import may have changed data shown in any open child
                                     // window, not just the active one, so every MDI child is
