@@ -89,10 +89,7 @@ namespace JalvaTia.Shotoku27
                     CalcCommon.CalculateKIHONStart(_dataManager);
                     CalcCommon.CalculateKIHONStart(_dataManager);
                     _dataManager.InvokeEvent = true;
-                    if (ConfigManager.GetInstance().Setting.IsDebugMode)
-                    {
-                        ActiveChildRedraw();
-                    }
+                    ActiveChildRedraw();
                 }
             }
         }
