@@ -346,7 +346,8 @@ namespace JalvaTia.Shotoku27 {
                     }
                 }
             }
-            catch (System.Exception) {
+            catch (System.Exception ex) {
+                MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
