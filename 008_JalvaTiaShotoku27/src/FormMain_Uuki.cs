@@ -717,13 +717,18 @@ namespace JalvaTia.Shotoku27
                         sztext += Environment.NewLine;
 
                         // プロセッサの情報
-                        System.Management.ManagementClass managementClass = new System.Management.ManagementClass("Win32_Processor");
-                        System.Management.ManagementObjectCollection managementObjectCollection = managementClass.GetInstances();
+                        using (System.Management.ManagementClass managementClass = new System.Management.ManagementClass("Win32_Processor"))
+                        using (System.Management.ManagementObjectCollection managementObjectCollection = managementClass.GetInstances())
+                        {
                         // One pair of lines is added for each processor instance that WMI reports.
                         foreach (System.Management.ManagementObject managementObject in managementObjectCollection)
                         {
+                            using (managementObject)
+                            {
                             sztext += "Processor Name," + managementObject["Name"].ToString() + Environment.NewLine;
                             sztext += "Processor ClockSpeed," + managementObject["MaxClockSpeed"].ToString() + Environment.NewLine;
+                            }
+                        }
                         }
 
                         // 空行
@@ -735,7 +740,10 @@ namespace JalvaTia.Shotoku27
                                 + Environment.NewLine;
 
                         // DPI
-                        sztext += "DPI," + Graphics.FromHwnd(this.Handle).DpiX.ToString();
+                        using (Graphics graphics = Graphics.FromHwnd(this.Handle))
+                        {
+                            sztext += "DPI," + graphics.DpiX.ToString();
+                        }
 
                         // <br>付き
                         string sztext2 = sztext.Replace(Environment.NewLine, "&br;");

@@ -9,7 +9,7 @@ using System.Linq;
 
 namespace System.Management
 {
-    public class ManagementClass
+    public class ManagementClass : IDisposable
     {
         private readonly string path;
 
@@ -40,23 +40,29 @@ namespace System.Management
         private static string Read(string file) { return File.Exists(file) ? File.ReadAllText(file).Trim() : null; }
 
         private static string Value(Dictionary<string, string> cpu, string key) { string v; return cpu.TryGetValue(key, out v) ? v : null; }
+
+        public void Dispose() { }
     }
 
-    public class ManagementObjectCollection : IEnumerable
+    public class ManagementObjectCollection : IEnumerable, IDisposable
     {
         private readonly List<ManagementObject> objects;
 
         internal ManagementObjectCollection(List<ManagementObject> objects) { this.objects = objects; }
 
         public IEnumerator GetEnumerator() { return objects.GetEnumerator(); }
+
+        public void Dispose() { }
     }
 
-    public class ManagementObject
+    public class ManagementObject : IDisposable
     {
         private readonly Dictionary<string, object> properties;
 
         internal ManagementObject(Dictionary<string, object> properties) { this.properties = properties; }
 
         public object this[string propertyName] { get { return properties[propertyName]; } }
+
+        public void Dispose() { }
     }
 }
