@@ -78,8 +78,9 @@ namespace JalvaTia.Shotoku27
             handDataGridView4.Columns[4].HeaderText = "住民税用";
 
             //グリッドの大きさが横見切れする為90pxに拡大
-            int ratio = (int)(Graphics.FromHwnd(this.Handle).DpiX / 96f);
-            handDataGridView4.Columns[4].Width = 90 * ratio;
+            float ratio;
+            using (Graphics g = Graphics.FromHwnd(this.Handle)) { ratio = g.DpiX / 96f; }
+            handDataGridView4.Columns[4].Width = (int)(90 * ratio);
             handDataGridView4.Columns[1].Visible = false; // 試案印刷ごとにチェック付ける列
             handDataGridView4.Columns[0].Visible = false; // 数量入力ボタン
             var count = 0;
@@ -629,12 +630,14 @@ namespace JalvaTia.Shotoku27
             Utility.FormSizeChange(this, new Size(780, 580));
 
             //印刷ダイアログのみの処理
-            if (Graphics.FromHwnd(this.Handle).DpiX != 96f)
+            float dpiX;
+            using (Graphics g = Graphics.FromHwnd(this.Handle)) { dpiX = g.DpiX; }
+            if (dpiX != 96f)
             {
                 // The checkbox is widened by the DPI scale and moved left by the width it gained,
                 // so its right edge stays put. X is clamped at 0. For example, 238 px at 120 dpi
                 // gives a factor of 1.25, a width of 297 and a shift of 59 px to the left.
-                float dpi = Graphics.FromHwnd(this.Handle).DpiX / 96f;
+                float dpi = dpiX / 96f;
                 int width;
                 width = (int)(this.checkBoxExceptColor.Size.Width * dpi);
                 this.checkBoxExceptColor.Location = new Point(Math.Max(this.checkBoxExceptColor.Location.X - (width - this.checkBoxExceptColor.Size.Width), 0), this.checkBoxExceptColor.Location.Y);
