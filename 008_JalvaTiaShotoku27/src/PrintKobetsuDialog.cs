@@ -372,15 +372,19 @@ namespace JalvaTia.Shotoku27
 
         private void editorMaxNo_Leave(object sender, System.EventArgs e)
         {
-            // The end is first raised to the start, and only otherwise capped at the document's
-            // MaxPageNo, e.g. end 20 in a 10-page document becomes 10.
+            // The end is first raised to the start, then capped at the document's MaxPageNo, e.g.
+            // end 20 in a 10-page document becomes 10; a start past the capped end is pulled down.
             if (Convert.ToInt32(this.editorMinNo.Value) > Convert.ToInt32(this.editorMaxNo.Value))
             {
                 this.editorMaxNo.Value = this.editorMinNo.Value;
             }
-            else if (Convert.ToInt32(this.editorMaxNo.Value) > Document.MaxPageNo)
+            if (Convert.ToInt32(this.editorMaxNo.Value) > Document.MaxPageNo)
             {
                 this.editorMaxNo.Value = Document.MaxPageNo;
+            }
+            if (Convert.ToInt32(this.editorMinNo.Value) > Convert.ToInt32(this.editorMaxNo.Value))
+            {
+                this.editorMinNo.Value = this.editorMaxNo.Value;
             }
 
         }
