@@ -273,6 +273,11 @@ namespace JalvaTia.Shotoku27
 			}
 		    catch {}
 
+			if ( GetFirstElm3( ID_ ) > GetLastElm3( ID_ ) )
+			{
+				return new string[0];
+			}
+
 			return GetRowFieldNo( ID_, GetFirstElm3( ID_ ) );
 		}
 
