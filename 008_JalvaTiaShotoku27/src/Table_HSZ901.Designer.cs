@@ -336,7 +336,7 @@ public override void FormMDIBase_BeforeCalculate(JalvaTia.Lambda.Controls.CalcEv
                     }
                 }
 
-                if (r["C1"].ToString() == "")
+                if (!e.Handled && r["C1"].ToString() == "")
                 {
                     switch ((string)e.Value)
                     {

@@ -184,7 +184,7 @@ namespace JalvaTia.Shotoku27
 
                     // The default item name fills only a blank C1, so a typed name is never
                     // overwritten. Kinds not listed leave C1 blank.
-                    if (row["C1"].ToString() == "")
+                    if (!e.Handled && row["C1"].ToString() == "")
                     {
                         switch (e.Value)
                         {
