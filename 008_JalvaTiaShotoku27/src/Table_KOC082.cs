@@ -129,7 +129,7 @@ namespace JalvaTia.Shotoku27
 		private void Table_KOC082_Shown(object sender, System.EventArgs e)
 		{
 			// This scrolls the form back to the top and keeps the horizontal offset.
-			AutoScrollPosition = new Point(this.AutoScrollPosition.X, 0);
+			AutoScrollPosition = new Point(-this.AutoScrollPosition.X, 0);
 		}
 		#endregion
 
