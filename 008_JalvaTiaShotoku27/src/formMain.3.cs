@@ -94,6 +94,7 @@ namespace JalvaTia.Shotoku27
                         valTypes.Add(new DefaultValueType(fieldNo, mdiInstance.GetCell(fieldNo).ValueType));
                     }
                 }
+                mdiInstance.Dispose();
                 ShotokuUtility.DefaultValueTypes.Add(tableCode, valTypes);
                 // Each table gets an empty (null) copy slot next to its value types, so both
                 // dictionaries always hold the same keys.
