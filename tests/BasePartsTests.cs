@@ -88,6 +88,27 @@ namespace JalvaTia.Tests
         }
 
         [Fact]
+        public void MyNumberLogRestoreWithOverwritePutsTheBackedUpFileBack()
+        {
+            string logs = Directory.CreateDirectory(Path.Combine(root, "logs")).FullName;
+            string backups = Directory.CreateDirectory(Path.Combine(root, "backups")).FullName;
+            FendevioLogControl.IsFendevioLogControl = new FendevioLogControl(false, 3, "27");
+            FendevioLogControl.IsFendevioLogControl.IsMyNumberFolderPath = logs;
+            FendevioLogControl.IsFendevioLogControl.ExecWriteMLog(FendevioMyNumberLogType.FORM_SHOW, "data1", new[] { "a", "b" });
+            string file = new FendevioMyNumberLogList(logs, false).ALLLogFolderSearch()
+                .SelectMany(l => l.camelLogUserListFileClass).SelectMany(z => z.camelLogUserFileList).Single().camelFilePath;
+            byte[] backedUp = File.ReadAllBytes(file);
+            FendevioMyNumberBackupRestore br = new FendevioMyNumberBackupRestore(logs, false);
+            Assert.True(br.Backup(backups));
+            FendevioLogControl.IsFendevioLogControl.ExecWriteMLog(FendevioMyNumberLogType.FORM_SHOW, "data2", new[] { "c", "d" });
+            Assert.NotEqual(backedUp, File.ReadAllBytes(file));
+
+            br.SetSamefile = true;
+            Assert.True(br.ReStore(br.GetMakeFolderPath));
+            Assert.Equal(backedUp, File.ReadAllBytes(file));
+        }
+
+        [Fact]
         public void MessageBoxShowsTheButtonsOfItsSettingAndReturnsTheClickedId()
         {
             MessageManager mm = new MessageManager();
