@@ -109,6 +109,26 @@ namespace JalvaTia.Tests
         }
 
         [Fact]
+        public void MyNumberLogLeftOnlyInItsRewriteFileIsTakenBackOnTheNextStart()
+        {
+            FendevioLogControl.IsFendevioLogControl = new FendevioLogControl(false, 3, "27");
+            FendevioLogControl.IsFendevioLogControl.IsMyNumberFolderPath = root;
+            FendevioLogControl.IsFendevioLogControl.ExecWriteMLog(FendevioMyNumberLogType.FORM_SHOW, "data1", new[] { "a", "b" });
+            Func<string> logFile = () => new FendevioMyNumberLogList(root, false).ALLLogFolderSearch()
+                .SelectMany(l => l.camelLogUserListFileClass).SelectMany(z => z.camelLogUserFileList).Single().camelFilePath;
+            // A run that stopped after deleting the log and before moving its rewrite file into place.
+            string file = logFile();
+            File.Move(file, Path.Combine(Path.GetDirectoryName(file), "Fendevio_MLog2015010100000000000.tmplog"));
+
+            FendevioLogControl.IsFendevioLogControl = new FendevioLogControl(false, 3, "27");
+            FendevioLogControl.IsFendevioLogControl.IsMyNumberFolderPath = root;
+            FendevioLogControl.IsFendevioLogControl.ExecWriteMLog(FendevioMyNumberLogType.FORM_SHOW, "data2", new[] { "c", "d" });
+            var doc = new System.Xml.XmlDocument();
+            doc.Load(logFile());
+            Assert.Equal(2, doc.GetElementsByTagName("value").Count);
+        }
+
+        [Fact]
         public void MessageBoxShowsTheButtonsOfItsSettingAndReturnsTheClickedId()
         {
             MessageManager mm = new MessageManager();
