@@ -22,6 +22,24 @@ namespace JalvaTia.Tests
             Assert.True(ConfigSerializeClass.CheckFavoriteDirectory(Path.Combine(Path.GetTempPath(), "bk1")));
         }
 
+        [Fact]
+        public void ABackupLogCutOffMidWriteIsNotOverwrittenWithItsFirstRows()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "bklog" + System.Guid.NewGuid().ToString("N") + ".xml");
+            string cut = "<?xml version=\"1.0\" standalone=\"yes\"?><BackupDB><LOGLST><FILENAME>1.dat</FILENAME></LOGLST><LOGLST><FILENAME>2.d";
+            File.WriteAllText(file, cut);
+            try
+            {
+                BackupDB run = new BackupDB();
+                BackupDB.LOGLSTRow row = run.LOGLST.NewLOGLSTRow();
+                row.FILENAME = "3.dat";
+                run.LOGLST.AddLOGLSTRow(row);
+                Assert.Throws<JalvaTia.VelsaLia.LambdaException>(() => new BackupLog(100).Write(run, file));   // BackupManager.WriteLog shows M100
+                Assert.Equal(cut, File.ReadAllText(file));
+            }
+            finally { File.Delete(file); }
+        }
+
         /// <summary>The return's print job (KOA011) as PrintShotoku.Preview joins it.</summary>
         static PrintClass Job()
         {
