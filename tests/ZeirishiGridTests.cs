@@ -103,6 +103,23 @@ namespace JalvaTia.Tests
             Assert.False(Find<UltraButton>(f, "buttonDown").Enabled);
         }
 
+        [Fact]
+        public void UpOnASortedListWithTheSortResetDeclinedMovesNoAccountant()
+        {
+            WriteAccountants(master, "Yamada Taro", "Suzuki Hanako", "Tanaka Ichiro");
+            FormZeirishiMaster f = Shown(new FormZeirishiMaster(null, true));
+            f.MessageMan = new MessageManager();   // holds no M119, so the sort reset is not taken
+            UltraGrid grid = Find<UltraGrid>(f, "ultraGridZeirishi");
+            grid.DisplayLayout.Bands[0].Columns["Name"].SortIndicator = SortIndicator.Descending;
+            grid.Selected.Rows.Clear();
+            grid.Rows.Cast<UltraGridRow>().Single(r => r.Cells["Name"].Text == "Tanaka Ichiro").Selected = true;
+            Application.DoEvents();
+            Find<UltraButton>(f, "buttonUP").PerformClick();
+            ZeirishiManager.Load();
+            Assert.Equal(new[] { "Yamada Taro", "Suzuki Hanako", "Tanaka Ichiro" },
+                ZeirishiManager.IsZeirishiTableDataTable.Rows.Cast<DataRow>().OrderBy(r => Convert.ToInt32(r["ViewIndex"])).Select(r => r["Name"].ToString()).ToArray());
+        }
+
         /// <summary>The left button pressed and let go on a cell of a view, as the system sends them.</summary>
         internal static void Click(DataGridView view, int col, int row)
         {
