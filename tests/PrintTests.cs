@@ -46,5 +46,16 @@ namespace JalvaTia.Tests
             }
             Assert.Contains("1,234,567", drawn);
         }
+
+        [Fact]
+        public void AnAmountSetToPrintInTenThousandsDropsItsLastFourDigits()
+        {
+            DataManager D = DataManagerTests.Build();
+            D["KOA013_T_3_1_2"].C = 12340000M;
+            // an amount item whose format (固定桁数, 小数以下桁数, ゼロ補完, 切捨単位) prints it in units of 10,000
+            OutRecClass item = new OutRecClass("$,KOA013_T_3_1_2,31,0,,46.1,29,57,0,,,,,,,,,,R,,,,3.2,,,,\"0,0,False,10000\",");
+            new DrawClass { DataManager = D }.OnDataManager(ref item, 0);
+            Assert.Equal("1,234", item.Text[0]);
+        }
     }
 }
