@@ -139,5 +139,25 @@ namespace JalvaTia.Tests
             Assert.False(D3.IsInUse);
             D3.Clear();
         }
+
+        [Fact]
+        public void AFileWhoseCompressedItemsAreCutShortIsReportedNotOpenedHalfRead()
+        {
+            DataManager D = Build();
+            string path = SaveNew(D);
+            D.Clear();
+            // the saved items' gzip, its XML cut off halfway as a broken save leaves it
+            string text = File.ReadAllText(path);
+            System.Text.RegularExpressions.Match tree = System.Text.RegularExpressions.Regex.Match(text, @"<Tree[^>]*>([^<]+)</Tree>");
+            MemoryStream xml = new MemoryStream();
+            using (var unzip = new System.IO.Compression.GZipStream(new MemoryStream(Convert.FromBase64String(tree.Groups[1].Value)), System.IO.Compression.CompressionMode.Decompress)) unzip.CopyTo(xml);
+            MemoryStream cut = new MemoryStream();
+            using (var zip = new System.IO.Compression.GZipStream(cut, System.IO.Compression.CompressionMode.Compress, true)) zip.Write(xml.ToArray(), 0, (int)xml.Length / 2);
+            File.WriteAllText(path, text.Replace(tree.Groups[1].Value, Convert.ToBase64String(cut.ToArray())));
+
+            DataManager D2 = Build();
+            Assert.Throws<LambdaException>(() => D2.Open(path, true));
+            Assert.Equal("", D2["X_NOZEISHANM"].S);
+        }
     }
 }
