@@ -97,6 +97,22 @@ namespace JalvaTia.Tests
         }
 
         [Fact]
+        public void IppanBlueReturnDeductionTakesTheKoa250AmountOfTheSameRun()
+        {
+            DataManager D = new DataManager();
+            CalculateMain calc = Build(D, "KOA211");
+            D["KOA212_T_1_1_15"].C = 1000000M;
+            D["KOA250_T_3_4_3"].C = 800000M;
+            D["KOA212_T_5_1_3"].SS = "65万円";
+
+            calc.Execute(null, Changed("KOA211_T_0_0_CALC"));
+
+            // 1,000,000 less the 800,000 taken from KOA250 leaves 200,000 for the deduction.
+            Assert.Equal(200000M, D["KOA212_T_5_2_2"].C);
+            Assert.Equal(200000M, D["KOA211_T_2_5_11"].C);
+        }
+
+        [Fact]
         public void FudosanIncomeAfterTheBlueReturnDeduction()
         {
             DataManager D = new DataManager();
