@@ -66,8 +66,8 @@ namespace JalvaTia.Tests
             public override Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e) { Pages.Add(e.PageSettings); return Graphics.FromImage(sheet); }
         }
 
-        [Fact]
-        public void PrintingThePreviewsCurrentPagePrintsThatPageAlone()
+        /// <summary>個別印刷 of the return with 提出用 ticked and the page choice of the radio button named; choose sets the rest.</summary>
+        static List<PageSettings> PrintFromTheDialog(string radioButton, System.Action<HandDocument, PrintKobetsuDialog> choose)
         {
             PrintClass job = Job();
             using (HandDocument doc = new HandDocument())
@@ -78,13 +78,38 @@ namespace JalvaTia.Tests
                 dialog.Document = doc;
                 PaperController paper = new PaperController();
                 dialog.Document.PrintController = paper;   // the dialog prints a document of its own
-                dialog.CurrentPageNo = 2;   // 現在のページ, the dialog's default choice
-                ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)typeof(PrintKobetsuDialog).GetField("checkBoxTeishutsu", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog)).Checked = true;   // 提出用
-                ((System.Windows.Forms.RadioButton)typeof(PrintKobetsuDialog).GetField("radioButtonPage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog)).Checked = true;
-                Assert.True(doc.MaxPageNo >= 2);
+                choose(doc, dialog);
+                ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)DialogField(dialog, "checkBoxTeishutsu")).Checked = true;   // 提出用
+                ((System.Windows.Forms.RadioButton)DialogField(dialog, radioButton)).Checked = true;
                 typeof(PrintKobetsuDialog).GetMethod("OnPrintOut", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(dialog, null);
-                Assert.Single(paper.Pages);
+                return paper.Pages;
             }
+        }
+
+        static object DialogField(PrintKobetsuDialog dialog, string name)
+        {
+            return typeof(PrintKobetsuDialog).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog);
+        }
+
+        [Fact]
+        public void PrintingThePreviewsCurrentPagePrintsThatPageAlone()
+        {
+            Assert.Single(PrintFromTheDialog("radioButtonPage", (doc, dialog) =>
+            {
+                dialog.CurrentPageNo = 2;   // 現在のページ, the dialog's default choice
+                Assert.True(doc.MaxPageNo >= 2);
+            }));
+        }
+
+        [Fact]
+        public void ARangeTypedPastTheLastPagePrintsTheLastPage()
+        {
+            // 開始 and 終了 both typed past the document's last page
+            Assert.Single(PrintFromTheDialog("radioButtonRange", (doc, dialog) =>
+            {
+                ((HandNumericEditor)DialogField(dialog, "editorMinNo")).Value = doc.MaxPageNo + 5;
+                ((HandNumericEditor)DialogField(dialog, "editorMaxNo")).Value = doc.MaxPageNo + 10;
+            }));
         }
 
         [Fact]
