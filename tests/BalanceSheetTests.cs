@@ -7,7 +7,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>青色決算書 4頁 貸借対照表 (issue 33 item 2): 一般 (KOA214), 不動産 (KOA224) and 農業 (KOA244, section 4) lay the rows their calculation sums, typed on the screen they give the totals, and 6_24 takes 1頁's income.</summary>
+    /// <summary>青色決算書 4頁 貸借対照表: 一般 (KOA214), 不動産 (KOA224) and 農業 (KOA244, section 4) lay the rows their calculation sums, typed on the screen they give the totals, and 6_24 takes 1頁's income.</summary>
     public class BalanceSheetTests
     {
         private static readonly string[] Prefixes = { "KOA214_T_1_", "KOA224_T_1_", "KOA244_T_4_" };

@@ -11,7 +11,7 @@ using Xunit;
 namespace JalvaTia.Tests
 {
     /// <summary>
-    /// One figure per family of the calculators issue 8 added (一般, 不動産, KODE, KOF), each reached
+    /// One figure per family of the calculators (一般, 不動産, KODE, KOF), each reached
     /// through CalculateMain.Execute from the field a screen would change.
     /// </summary>
     public class CalculateTests

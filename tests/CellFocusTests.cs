@@ -8,7 +8,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Keyboard on the cell editor when a screen opens (issue 18 item 7).</summary>
+    /// <summary>Keyboard on the cell editor when a screen opens.</summary>
     public class CellFocusTests
     {
         [Fact]

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Tab/Enter order on the table screens (issue 20 item 1): the cell layouts name each entry cell's next and previous cell.</summary>
+    /// <summary>Tab/Enter order on the table screens: the cell layouts name each entry cell's next and previous cell.</summary>
     public class CellMoveTests
     {
         [Fact]

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>編集 → 切り取り / コピー / 貼り付け (issue 17): FormMainBase sends WM_CUT/WM_COPY/WM_PASTE to the cell's editor.</summary>
+    /// <summary>編集 → 切り取り / コピー / 貼り付け: FormMainBase sends WM_CUT/WM_COPY/WM_PASTE to the cell's editor.</summary>
     public class ClipboardTests
     {
         private static void Edit(string menu_, FormMDIBase mdi_)

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>DataManager (issue 5): change events into a calculator, the data file round trip, the lock.</summary>
+    /// <summary>DataManager: change events into a calculator, the data file round trip, the lock.</summary>
     public class DataManagerTests : IDisposable
     {
         private readonly string root = Path.Combine(Path.GetTempPath(), "datamanager" + Guid.NewGuid().ToString("N"));

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Clicks and keys in the program's grids, and the rows they show (issue 25).</summary>
+    /// <summary>Clicks and keys in the program's grids, and the rows they show.</summary>
     public class GridInputTests : IDisposable
     {
         private readonly string logs = Path.Combine(Path.GetTempPath(), "gridinput" + Guid.NewGuid().ToString("N"));

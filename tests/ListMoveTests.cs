@@ -8,7 +8,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Tab/Enter at a list row's end and between the parts of a screen (issue 24 items 2, 3).</summary>
+    /// <summary>Tab/Enter at a list row's end and between the parts of a screen.</summary>
     public class ListMoveTests
     {
         /// <summary>Shows form_ as FormMain.SettingMdi opens a screen: rows joined to the form, the main window's state

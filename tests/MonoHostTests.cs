@@ -13,7 +13,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Issue 17: backup folders, the preview's current page, A3 printing and text size on paper under Mono.</summary>
+    /// <summary>Backup folders, the preview's current page, A3 printing and text size on paper under Mono.</summary>
     public class MonoHostTests
     {
         [Fact]
@@ -115,7 +115,7 @@ namespace JalvaTia.Tests
         [Fact]
         public void APrintIsToldFromAPreview()
         {
-            // Issue 29.7: what the draw classes are told decides the preview-only printable-area frame and the
+            // What the draw classes are told decides the preview-only printable-area frame and the
             // My Number log's 印刷権限付与 / 印刷権限付与プレビュー (Mono's PrintEventArgs says PrintToFile for both).
             PrintClass job = Job();
             using (HandDocument doc = new HandDocument())
@@ -135,7 +135,7 @@ namespace JalvaTia.Tests
         [Fact]
         public void TextIsPrintedOnPaperAtTheFormsSize()
         {
-            // Issue 29.5: on the printer's surface (points) Mono drew a millimetre font 96/72 too large.
+            // On the printer's surface (points) Mono drew a millimetre font 96/72 too large.
             PrintClass job = Job();
             string ps = Path.GetTempFileName();
             using (HandDocument doc = new HandDocument())

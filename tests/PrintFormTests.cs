@@ -17,7 +17,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Print forms (issues 20, 26, 29, 36, 39, 42): the forms of ShotokuPrn27 hold the fields their screens take, their detail rows print amounts as amounts, the 申告書 sheets print the return's 申告区分 and the screens of their page, the 添付書面 take a long address over two lines, and the forms are titled as the menu names them.</summary>
+    /// <summary>Print forms: the forms of ShotokuPrn27 hold the fields their screens take, their detail rows print amounts as amounts, the 申告書 sheets print the return's 申告区分 and the screens of their page, the 添付書面 take a long address over two lines, and the forms are titled as the menu names them.</summary>
     public class PrintFormTests
     {
         /// <summary>The texts the print class of the screen's print key draws (on the sheet named, if one is), as PrintShotoku.Preview joins them.</summary>

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Printing (issue 9): a form's print job, from the data to drawn pages.</summary>
+    /// <summary>Printing: a form's print job, from the data to drawn pages.</summary>
     public class PrintTests
     {
         [Fact]

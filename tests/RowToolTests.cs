@@ -5,7 +5,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>The 行 tools (issue 24 item 4): the screens are redrawn only once DBRowEdit returns, so it runs one
+    /// <summary>The 行 tools: the screens are redrawn only once DBRowEdit returns, so it runs one
     /// calculation, not one for each column and row it changes (31 for a delete kept the old rows up for seconds).</summary>
     public class RowToolTests
     {

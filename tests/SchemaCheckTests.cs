@@ -9,7 +9,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>The e-filing data check (issue 10), run as the DCHECK menu runs it with the shipped check files.</summary>
+    /// <summary>The e-filing data check, run as the DCHECK menu runs it with the shipped check files.</summary>
     public class SchemaCheckTests
     {
         /// <summary> A data manager set up as FormMain_Load does, for this product and edition (check-map version 2.2). </summary>

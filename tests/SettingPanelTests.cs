@@ -13,7 +13,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Setting panels (issue 36 items 5, 6, issue 39 item 5, issue 45): オプション ▸ 設定 ▸ 保存 and what its OK does to the open return, auto-save beside the edits, and 決算書 印字設定 in the A3 dialog.</summary>
+    /// <summary>Setting panels: オプション ▸ 設定 ▸ 保存 and what its OK does to the open return, auto-save beside the edits, and 決算書 印字設定 in the A3 dialog.</summary>
     public class SettingPanelTests
     {
         static object Field(object o, string name) => MainWindowTests.Field(o, name);

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>Issue 19: the status edit, the amended return, the My Number log line, the pick-list flags, the print library's version.</summary>
+    /// <summary>The status edit, the amended return, the My Number log line, the pick-list flags, the print library's version.</summary>
     public class SlipTests : IDisposable
     {
         private readonly string root = Path.Combine(Path.GetTempPath(), "slip" + Guid.NewGuid().ToString("N"));

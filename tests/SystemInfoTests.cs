@@ -7,7 +7,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>デバッグ → システム情報 (issue 17): the processors come from the System.Management stand-in, and the message shows the list.</summary>
+    /// <summary>デバッグ → システム情報: the processors come from the System.Management stand-in, and the message shows the list.</summary>
     public class SystemInfoTests
     {
         private static System.Collections.Generic.IEnumerable<Control> All(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))); }

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>譲渡所得の内訳書（土地・建物用）その１–その３ (issue 33 item 3): the screens lay the cells CalculateKOC050 reads and sets, and their sheets print them.</summary>
+    /// <summary>譲渡所得の内訳書（土地・建物用）その１–その３: the screens lay the cells CalculateKOC050 reads and sets, and their sheets print them.</summary>
     public class TransferIncomeTests
     {
         [Theory]
