@@ -14,7 +14,7 @@ namespace JalvaTia.FendevioLog
 		/// The file name is fixed once, from the date when the type is first used, so a run that
 		/// passes midnight keeps writing to the first day's file.
 		/// </summary>
-		private static string camelLogFilePath = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal) +
+		private static string _logFilePath = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal) +
 						"\\fendeviologTimer" + System.DateTime.Now.ToString("yyyyMMdd") + ".csv";
 
 		/// <summary>
@@ -36,7 +36,7 @@ namespace JalvaTia.FendevioLog
 					Output = Output + "," + item;
 				}
 
-				using (StreamWriter noshow = new StreamWriter(camelLogFilePath, true, System.Text.Encoding.UTF8))
+				using (StreamWriter noshow = new StreamWriter(_logFilePath, true, System.Text.Encoding.UTF8))
 				{
 					noshow.WriteLine(Output);
 				}
@@ -62,7 +62,7 @@ namespace JalvaTia.FendevioLog
 					Output = Output + "," + item;
 				}
 
-				using (StreamWriter noshow = new StreamWriter(camelLogFilePath, true, System.Text.Encoding.UTF8))
+				using (StreamWriter noshow = new StreamWriter(_logFilePath, true, System.Text.Encoding.UTF8))
 				{
 					noshow.WriteLine(Output);
 				}
@@ -85,7 +85,7 @@ namespace JalvaTia.FendevioLog
 				out WaitThreads,
 				out CompletionPort);
 
-			using (StreamWriter noshow = new StreamWriter(camelLogFilePath, true, System.Text.Encoding.UTF8))
+			using (StreamWriter noshow = new StreamWriter(_logFilePath, true, System.Text.Encoding.UTF8))
 			{
 				noshow.WriteLine("【ThreadPool残】" + WaitThreads.ToString());
 			}
@@ -95,7 +95,7 @@ namespace JalvaTia.FendevioLog
 		{
 			try
 			{
-				using (StreamWriter noshow = new StreamWriter(camelLogFilePath, true, System.Text.Encoding.UTF8))
+				using (StreamWriter noshow = new StreamWriter(_logFilePath, true, System.Text.Encoding.UTF8))
 				{
 					noshow.WriteLine(Message_);
 				}
@@ -109,7 +109,7 @@ namespace JalvaTia.FendevioLog
 		{
 			try
 			{
-				using (StreamWriter noshow = new StreamWriter(camelLogFilePath, true, System.Text.Encoding.UTF8))
+				using (StreamWriter noshow = new StreamWriter(_logFilePath, true, System.Text.Encoding.UTF8))
 				{
 					noshow.WriteLine("【" + Action_ + "】(" + FileName + ") 経過時間:" + sw_.Elapsed.ToString());
 				}

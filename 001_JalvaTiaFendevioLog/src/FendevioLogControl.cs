@@ -30,7 +30,7 @@ namespace JalvaTia.FendevioLog
         /// <summary>　
         /// マホウジンログＣＳＶクラス
         /// </summary>
-        static FendevioLogControl camelFendevioLogControl;
+        static FendevioLogControl _fendevioLogControl;
         /// <summary>
         /// Shared single instance; the setter does not stop it from being replaced, so callers that
         /// hold the old one keep using it.
@@ -39,60 +39,60 @@ namespace JalvaTia.FendevioLog
         {
             set
             {
-                camelFendevioLogControl = value;
+                _fendevioLogControl = value;
             }
             get
             {
-                return camelFendevioLogControl;
+                return _fendevioLogControl;
             }
         }
         /// <summary>
         /// マイナンバーバックアップ・リストアログ
         /// </summary>
-        static FendevioMyNumberBackupRestore camelFendevioMyNumberBackupRestore;
+        static FendevioMyNumberBackupRestore _fendevioMyNumberBackupRestore;
         public static FendevioMyNumberBackupRestore IsFendevioMyNumberBackupRestore 
         {
             set
             {
-                camelFendevioMyNumberBackupRestore = value;
+                _fendevioMyNumberBackupRestore = value;
             }
             get
             {
-                return camelFendevioMyNumberBackupRestore;
+                return _fendevioMyNumberBackupRestore;
             }
         }
         /// <summary>
         /// マイナンバーリストログ
         /// </summary>
-        static FendevioMyNumberLogList camelFendevioMyNumberLogList;
+        static FendevioMyNumberLogList _fendevioMyNumberLogList;
         public static FendevioMyNumberLogList IsFendevioMyNumberLogList
         {
             set
             {
-                camelFendevioMyNumberLogList = value;
+                _fendevioMyNumberLogList = value;
             }
             get
             {
-                return camelFendevioMyNumberLogList;
+                return _fendevioMyNumberLogList;
             }
         }
         /// <summary>
         /// マイナンバー経過ログ
         /// </summary>
-        FendevioMyNumberLog camelFendevioMyNumberLog;
+        FendevioMyNumberLog _fendevioMyNumberLog;
 
         #region<フィールド定型>
 
         /// <summary>
         /// ログ出力パス
         /// </summary>
-        protected string camelMyNumberFolderPath;
+        protected string _myNumberFolderPath;
         /// <summary>
         /// ログ設定ファイルパス
         /// </summary>
-        protected string camelCommonFilePath;
-        protected Int64 camelCommonFileSize;
-        protected DateTime camelCommonFileLastWriteTime;
+        protected string _commonFilePath;
+        protected Int64 _commonFileSize;
+        protected DateTime _commonFileLastWriteTime;
 
         #endregion
 
@@ -101,7 +101,7 @@ namespace JalvaTia.FendevioLog
         {
             // Must be created before any property setter runs, since most of them pass straight
             // through to this object.
-            camelFendevioMyNumberLog = new FendevioMyNumberLog(UserControl_, ZeihoType_, Ban_);
+            _fendevioMyNumberLog = new FendevioMyNumberLog(UserControl_, ZeihoType_, Ban_);
 
             Setting();
 
@@ -132,7 +132,7 @@ namespace JalvaTia.FendevioLog
         ~FendevioLogControl()
         {
             // Only drops the reference; no file handle is closed here.
-            camelFendevioMyNumberLog = null;
+            _fendevioMyNumberLog = null;
         }
         #endregion
 
@@ -146,7 +146,7 @@ namespace JalvaTia.FendevioLog
             {
                 try
                 {
-                    camelMyNumberFolderPath = value;
+                    _myNumberFolderPath = value;
                     // The static list and backup/restore loggers may not be set yet, so each is
                     // updated only when present; the main log is always updated.
                     if (IsFendevioMyNumberLogList != null)
@@ -157,42 +157,42 @@ namespace JalvaTia.FendevioLog
                     {
                         IsFendevioMyNumberBackupRestore.IsMyNumberFolderPath = value;
                     }
-                    camelFendevioMyNumberLog.IsMyNumberFolderPath = value;
+                    _fendevioMyNumberLog.IsMyNumberFolderPath = value;
                 }
                 catch
                 {
                     throw;
                 }
             }
-            get { return camelMyNumberFolderPath; }
+            get { return _myNumberFolderPath; }
         }
         public String IsUserName
         {
-            set { camelFendevioMyNumberLog.IsUserName = value; }
-            get { return camelFendevioMyNumberLog.IsUserName; }
+            set { _fendevioMyNumberLog.IsUserName = value; }
+            get { return _fendevioMyNumberLog.IsUserName; }
         }
         public int IsZeihoType
         {
-            set { camelFendevioMyNumberLog.IsZeihoType = value; }
-            get { return camelFendevioMyNumberLog.IsZeihoType; }
+            set { _fendevioMyNumberLog.IsZeihoType = value; }
+            get { return _fendevioMyNumberLog.IsZeihoType; }
         }
         public String SetBan
         {
-            set { camelFendevioMyNumberLog.SetBan = value; }
+            set { _fendevioMyNumberLog.SetBan = value; }
         }
         public Boolean IsDebug
         {
             set 
             { 
-                camelFendevioMyNumberLog.IsDebug = value;
+                _fendevioMyNumberLog.IsDebug = value;
                 // Uses the static list logger, so one change reaches the instance shared by every
                 // control.
-                if (camelFendevioMyNumberLogList != null)
+                if (_fendevioMyNumberLogList != null)
                 {
-                    camelFendevioMyNumberLogList.IsDebug = value;
+                    _fendevioMyNumberLogList.IsDebug = value;
                 }
             }
-            get { return camelFendevioMyNumberLog.IsDebug; }
+            get { return _fendevioMyNumberLog.IsDebug; }
         }
         /// <summary>
         /// ログ出力フラグ 
@@ -200,8 +200,8 @@ namespace JalvaTia.FendevioLog
         public Boolean IsLogWrite
         {
 
-            set { camelFendevioMyNumberLog.IsLogWrite = value; }
-            get { return camelFendevioMyNumberLog.IsLogWrite; }
+            set { _fendevioMyNumberLog.IsLogWrite = value; }
+            get { return _fendevioMyNumberLog.IsLogWrite; }
         }
         #endregion
 
@@ -216,13 +216,13 @@ namespace JalvaTia.FendevioLog
             {
                 try
                 {
-                    camelCommonFilePath = value;
+                    _commonFilePath = value;
                     // FileInfo.Length throws for a missing file; the empty catch then keeps the
                     // path but leaves size and time unset, so the first later check sees a
                     // difference and reloads.
                     FileInfo fi = new FileInfo(value);
-                    camelCommonFileSize = fi.Length;
-                    camelCommonFileLastWriteTime = fi.LastWriteTime;
+                    _commonFileSize = fi.Length;
+                    _commonFileLastWriteTime = fi.LastWriteTime;
                 }
                 catch
                 {
@@ -239,13 +239,13 @@ namespace JalvaTia.FendevioLog
             {
                 // If the config file is missing or its path was never set, File.Exists returns
                 // false and the current folder is kept.
-                if (File.Exists(camelCommonFilePath))
+                if (File.Exists(_commonFilePath))
                 {
-                    FileInfo fi = new FileInfo(camelCommonFilePath);
+                    FileInfo fi = new FileInfo(_commonFilePath);
                     // A change in either size or last-write time counts as a change; the config is
                     // reloaded and the path reassigned only when the directory differs. The setter
                     // then passes it on to every log writer.
-                    if (fi.Length != camelCommonFileSize || fi.LastWriteTime != camelCommonFileLastWriteTime)
+                    if (fi.Length != _commonFileSize || fi.LastWriteTime != _commonFileLastWriteTime)
                     {
                         MynumberConfigManager MynumberConfigManager_ = MynumberConfigManager.GetInstance();
                         MynumberConfigManager_.Load();
@@ -257,8 +257,8 @@ namespace JalvaTia.FendevioLog
 
                         // The baseline is updated only after a successful reload, so an exception
                         // in Load leaves the old values, and the next check tries again.
-                        camelCommonFileSize = fi.Length;
-                        camelCommonFileLastWriteTime = fi.LastWriteTime;
+                        _commonFileSize = fi.Length;
+                        _commonFileLastWriteTime = fi.LastWriteTime;
                     }
                 }
             }
@@ -303,7 +303,7 @@ namespace JalvaTia.FendevioLog
                 IsLogWrite = true;
 
                 //書き込みパスチェック
-                camelFendevioMyNumberLog.SetUserMyNumberFolderPath(false);
+                _fendevioMyNumberLog.SetUserMyNumberFolderPath(false);
             }
             return true;
         }
@@ -319,14 +319,14 @@ namespace JalvaTia.FendevioLog
 
             try
             {
-                fError = FSManager.FolderCheck(camelMyNumberFolderPath);
+                fError = FSManager.FolderCheck(_myNumberFolderPath);
                 if (fError != FileSystemError.NONE)
                 {
                     throw (new LambdaException("【エラー内容】" + FSManager.GetFileSystemErrorString(fError)));
                 }
 
                 //マイナンバー
-                camelFendevioMyNumberLog.CheckUserMyNumberFolderPath();
+                _fendevioMyNumberLog.CheckUserMyNumberFolderPath();
             }
             catch (LambdaException ex)
             {
@@ -336,7 +336,7 @@ namespace JalvaTia.FendevioLog
                 if (ExecAcsessMessage != null && !IsPrint_ && IsLogWrite)
                 {
                     //通知ボタンチェック
-                    ExecAcsessMessage(new String[] { camelMyNumberFolderPath, ex.Message }, 0);
+                    ExecAcsessMessage(new String[] { _myNumberFolderPath, ex.Message }, 0);
                 }
                 //ログ出力OFF
                 IsLogWrite = false;
@@ -359,7 +359,7 @@ namespace JalvaTia.FendevioLog
             //drive容量チェック 
             try
             {
-                di = new DirectoryInfo(camelFendevioMyNumberLog.IsMyNumberFolderPath);
+                di = new DirectoryInfo(_fendevioMyNumberLog.IsMyNumberFolderPath);
                 di_drive = new DriveInfo(di.Root.Name);
                 // TotalFreeSpace is in bytes and counts only space available to the current user,
                 // so a user quota can trip this check even when the drive has room. At or below
@@ -369,7 +369,7 @@ namespace JalvaTia.FendevioLog
                     if (ExecAcsessMessage != null && !IsPrint_ && IsLogWrite)
                     {
                         //通知ボタンチェック
-                        ExecAcsessMessage(new String[] { camelMyNumberFolderPath, di_drive.TotalFreeSpace.ToString("###,###,###,##0") }, 1);
+                        ExecAcsessMessage(new String[] { _myNumberFolderPath, di_drive.TotalFreeSpace.ToString("###,###,###,##0") }, 1);
                     }
                     //ログ出力OFF
                     IsLogWrite = false;
@@ -686,7 +686,7 @@ namespace JalvaTia.FendevioLog
                     }
                     
                     //マイナンバー関連ログ出力
-                    camelFendevioMyNumberLog.WriteMyNumberLog(CsvLogObjctClassList);
+                    _fendevioMyNumberLog.WriteMyNumberLog(CsvLogObjctClassList);
                 }
             }
             catch (LambdaException ex)
@@ -694,7 +694,7 @@ namespace JalvaTia.FendevioLog
                 if (ExecAcsessMessage != null && !IsPrint_)
                 {
                     //通知ボタンチェック
-                    ExecAcsessMessage(new String[] { camelMyNumberFolderPath, ex.Message }, 0);
+                    ExecAcsessMessage(new String[] { _myNumberFolderPath, ex.Message }, 0);
                 }
                 //ログ出力OFF
                 IsLogWrite = false;

@@ -238,26 +238,26 @@ namespace JalvaTia.FendevioLog
 	/// </summary>
 	public class FendevioLogDictionaryClass
 	{
-		private string camelElementName;
+		private string _elementName;
 
-		private string camelValue;
+		private string _value;
 
 		public FendevioLogDictionaryClass(string value1_, string value2_)
 		{
-			this.camelElementName = value1_;
-			this.camelValue = value2_;
+			this._elementName = value1_;
+			this._value = value2_;
 		}
 
 		public string IsElementName
 		{
-			get { return camelElementName; }
-			set { camelElementName = value; }
+			get { return _elementName; }
+			set { _elementName = value; }
 		}
 
 		public string IsValue
 		{
-			get { return camelValue; }
-			set { camelValue = value; }
+			get { return _value; }
+			set { _value = value; }
 		}
 	}
 }

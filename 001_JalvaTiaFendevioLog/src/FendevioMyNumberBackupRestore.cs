@@ -11,15 +11,15 @@ namespace JalvaTia.FendevioLog
     {
         //変数宣言
         //指定されたフォルダ内のマイナンバーログファイル検索
-        FendevioMyNumberLogList camelFendevioMyNumberLogList;
+        FendevioMyNumberLogList _fendevioMyNumberLogList;
         //バックアップ指定フォルダフルパス
-        private string camelMyNumberFolderPath = string.Empty;
+        private string _myNumberFolderPath = string.Empty;
         //バックアップ作成フォルダフルパス
-        private string camelMakeFolderPath = string.Empty;
+        private string _makeFolderPath = string.Empty;
         //ユーザーコントロールの場合はPCNameの下がlist.txt
-        private bool camelUserControl;
+        private bool _userControl;
         //復元上書き
-        private bool camelSameFile = false;
+        private bool _sameFile = false;
 
         ///<summary>
         ///バックアップ＆リストアコンストラクタ
@@ -29,9 +29,9 @@ namespace JalvaTia.FendevioLog
         //パブリックメソッド
         public FendevioMyNumberBackupRestore(string MyNumberFolderPath_, bool UserControl_)
         {
-            camelMyNumberFolderPath = MyNumberFolderPath_;
-            camelUserControl = UserControl_;
-            camelFendevioMyNumberLogList = new FendevioMyNumberLogList(MyNumberFolderPath_, UserControl_);
+            _myNumberFolderPath = MyNumberFolderPath_;
+            _userControl = UserControl_;
+            _fendevioMyNumberLogList = new FendevioMyNumberLogList(MyNumberFolderPath_, UserControl_);
 
         }
         /// <summary>
@@ -41,14 +41,14 @@ namespace JalvaTia.FendevioLog
         {
             get
             {
-                return camelMyNumberFolderPath;
+                return _myNumberFolderPath;
             }
             set
             {
-                camelMyNumberFolderPath = value;
+                _myNumberFolderPath = value;
                 // The log list keeps its own copy of the folder path, so both must be updated
                 // together or searches and restores use different roots.
-                camelFendevioMyNumberLogList.IsMyNumberFolderPath = value;
+                _fendevioMyNumberLogList.IsMyNumberFolderPath = value;
             }
         }
         /// <summary>
@@ -58,14 +58,14 @@ namespace JalvaTia.FendevioLog
         {
             set
             {
-                camelSameFile = value;
+                _sameFile = value;
             }
         }
         public string GetMakeFolderPath
         {
             get
             {
-                return camelMakeFolderPath;
+                return _makeFolderPath;
             }
         }
 //マイナンバーフォルダを検索し対象ログフォルダを検索する
@@ -76,17 +76,17 @@ namespace JalvaTia.FendevioLog
             DirectoryInfo di = new DirectoryInfo(BackUpFolder_);
             try
             {
-                LogListClass = camelFendevioMyNumberLogList.ALLLogFolderSearch();
+                LogListClass = _fendevioMyNumberLogList.ALLLogFolderSearch();
                 if (LogListClass != null)
                 {
                     for (int i = 0; i < LogListClass.Count; i++)
                     {
                         LogListClass[i].camelCheck = true;
                     }
-                    camelMakeFolderPath = ExecBackUp(BackUpFolder_, LogListClass);
+                    _makeFolderPath = ExecBackUp(BackUpFolder_, LogListClass);
                     // The index is written after copying, into the new timestamped folder, so that
                     // ReStore(string) on that folder can find it.
-                    OutSerializeFile(camelMakeFolderPath, LogListClass);
+                    OutSerializeFile(_makeFolderPath, LogListClass);
                 }
                 else
                 {
@@ -105,8 +105,8 @@ namespace JalvaTia.FendevioLog
             DirectoryInfo di = new DirectoryInfo(BackUpFolder_);
             try
             {
-                camelMakeFolderPath = ExecBackUp(BackUpFolder_, Target_);
-                OutSerializeFile(camelMakeFolderPath, Target_);
+                _makeFolderPath = ExecBackUp(BackUpFolder_, Target_);
+                OutSerializeFile(_makeFolderPath, Target_);
             }
             catch
             {
@@ -123,11 +123,11 @@ namespace JalvaTia.FendevioLog
             {
                 // Unlike Backup(string), entries are not marked checked here, so only those
                 // LogFolderSearch returns with camelCheck set are copied.
-                LogListClass = FendevioLogCommon.LogFolderSearch(camelMyNumberFolderPath, false, PCName_, PCUser_);
+                LogListClass = FendevioLogCommon.LogFolderSearch(_myNumberFolderPath, false, PCName_, PCUser_);
                 if (LogListClass != null)
                 {
-                    camelMakeFolderPath = ExecBackUp(BackUpFolder_, LogListClass);
-                    OutSerializeFile(camelMakeFolderPath, LogListClass);
+                    _makeFolderPath = ExecBackUp(BackUpFolder_, LogListClass);
+                    OutSerializeFile(_makeFolderPath, LogListClass);
                 }
                 else
                 {
@@ -216,7 +216,7 @@ namespace JalvaTia.FendevioLog
                         // The per-user, per-PC file list is re-read here and stored back into the
                         // entry, so the index written afterwards reflects the files found at
                         // backup time rather than the list passed in.
-                        List<LogZeihoListClass> ReadLogZeihoListClass = camelFendevioMyNumberLogList.ReadPCUSERNameLISTFILE(ListClass.camelUserName, ListClass.camelPCName);
+                        List<LogZeihoListClass> ReadLogZeihoListClass = _fendevioMyNumberLogList.ReadPCUSERNameLISTFILE(ListClass.camelUserName, ListClass.camelPCName);
                         ListClass.camelLogUserListFileClass = ReadLogZeihoListClass;
                         foreach (LogZeihoListClass WorkLogZeihoListClass in ListClass.camelLogUserListFileClass)
                         {
@@ -308,7 +308,7 @@ namespace JalvaTia.FendevioLog
         {
             string BackUpFilePath;
             string RestoreFilePath = string.Empty;
-            DirectoryInfo DirectoryInfoSet = new DirectoryInfo(camelMyNumberFolderPath);
+            DirectoryInfo DirectoryInfoSet = new DirectoryInfo(_myNumberFolderPath);
             DirectoryInfo BackUpDirectoryInfoSet = new DirectoryInfo(BackUpFolderPath_);
             try
             {
@@ -321,10 +321,10 @@ namespace JalvaTia.FendevioLog
                         // The containment check uses the user name from the index; a user folder
                         // that would resolve outside the MyNumber folder is skipped, along with
                         // everything under it.
-                        if (BackUpDirectoryInfoSet.Exists && IsInsideFolder(camelMyNumberFolderPath, camelMyNumberFolderPath + "\\" + WorkListClass.camelUserName))
+                        if (BackUpDirectoryInfoSet.Exists && IsInsideFolder(_myNumberFolderPath, _myNumberFolderPath + "\\" + WorkListClass.camelUserName))
                         {
                             //リスト書き込み先 MyNumber\ユーザ名
-                            DirectoryInfoSet = new DirectoryInfo(camelMyNumberFolderPath + "\\" + WorkListClass.camelUserName);
+                            DirectoryInfoSet = new DirectoryInfo(_myNumberFolderPath + "\\" + WorkListClass.camelUserName);
                             if (!DirectoryInfoSet.Exists)
                             {
                                 //ユーザ名フォルダ作成
@@ -332,10 +332,10 @@ namespace JalvaTia.FendevioLog
                             }
                             //PC全検索　バックアップ　BackUpFolder＼ユーザー名＼PC名
                             BackUpDirectoryInfoSet = new DirectoryInfo(BackUpFolderPath_ + "\\" + WorkListClass.camelUserName + "\\" + WorkListClass.camelPCName);
-                            if (BackUpDirectoryInfoSet.Exists && IsInsideFolder(camelMyNumberFolderPath, camelMyNumberFolderPath + "\\" + WorkListClass.camelUserName + "\\" + WorkListClass.camelPCName))
+                            if (BackUpDirectoryInfoSet.Exists && IsInsideFolder(_myNumberFolderPath, _myNumberFolderPath + "\\" + WorkListClass.camelUserName + "\\" + WorkListClass.camelPCName))
                             {
                                 //リストア　展開　MyNumber\ユーザー名\PC名フォルダ
-                                DirectoryInfoSet = new DirectoryInfo(camelMyNumberFolderPath + "\\" + WorkListClass.camelUserName + "\\" + WorkListClass.camelPCName);
+                                DirectoryInfoSet = new DirectoryInfo(_myNumberFolderPath + "\\" + WorkListClass.camelUserName + "\\" + WorkListClass.camelPCName);
                                 if (!DirectoryInfoSet.Exists)
                                 {
                                     DirectoryInfoSet.Create();
@@ -344,10 +344,10 @@ namespace JalvaTia.FendevioLog
                                 {
                                     //BackUpFolder\ユーザー名\PC名\000000000000******LOG
                                     BackUpDirectoryInfoSet = new DirectoryInfo(BackUpFolderPath_ + "\\" + WorkListClass.camelUserName + "\\" + WorkListClass.camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(WorkLogZeihoListClass.camelZeihoType));
-                                    if (BackUpDirectoryInfoSet.Exists && IsInsideFolder(camelMyNumberFolderPath, camelMyNumberFolderPath + "\\" + WorkListClass.camelUserName + "\\" + WorkListClass.camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(WorkLogZeihoListClass.camelZeihoType)))
+                                    if (BackUpDirectoryInfoSet.Exists && IsInsideFolder(_myNumberFolderPath, _myNumberFolderPath + "\\" + WorkListClass.camelUserName + "\\" + WorkListClass.camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(WorkLogZeihoListClass.camelZeihoType)))
                                     {
                                         //展開先 MyNumber\ユーザー名\PC名\000000000000******LOG
-                                        DirectoryInfoSet = new DirectoryInfo(camelMyNumberFolderPath + "\\" + WorkListClass.camelUserName + "\\" + WorkListClass.camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(WorkLogZeihoListClass.camelZeihoType));
+                                        DirectoryInfoSet = new DirectoryInfo(_myNumberFolderPath + "\\" + WorkListClass.camelUserName + "\\" + WorkListClass.camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(WorkLogZeihoListClass.camelZeihoType));
                                         if (!DirectoryInfoSet.Exists)
                                         {
                                             DirectoryInfoSet.Create();
@@ -362,13 +362,13 @@ namespace JalvaTia.FendevioLog
                                             // inside their base folders, so names from the XML
                                             // index containing ".." or rooted paths are skipped
                                             // silently.
-                                            if (System.IO.File.Exists(BackUpFilePath) && IsInsideFolder(BackUpFolderPath_, BackUpFilePath) && IsInsideFolder(camelMyNumberFolderPath, RestoreFilePath))
+                                            if (System.IO.File.Exists(BackUpFilePath) && IsInsideFolder(BackUpFolderPath_, BackUpFilePath) && IsInsideFolder(_myNumberFolderPath, RestoreFilePath))
                                             {
                                                 // Without overwrite permission an existing target
                                                 // gets a numbered name. This branch has no inner
                                                 // catch, so a failed copy here aborts the remaining
                                                 // restore and returns false.
-                                                if (System.IO.File.Exists(RestoreFilePath) && !camelSameFile)
+                                                if (System.IO.File.Exists(RestoreFilePath) && !_sameFile)
                                                 {
                                                     //連番付きファイル名
                                                     RestoreFilePath = GetFileName(DirectoryInfoSet.FullName, RestoreFilePath);
@@ -390,7 +390,7 @@ namespace JalvaTia.FendevioLog
                                                         // With overwrite allowed, an existing target is
                                                         // replaced; a failed copy only marks that file
                                                         // incomplete and the loop continues.
-                                                        System.IO.File.Copy(BackUpFilePath, RestoreFilePath, camelSameFile);
+                                                        System.IO.File.Copy(BackUpFilePath, RestoreFilePath, _sameFile);
                                                         LogFileListClassSet.camelComplete = true;
                                                     }
                                                     catch

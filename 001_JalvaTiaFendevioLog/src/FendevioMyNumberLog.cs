@@ -31,39 +31,39 @@ namespace JalvaTia.FendevioLog {
         //==========================================================
         // ログ出力するかどうか
         public bool IsLogWrite {
-            get { return camelLogWrite ; }
-            set { camelLogWrite = value; }
+            get { return _logWrite ; }
+            set { _logWrite = value; }
         }
 
         // デバッグモードかどうか
-        private bool camelDebug = false;
+        private bool _debug = false;
         public bool IsDebug {
-            get { return camelDebug ; }
-            set { camelDebug = value; }
+            get { return _debug ; }
+            set { _debug = value; }
         }
 
         //==========================================================
         //== メンバ変数                                          ====
         //==========================================================
         // 個人番号ログファイルのルートフォルダ
-        private string camelMyNumberFolderPath = String.Empty;
+        private string _myNumberFolderPath = String.Empty;
 
         // 利用者毎の個人番号フォルダ
-        private string camelMyNumberUserFolderPath = String.Empty;
+        private string _myNumberUserFolderPath = String.Empty;
 
-        private string camelMyNumberLogFilePath = String.Empty;
+        private string _myNumberLogFilePath = String.Empty;
 
-        private bool camelUserControl      =                 false;
-        private int  camelZeihoType        =                     0;
-        private string camelBan            =      String.Empty   ;
-        private string camelPCUserName     =      String.Empty   ;
-        private string camelPCName         =      String.Empty   ;
-        private string camelUserName       =      String.Empty   ;
-        private byte[] camelfendevioMyNumberKey=  null            ;
-        private string camelStartDateTime   =     String.Empty    ;
+        private bool _userControl      =                 false;
+        private int  _zeihoType        =                     0;
+        private string _ban            =      String.Empty   ;
+        private string _pCUserName     =      String.Empty   ;
+        private string _pCName         =      String.Empty   ;
+        private string _userName       =      String.Empty   ;
+        private byte[] _fendevioMyNumberKey=  null            ;
+        private string _startDateTime   =     String.Empty    ;
 
         // プロパティリング用変数
-        private bool camelLogWrite = true;
+        private bool _logWrite = true;
         //==========================================================
         //== コンストラクタ                                      ====
         //==========================================================
@@ -71,11 +71,11 @@ namespace JalvaTia.FendevioLog {
         }
 
         public FendevioMyNumberLog(bool UserControl_ ,  int ZeihoType_ , string Ban_ ) {
-            camelUserControl = UserControl_;
-            camelPCName = Environment.MachineName;
-            camelPCUserName = Environment.UserName;
-            camelZeihoType = ZeihoType_;
-            camelBan = Ban_;
+            _userControl = UserControl_;
+            _pCName = Environment.MachineName;
+            _pCUserName = Environment.UserName;
+            _zeihoType = ZeihoType_;
+            _ban = Ban_;
         }
 
         //==========================================================
@@ -92,11 +92,11 @@ namespace JalvaTia.FendevioLog {
         public string IsMyNumberFolderPath { 
 
             // 取得
-            get { return camelMyNumberFolderPath ; }
+            get { return _myNumberFolderPath ; }
 
             // 設定
             set {
-                camelMyNumberFolderPath = value ;
+                _myNumberFolderPath = value ;
 
                 var result = FSManager.FolderCheck(value);
 
@@ -125,7 +125,7 @@ namespace JalvaTia.FendevioLog {
         public string IsMyNumberUserFolderPath {
 
             // 取得
-            get { return camelMyNumberFolderPath + @"\" + camelPCUserName + @"\" + camelPCName + FendevioLogCommon.GetZeihoTypeFolderName(camelZeihoType); }
+            get { return _myNumberFolderPath + @"\" + _pCUserName + @"\" + _pCName + FendevioLogCommon.GetZeihoTypeFolderName(_zeihoType); }
         }
 
         //**********************************************************
@@ -138,11 +138,11 @@ namespace JalvaTia.FendevioLog {
         //**********************************************************
         public string IsUserName {
             // 取得
-            get { return camelUserName; }
+            get { return _userName; }
 
             // 設定
             set {
-                camelUserName = value;
+                _userName = value;
 
                 try {
                     SetUserMyNumberFolderPath(true);
@@ -165,11 +165,11 @@ namespace JalvaTia.FendevioLog {
         //**********************************************************
         public int IsZeihoType {
             // 取得
-            get { return camelZeihoType; }
+            get { return _zeihoType; }
 
             // 設定
             set {
-                camelZeihoType = value;
+                _zeihoType = value;
 
                 try {
 
@@ -195,7 +195,7 @@ namespace JalvaTia.FendevioLog {
         //**********************************************************
         public string SetBan {
             // 設定
-            set { camelBan = value; }
+            set { _ban = value; }
 
         }
 
@@ -228,7 +228,7 @@ namespace JalvaTia.FendevioLog {
 
                 // 時刻変わってしまった場合は、ファイル名を変更する
                 if ( IsChangeMonthHantei() == true ) {
-                    camelMyNumberLogFilePath = GetLogFileFullPath(false);
+                    _myNumberLogFilePath = GetLogFileFullPath(false);
                 }
    
                 SetOrGetKeyString();
@@ -253,14 +253,14 @@ namespace JalvaTia.FendevioLog {
                         // can be deleted and replaced. Between this delete and the next move, only
                         // the .tmplog in the user folder holds the log; LogFileCheck restores it
                         // from there on the next start.
-                        File.Delete(this.camelMyNumberLogFilePath);
-                        File.Move(rewrite_, this.camelMyNumberLogFilePath);
+                        File.Delete(this._myNumberLogFilePath);
+                        File.Move(rewrite_, this._myNumberLogFilePath);
 
                         // A rewrite that reached 500 or more entries switches the target to the
                         // next numbered file of the month, so the file just written is never
                         // appended to again.
                         if(MeisaiOver_ == true) { 
-                            camelMyNumberLogFilePath = GetLogFileFullPath(MeisaiOver_);
+                            _myNumberLogFilePath = GetLogFileFullPath(MeisaiOver_);
                         }
 
                         return;
@@ -281,8 +281,8 @@ namespace JalvaTia.FendevioLog {
                             }
 
                             try {
-                                File.Delete(this.camelMyNumberLogFilePath);
-                                File.Move(rewrite_, this.camelMyNumberLogFilePath);
+                                File.Delete(this._myNumberLogFilePath);
+                                File.Move(rewrite_, this._myNumberLogFilePath);
                                 return;
 
                             } catch {
@@ -404,7 +404,7 @@ namespace JalvaTia.FendevioLog {
                     }
 
                     WriteLog(Path.GetFileName(this.GetType().Assembly.Location), this.GetType().FullName, MethodInfo.GetCurrentMethod().Name, "明細数OVERファイル名：" + ReturnPath_);
-                    camelMyNumberLogFilePath = ReturnPath_;
+                    _myNumberLogFilePath = ReturnPath_;
                     // Loads the key from the chosen file, or creates the file with a fresh key and
                     // header when it does not exist yet, so a new file never shares another file's
                     // key.
@@ -462,7 +462,7 @@ namespace JalvaTia.FendevioLog {
             string chk_ = string.Empty;
             
             try {
-                chk_ = Path.GetFileName(camelMyNumberLogFilePath).Replace(".mlog", string.Empty) ;
+                chk_ = Path.GetFileName(_myNumberLogFilePath).Replace(".mlog", string.Empty) ;
                 // Only names of exactly nine characters, six for the month and three for the
                 // counter, are checked. Any other name never triggers a change of month.
                 if (chk_.Length == 9) {
@@ -618,13 +618,13 @@ namespace JalvaTia.FendevioLog {
                 
 
                 // 個人番号保存フォルダの保存可能なファイル名を取得する
-                camelMyNumberLogFilePath = GetLogFileFullPath(false);
+                _myNumberLogFilePath = GetLogFileFullPath(false);
 
                 // Recovery from leftover temporary files runs only on the first setup of a path.
                 // It must run before SetOrGetKeyString, which would otherwise create a new empty
                 // file with a different key.
                 if (IsFirst_) {
-                    LogFileCheck(camelMyNumberLogFilePath);
+                    LogFileCheck(_myNumberLogFilePath);
                 }
 
                 // キーを取得する
@@ -729,11 +729,11 @@ namespace JalvaTia.FendevioLog {
 
             try {
 
-                if (System.IO.File.Exists(camelMyNumberLogFilePath) == true) {
+                if (System.IO.File.Exists(_myNumberLogFilePath) == true) {
 
                     // ファイルが存在する場合
                     // デコードキーを取得する
-                    using (XmlTextReader xtr_ = new XmlTextReader(camelMyNumberLogFilePath)) {
+                    using (XmlTextReader xtr_ = new XmlTextReader(_myNumberLogFilePath)) {
 
                         // Clearing the resolver stops DTDs and external entities in the log file
                         // from being fetched while it is read.
@@ -762,12 +762,12 @@ namespace JalvaTia.FendevioLog {
                                 case "Keys":
 
                                     // キーは復号して返す
-                                    camelfendevioMyNumberKey = CipherUtility.DecryptKey(xtr_.Value, logPassPhase);
+                                    _fendevioMyNumberKey = CipherUtility.DecryptKey(xtr_.Value, logPassPhase);
                                     break;
 
                                 case "StartDateTime":
 
-                                    camelStartDateTime = xtr_.Value;
+                                    _startDateTime = xtr_.Value;
                                     break;
 
                                 }
@@ -785,11 +785,11 @@ namespace JalvaTia.FendevioLog {
                     //ファイルが存在しない場合
 
                     // キーを取得する
-                    camelfendevioMyNumberKey = CipherUtility.GenerateEncryptKey(logCipherType);
-                    camelStartDateTime = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss.fff",FendevioLogCommon.camelCultureInfo);
+                    _fendevioMyNumberKey = CipherUtility.GenerateEncryptKey(logCipherType);
+                    _startDateTime = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss.fff",FendevioLogCommon.camelCultureInfo);
 
                     // 個人番号ログファイルが存在しない場合、テンプレートを作成する
-                    using (XmlTextWriter xtw_ = new XmlTextWriter(camelMyNumberLogFilePath, System.Text.Encoding.UTF8)) {
+                    using (XmlTextWriter xtw_ = new XmlTextWriter(_myNumberLogFilePath, System.Text.Encoding.UTF8)) {
 
                         xtw_.WriteStartDocument(true);
                         xtw_.WriteWhitespace(System.Environment.NewLine);
@@ -800,7 +800,7 @@ namespace JalvaTia.FendevioLog {
 
                         // 計上開始日時
                         xtw_.WriteStartElement("StartDateTime");
-                        xtw_.WriteValue(camelStartDateTime);
+                        xtw_.WriteValue(_startDateTime);
                         xtw_.WriteEndElement();
                         xtw_.WriteWhitespace(System.Environment.NewLine);
 
@@ -818,7 +818,7 @@ namespace JalvaTia.FendevioLog {
 
                         // 暗号キー
                         xtw_.WriteStartElement("Keys");
-                        xtw_.WriteValue(CipherUtility.EncryptKey(camelfendevioMyNumberKey, logPassPhase, logCipherType));
+                        xtw_.WriteValue(CipherUtility.EncryptKey(_fendevioMyNumberKey, logPassPhase, logCipherType));
                         xtw_.WriteEndElement();
                         // Keys is written without a trailing newline, unlike the header built in
                         // WriteTmepFileToMainMyNumberLog, so the first rewrite changes the layout.
@@ -880,7 +880,7 @@ namespace JalvaTia.FendevioLog {
 
                     // The file is opened read-write with a shared read mode, so other writers are
                     // locked out until the stream is closed after the swap.
-                    fs_ = File.Open(camelMyNumberLogFilePath, FileMode.Open, FileAccess.ReadWrite, FileShare.Read);
+                    fs_ = File.Open(_myNumberLogFilePath, FileMode.Open, FileAccess.ReadWrite, FileShare.Read);
                     whileFlag_ = false;
 
                 } catch (FileNotFoundException fnfex) {
@@ -893,7 +893,7 @@ namespace JalvaTia.FendevioLog {
                     WriteLog(Path.GetFileName(this.GetType().Assembly.Location), this.GetType().FullName, MethodInfo.GetCurrentMethod().Name, ioex.Message);
 
                     //フォルダが存在するかどうか
-                    if (FSManager.FolderCheck(camelMyNumberFolderPath) != FileSystemError.Success) {
+                    if (FSManager.FolderCheck(_myNumberFolderPath) != FileSystemError.Success) {
 
                         // An IO error with the folders still present is taken to mean the current
                         // file is unusable, so the next free numbered file is chosen and opened on
@@ -908,13 +908,13 @@ namespace JalvaTia.FendevioLog {
 
                     }
 
-                    camelMyNumberLogFilePath = GetLogFileFullPath(true);
+                    _myNumberLogFilePath = GetLogFileFullPath(true);
 
                 } catch (UnauthorizedAccessException uaex) {
                     WriteLog(Path.GetFileName(this.GetType().Assembly.Location), this.GetType().FullName, MethodInfo.GetCurrentMethod().Name, uaex.Message);
 
                     //フォルダが存在するかどうか
-                    if (FSManager.FolderCheck(camelMyNumberFolderPath) != FileSystemError.Success) {
+                    if (FSManager.FolderCheck(_myNumberFolderPath) != FileSystemError.Success) {
                         throw new LambdaException(uaex.Message);
                     }
 
@@ -922,7 +922,7 @@ namespace JalvaTia.FendevioLog {
                         throw new LambdaException(uaex.Message);
                     }
 
-                    camelMyNumberLogFilePath = GetLogFileFullPath(true);
+                    _myNumberLogFilePath = GetLogFileFullPath(true);
 
                 } catch (Exception ex) {
 
@@ -987,7 +987,7 @@ namespace JalvaTia.FendevioLog {
 
                     // 計上開始日時
                     xtw_.WriteStartElement("StartDateTime");
-                    xtw_.WriteValue(camelStartDateTime);
+                    xtw_.WriteValue(_startDateTime);
                     xtw_.WriteEndElement();
                     xtw_.WriteWhitespace(System.Environment.NewLine);
 
@@ -1007,7 +1007,7 @@ namespace JalvaTia.FendevioLog {
 
                     // 暗号キー
                     xtw_.WriteStartElement("Keys");
-                    xtw_.WriteValue(CipherUtility.EncryptKey(camelfendevioMyNumberKey, logPassPhase, logCipherType));
+                    xtw_.WriteValue(CipherUtility.EncryptKey(_fendevioMyNumberKey, logPassPhase, logCipherType));
                     xtw_.WriteEndElement();
                     xtw_.WriteWhitespace(System.Environment.NewLine);
 
@@ -1033,7 +1033,7 @@ namespace JalvaTia.FendevioLog {
 
                         // Each entry is encrypted on its own under the file's key, so entries
                         // added to the file later do not change earlier ciphertext.
-                        xtw_.WriteElementString("value", CipherUtility.EncryptData(MyNumberStringFormat(MyNumberClass_), camelfendevioMyNumberKey, logCipherType));
+                        xtw_.WriteElementString("value", CipherUtility.EncryptData(MyNumberStringFormat(MyNumberClass_), _fendevioMyNumberKey, logCipherType));
                         xtw_.WriteWhitespace(System.Environment.NewLine);
                         xtw_.WriteEndElement();
 
@@ -1077,13 +1077,13 @@ namespace JalvaTia.FendevioLog {
 
             string ret_ = string.Empty ;
 
-            if (this.camelUserControl == true) { 
+            if (this._userControl == true) { 
 
                 // Layout when user control is on: type, time, an empty field (the double tab),
                 // user name, then the number. Detail fields follow unquoted.
                 ret_ = InDataClass_.camelFendevioMyNumberLogType.ToString() + "\t";
                 ret_ = ret_ + InDataClass_.camelExecDateTime.ToString("yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t\t";
-                ret_ = ret_ + this.camelUserName + "\t" + this.camelBan;
+                ret_ = ret_ + this._userName + "\t" + this._ban;
 
                 if (InDataClass_.camelDatails != null) {
 
@@ -1100,7 +1100,7 @@ namespace JalvaTia.FendevioLog {
                 // wrapped in double quotes, and a null one becomes an empty field.
                 ret_ = InDataClass_.camelFendevioMyNumberLogType.ToString() + "\t";
                 ret_ = ret_ + InDataClass_.camelExecDateTime.ToString("yyyy/MM/dd HH:mm:ss.fff", FendevioLogCommon.camelCultureInfo) + "\t";
-                ret_ = ret_ + this.camelZeihoType.ToString() + "\t" + this.camelBan;
+                ret_ = ret_ + this._zeihoType.ToString() + "\t" + this._ban;
 
                 if (InDataClass_.camelDatails != null) {
                     // オプションがあり

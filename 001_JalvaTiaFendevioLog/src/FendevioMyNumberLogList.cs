@@ -9,13 +9,13 @@ namespace JalvaTia.FendevioLog
     /// </summary>
     public class FendevioMyNumberLogList
     {
-        private string camelMyNumberFolderPath;
-        private bool camelUserControl;
+        private string _myNumberFolderPath;
+        private bool _userControl;
 
         public FendevioMyNumberLogList(string MyNumberFolderPath_, bool UserControl_)
         {
-            camelMyNumberFolderPath = MyNumberFolderPath_;
-            camelUserControl = UserControl_;
+            _myNumberFolderPath = MyNumberFolderPath_;
+            _userControl = UserControl_;
         }
 
         /// <summary>
@@ -23,8 +23,8 @@ namespace JalvaTia.FendevioLog
         /// </summary>
         public string IsMyNumberFolderPath
         {
-            get { return camelMyNumberFolderPath; }
-            set { camelMyNumberFolderPath = value; }
+            get { return _myNumberFolderPath; }
+            set { _myNumberFolderPath = value; }
         }
 
         public bool IsDebug { get; set; }
@@ -34,7 +34,7 @@ namespace JalvaTia.FendevioLog
         /// </summary>
         public List<LogListClass> ALLLogFolderSearch()
         {
-            List<LogListClass> list = FendevioLogCommon.LogFolderSearch(camelMyNumberFolderPath, camelUserControl);
+            List<LogListClass> list = FendevioLogCommon.LogFolderSearch(_myNumberFolderPath, _userControl);
             foreach (LogListClass item in list)
             {
                 SetLogDateTime(item.camelLogUserListFileClass);
@@ -47,7 +47,7 @@ namespace JalvaTia.FendevioLog
         /// </summary>
         public List<LogZeihoListClass> ReadPCUSERNameLISTFILE(string UserName_, string PCName_)
         {
-            foreach (LogListClass item in FendevioLogCommon.LogFolderSearch(camelMyNumberFolderPath, camelUserControl, UserName_, PCName_))
+            foreach (LogListClass item in FendevioLogCommon.LogFolderSearch(_myNumberFolderPath, _userControl, UserName_, PCName_))
             {
                 SetLogDateTime(item.camelLogUserListFileClass);
                 return item.camelLogUserListFileClass;

@@ -23,11 +23,11 @@ namespace JalvaTia.Lambda
 		{
 			get
 			{
-				return camelImportExportFile;
+				return _importExportFile;
 			}
 		}
 		//取り込んだファイル名またはエクスポートしたファイル名を格納するフィールド
-		private string camelImportExportFile = string.Empty;
+		private string _importExportFile = string.Empty;
 
 		//インポートファイルを格納するデータセット
 		private System.Data.DataSet zeirishiDataSet = new System.Data.DataSet();
@@ -239,7 +239,7 @@ namespace JalvaTia.Lambda
 					{
 						this.ImportFileLoad(this.textImportFile.Text);
 						// The file name is recorded only after the file has loaded without error.
-						camelImportExportFile = textImportFile.Text;
+						_importExportFile = textImportFile.Text;
 					}
 					catch (System.Exception)
 					{
@@ -406,7 +406,7 @@ namespace JalvaTia.Lambda
 					MessageMan.MessageShow("M110", filename);
 					// The exported path is exposed through IsImportExportFile only after
 					// FileExport reports success.
-					this.camelImportExportFile = filename;
+					this._importExportFile = filename;
 					return true;
 				}
 			}

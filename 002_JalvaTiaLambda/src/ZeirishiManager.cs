@@ -54,18 +54,18 @@ namespace JalvaTia.Lambda
         /// Typed dataset used for the old-file conversion and as the schema source that
         /// MergeDataTable adds to the loaded file.
         /// </summary>
-        static ZeirishiDB camelZeirishiDB = new ZeirishiDB();                               //新しい税理士情報データベースのDataset
+        static ZeirishiDB _zeirishiDB = new ZeirishiDB();                               //新しい税理士情報データベースのDataset
         /// <summary>
         /// Working DataSet that every row operation and Save use; Load and ConvetDataTable replace
         /// it, so callers should not keep a reference across a reload.
         /// </summary>
-        private static DataSet camelZeirishiDataSet = new DataSet();                        //変換参照用dataset
+        private static DataSet _zeirishiDataSet = new DataSet();                        //変換参照用dataset
 
 
-        static string camelZeirishiFileName =
+        static string _zeirishiFileName =
             FendevioCommonConfigManager.GetInstance().ZeirishiFilePath;                     //税理士情報データベースファイルのパス
 
-        static string camelNewZeirishiFileName =
+        static string _newZeirishiFileName =
             FendevioCommonConfigManager.GetInstance().NewZeirishiFilePath;                  //新しい税理士情報データベースファイルのパス
 
         /// <summary>
@@ -79,19 +79,19 @@ namespace JalvaTia.Lambda
 
         public static string ZeirishiFileName
         {
-            get { return camelZeirishiFileName; }
+            get { return _zeirishiFileName; }
         }
 
         public static string NewZeirishiFileName
         {
-            get { return camelNewZeirishiFileName; }
+            get { return _newZeirishiFileName; }
         }
 
         /// <summary> 税理士情報データセットを取得する </summary>
         public static DataSet IsZeirishiDB
         {
-            get { return ZeirishiManager.camelZeirishiDataSet; }
-            set { ZeirishiManager.camelZeirishiDataSet = value; }
+            get { return ZeirishiManager._zeirishiDataSet; }
+            set { ZeirishiManager._zeirishiDataSet = value; }
         }
 
         /// <summary> 税理士テーブルのデータテーブルを取得する </summary>
@@ -99,7 +99,7 @@ namespace JalvaTia.Lambda
         {
             // Returns null when the loaded file has no ZeirishiTable, and the row methods that
             // index it directly then throw.
-            get { return ZeirishiManager.camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME]; }
+            get { return ZeirishiManager._zeirishiDataSet.Tables[ZEIRISHI_TABLENAME]; }
         }
 
         public static bool IsConvertOldFile
@@ -124,11 +124,11 @@ namespace JalvaTia.Lambda
                 // the previous contents.
                 IsConvertOldFile = false;
                 //クリア
-                camelZeirishiDataSet.Tables.Clear();
-                camelZeirishiDB.Clear();
+                _zeirishiDataSet.Tables.Clear();
+                _zeirishiDB.Clear();
 
                 //NOTE:新しいデータベースファイルができていない場合
-                if (File.Exists(camelZeirishiFileName) && !File.Exists(camelNewZeirishiFileName))
+                if (File.Exists(_zeirishiFileName) && !File.Exists(_newZeirishiFileName))
                 {
                     // Set before the conversion, so it stays true even when ConvertOldFile
                     // fails.
@@ -136,18 +136,18 @@ namespace JalvaTia.Lambda
                     ConvertOldFile();
                 }
                 //NOTE:データベースも変換用ファイルも存在しない場合
-                else if (!File.Exists(camelZeirishiFileName) && !File.Exists(camelNewZeirishiFileName))
+                else if (!File.Exists(_zeirishiFileName) && !File.Exists(_newZeirishiFileName))
                 {
                     // With neither file present, an empty schema-only file is written so that the
                     // ReadXml calls below have something to read.
-                    camelZeirishiDB.WriteXml(camelNewZeirishiFileName, XmlWriteMode.WriteSchema);
+                    _zeirishiDB.WriteXml(_newZeirishiFileName, XmlWriteMode.WriteSchema);
                 }
 
                 //新しい税理士DBを読み込み
-                camelZeirishiDataSet.ReadXml(camelNewZeirishiFileName, XmlReadMode.ReadSchema);
+                _zeirishiDataSet.ReadXml(_newZeirishiFileName, XmlReadMode.ReadSchema);
                 // Reads the same file into the typed dataset so its schema can be merged into the
                 // working set.
-                camelZeirishiDB.ReadXml(camelNewZeirishiFileName);
+                _zeirishiDB.ReadXml(_newZeirishiFileName);
                 
                 //税理士情報DBテーブル情報をアップデートする
                 ConvetDataTable();
@@ -158,7 +158,7 @@ namespace JalvaTia.Lambda
                 // The file path is attached under Data["FileName"] so the caller can report which
                 // file failed; the original exception becomes the inner exception.
                 Exception e = new Exception(fe.Message, fe);
-                e.Data["FileName"] = camelNewZeirishiFileName;
+                e.Data["FileName"] = _newZeirishiFileName;
                 throw e;
             }
         }
@@ -172,12 +172,12 @@ namespace JalvaTia.Lambda
             {
                 // Writes the schema together with the data, because Load reads the file back with
                 // XmlReadMode.ReadSchema.
-                camelZeirishiDataSet.WriteXml(camelNewZeirishiFileName, XmlWriteMode.WriteSchema);
+                _zeirishiDataSet.WriteXml(_newZeirishiFileName, XmlWriteMode.WriteSchema);
             }
             catch (Exception fe)
             {
                 Exception e = new Exception(fe.Message, fe);
-                e.Data["FileName"] = camelNewZeirishiFileName;
+                e.Data["FileName"] = _newZeirishiFileName;
                 throw e;
             }
         }
@@ -195,7 +195,7 @@ namespace JalvaTia.Lambda
             try
             {
                 // If the merge throws, the unmerged DataSet stays in use.
-                camelZeirishiDataSet = MergeDataTable(camelZeirishiDB, camelZeirishiDataSet);
+                _zeirishiDataSet = MergeDataTable(_zeirishiDB, _zeirishiDataSet);
             }
             catch
             {
@@ -285,11 +285,11 @@ namespace JalvaTia.Lambda
             {
                 // Loads the old format through the typed schema and saves it straight out as the
                 // new file.
-                camelZeirishiDB.ReadXml(camelZeirishiFileName);
-                camelZeirishiDB.WriteXml(camelNewZeirishiFileName, XmlWriteMode.WriteSchema);
+                _zeirishiDB.ReadXml(_zeirishiFileName);
+                _zeirishiDB.WriteXml(_newZeirishiFileName, XmlWriteMode.WriteSchema);
                 // Cleared so the later ReadXml of the new file does not load its rows a second
                 // time.
-                camelZeirishiDB.Clear();
+                _zeirishiDB.Clear();
             }
             catch
             {
@@ -317,7 +317,7 @@ namespace JalvaTia.Lambda
             {
                 bool overWriteFlg = false;
 
-                FileInfo dataFileInfo = new FileInfo(camelNewZeirishiFileName);
+                FileInfo dataFileInfo = new FileInfo(_newZeirishiFileName);
                 // Export is refused with M114 when the data file is missing or has no rows;
                 // ZeirishiCount reads the in-memory table, not the file.
                 if (dataFileInfo.Exists == false || ZeirishiCount <= 0)
@@ -393,10 +393,10 @@ namespace JalvaTia.Lambda
         {
             // The id is matched as a quoted string in the filter expression, and only the first
             // match is removed.
-            DataRow[] rows = camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("id = '" + removeID_ + "'");
+            DataRow[] rows = _zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("id = '" + removeID_ + "'");
             if (rows.Length > 0)
             {
-                camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows.Remove(rows[0]);
+                _zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows.Remove(rows[0]);
             }
 
             // Renumbering runs even when nothing matched, then the whole set is saved.
@@ -416,7 +416,7 @@ namespace JalvaTia.Lambda
             {
                 // Rows are sorted by their current ViewIndex and renumbered 1..n, which closes the
                 // gap left by a removal, e.g. 1,2,4 becomes 1,2,3.
-                rows = camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select(String.Empty, "ViewIndex");
+                rows = _zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select(String.Empty, "ViewIndex");
                 for (int i = 0; i < rows.Length; i++)
                 {
                     rows[i]["ViewIndex"] = i + 1;
@@ -436,12 +436,12 @@ namespace JalvaTia.Lambda
             {
                 // The id is put unquoted into the filter, so it must be a literal that is valid
                 // for the key column's type; any error is swallowed.
-                rows = camelZeirishiDataSet.Tables[TableName_].Select(KeyName_ + "=" + removeID_);
+                rows = _zeirishiDataSet.Tables[TableName_].Select(KeyName_ + "=" + removeID_);
                 // Nothing is removed unless exactly one row matches, and this overload does not
                 // save.
                 if (rows.Length == 1)
                 {
-                    camelZeirishiDataSet.Tables[TableName_].Rows.Remove(rows[0]);
+                    _zeirishiDataSet.Tables[TableName_].Rows.Remove(rows[0]);
                 }
             }
             catch { }
@@ -458,10 +458,10 @@ namespace JalvaTia.Lambda
             {
                 // MAX over an empty table gives DBNull, so the first row gets ViewIndex 1;
                 // otherwise it gets max+1, e.g. 5 becomes 6.
-                maxViewIndex = camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Compute("MAX(ViewIndex)", String.Empty);
-                DataRow newRow = camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].NewRow();
+                maxViewIndex = _zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Compute("MAX(ViewIndex)", String.Empty);
+                DataRow newRow = _zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].NewRow();
                 newRow["ViewIndex"] = maxViewIndex is DBNull ? 1 : (int)maxViewIndex + 1;
-                camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows.Add(newRow);
+                _zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows.Add(newRow);
 
                 return newRow;
             }
@@ -480,8 +480,8 @@ namespace JalvaTia.Lambda
             DataRow row = null;
             try
             {
-                row = camelZeirishiDataSet.Tables[TableName_].NewRow();
-                camelZeirishiDataSet.Tables[TableName_].Rows.Add(row);
+                row = _zeirishiDataSet.Tables[TableName_].NewRow();
+                _zeirishiDataSet.Tables[TableName_].Rows.Add(row);
             }
             catch { }
             // If the table was missing, row is still null here, so this line throws
@@ -498,7 +498,7 @@ namespace JalvaTia.Lambda
             {
                 // Returns the first row carrying the default symbol; nothing here keeps more than
                 // one row from carrying it.
-                DataRow[] rows = camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("IsDefault = '" + ZEIRISHI_DEFAULT_SYMBOL + "'");
+                DataRow[] rows = _zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("IsDefault = '" + ZEIRISHI_DEFAULT_SYMBOL + "'");
                 if (rows.Length < 1)
                 {
                     return null;
@@ -514,7 +514,7 @@ namespace JalvaTia.Lambda
         {
             try
             {
-                foreach (DataRow row in camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows)
+                foreach (DataRow row in _zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows)
                 {
                     row["IsDefault"] = String.Empty;
                 }
@@ -531,7 +531,7 @@ namespace JalvaTia.Lambda
         {
             try
             {
-                DataRow[] rows = camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("id = '" + getID_ + "'");
+                DataRow[] rows = _zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("id = '" + getID_ + "'");
                 if (rows.Length > 0)
                 {
                     return rows[0];
@@ -553,7 +553,7 @@ namespace JalvaTia.Lambda
             {
                 // Same unquoted filter as the keyed RemoveRow; null is returned for zero or
                 // several matches and for any error.
-                rows = camelZeirishiDataSet.Tables[TableName_].Select(KeyName_ + "=" + getID_);
+                rows = _zeirishiDataSet.Tables[TableName_].Select(KeyName_ + "=" + getID_);
                 if (rows.Length == 1)
                 {
                     return rows[0];
@@ -574,8 +574,8 @@ namespace JalvaTia.Lambda
             try
             {
                 // Both rows must exist already; if either is missing the method returns silently.
-                DataRow[] sourceRows = camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("id = '" + sourceID_ + "'");
-                DataRow[] newRows = camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("id = '" + newRowID_ + "'");
+                DataRow[] sourceRows = _zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("id = '" + sourceID_ + "'");
+                DataRow[] newRows = _zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Select("id = '" + newRowID_ + "'");
                 if (sourceRows.Length < 1 || newRows.Length < 1)
                 {
                     return;
@@ -612,7 +612,7 @@ namespace JalvaTia.Lambda
         {
             // Rejects moves whose target ViewIndex falls outside 1..row count; this assumes the
             // indexes are contiguous, as AddRow and RemoveAfterViewIdx keep them.
-            if (viewIndex_ + dir_ < 1 || viewIndex_ + dir_ > camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows.Count)
+            if (viewIndex_ + dir_ < 1 || viewIndex_ + dir_ > _zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows.Count)
             {
                 return;
             }
@@ -622,7 +622,7 @@ namespace JalvaTia.Lambda
                 int viewIndex = 0;
 
                 //Rowステートをメソッド呼び出して・・・・面倒なのでここでやる
-                foreach (DataRow changeToRow in camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows)
+                foreach (DataRow changeToRow in _zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows)
                 {
                     viewIndex = Convert.ToInt32(changeToRow["ViewIndex"]);
                     if (viewIndex == viewIndex_)
@@ -655,7 +655,7 @@ namespace JalvaTia.Lambda
         {
             get
             {
-                return camelZeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows.Count;
+                return _zeirishiDataSet.Tables[ZEIRISHI_TABLENAME].Rows.Count;
             }
 
         }

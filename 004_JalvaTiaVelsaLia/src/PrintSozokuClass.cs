@@ -312,22 +312,22 @@ namespace JalvaTia.VelsaLia
         /// <summary>
         /// パスワード入力フォームを表示するかどうか
         /// </summary>
-        private bool camelPasswordFormShow = false;
+        private bool _passwordFormShow = false;
         /// <summary>
         /// パスワード入力フォームを表示するかどうか
         /// </summary>
         public bool IsPasswordFormShow
         {
             // Defaults to false, so a new instance does not ask for the password form.
-            get { return camelPasswordFormShow; }
-            set { camelPasswordFormShow = value; }
+            get { return _passwordFormShow; }
+            set { _passwordFormShow = value; }
         }
         /// <summary>
         /// 削除リレーションを追加
         /// 固定資産台帳データがSZAIRIじゃない場合に
         /// delリレーションにSZAIRIを設定するかどうか
         /// </summary>
-        private bool camelDelSZAIRI = false;
+        private bool _delSZAIRI = false;
         /// <summary>
         /// 削除リレーションを追加
         /// 固定資産台帳データがSZAIRIじゃない場合に
@@ -335,22 +335,22 @@ namespace JalvaTia.VelsaLia
         /// </summary>
         public bool IsDelSZAIRI
         {
-            get { return camelDelSZAIRI; }
-            set { camelDelSZAIRI = value; }
+            get { return _delSZAIRI; }
+            set { _delSZAIRI = value; }
         }
 
         /// <summary>
         /// テキスト出力先フォルダのパス
         /// </summary>
-        private string camelTextOutPath = string.Empty;
+        private string _textOutPath = string.Empty;
         /// <summary>
         /// テキスト出力先フォルダのパス
         /// </summary>
         public string IsTextOutPath
         {
             // Holds a folder path as text and starts as string.Empty.
-            get { return camelTextOutPath; }
-            set { camelTextOutPath = value; }
+            get { return _textOutPath; }
+            set { _textOutPath = value; }
         }
 
         /// <summary>

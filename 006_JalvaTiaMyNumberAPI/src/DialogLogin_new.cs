@@ -31,10 +31,10 @@ namespace JalvaTia.MyNumberAPI
         private MyNumberLink myNumberL = null;
         private LinkDataManager linkD;
         private CLOUD_PAGE _page;
-        private UserControlLogin camelUserControlLogin; //クラウド　ユーザーログイン
-        private UserControlVerify camelUserControlVerify; //クラウド　認証
-        private UserControlError camelUserControlMessageForm;   //クラウド エラーメッセージ
-        private string camelResponse = string.Empty;
+        private UserControlLogin _userControlLogin; //クラウド　ユーザーログイン
+        private UserControlVerify _userControlVerify; //クラウド　認証
+        private UserControlError _userControlMessageForm;   //クラウド エラーメッセージ
+        private string _response = string.Empty;
         /// <summary>
         /// Set when the server answers "LOGIN". The retry button on the error page then goes back
         /// to the login page instead of restarting verification.
@@ -70,20 +70,20 @@ namespace JalvaTia.MyNumberAPI
             this.buttonOK.Visible = true;
             this.buttonCancel.Visible = true;
 
-            if (this.camelUserControlLogin != null)
+            if (this._userControlLogin != null)
             {
-                camelUserControlLogin.Dispose();
-                camelUserControlLogin = null;
+                _userControlLogin.Dispose();
+                _userControlLogin = null;
             }
-            if (camelUserControlMessageForm != null)
+            if (_userControlMessageForm != null)
             {
-                camelUserControlMessageForm.Dispose();
-                camelUserControlMessageForm = null;
+                _userControlMessageForm.Dispose();
+                _userControlMessageForm = null;
             }
-            if (camelUserControlVerify != null)
+            if (_userControlVerify != null)
             {
-                camelUserControlVerify.Dispose();
-                camelUserControlVerify = null;
+                _userControlVerify.Dispose();
+                _userControlVerify = null;
             }
             switch (page_)
             {
@@ -100,10 +100,10 @@ namespace JalvaTia.MyNumberAPI
                         linkD.UserID = string.Empty; //ユーザIDを空白で表示する
                     }
 
-                    camelUserControlLogin = new UserControlLogin(myNumberL, linkD, messageManager);  //①ユーザーログインコントロールインスタンス
-                    camelUserControlLogin.Parent = this.panel1;
-                    camelUserControlLogin.Dock = DockStyle.Fill;
-                    camelUserControlLogin.Show();
+                    _userControlLogin = new UserControlLogin(myNumberL, linkD, messageManager);  //①ユーザーログインコントロールインスタンス
+                    _userControlLogin.Parent = this.panel1;
+                    _userControlLogin.Dock = DockStyle.Fill;
+                    _userControlLogin.Show();
 
                     this.buttonOK.Text = "&OK";
                     this.buttonCancel.Text = "キャンセル";
@@ -112,12 +112,12 @@ namespace JalvaTia.MyNumberAPI
                     break;
 
                 case CLOUD_PAGE.PAGE_VERIFY_START:
-                    camelUserControlMessageForm = new UserControlError("このパソコンから初めて魔法陣会員サイトにサインインする場合には、第三者による不正なサインインを" + Environment.NewLine
+                    _userControlMessageForm = new UserControlError("このパソコンから初めて魔法陣会員サイトにサインインする場合には、第三者による不正なサインインを" + Environment.NewLine
                         + "防止するために、ユーザーIDとパスワードに加えて、こちらから送信するメールに記載されたパスワード" + Environment.NewLine +
                         "(認証キー)の入力が必要です。" + Environment.NewLine + Environment.NewLine + "「開始」ボタンを押すと、ご登録のメールアドレスに認証用メールが送信されます。");   //エラーメッセージ
-                    camelUserControlMessageForm.Parent = this.panel1;
-                    camelUserControlMessageForm.Dock = DockStyle.Fill;
-                    camelUserControlMessageForm.Show();
+                    _userControlMessageForm.Parent = this.panel1;
+                    _userControlMessageForm.Dock = DockStyle.Fill;
+                    _userControlMessageForm.Show();
 
                     this.buttonOK.Text = "開始";
                     this.buttonCancel.Text = "キャンセル";
@@ -126,12 +126,12 @@ namespace JalvaTia.MyNumberAPI
                     break;
 
                 case CLOUD_PAGE.PAGE_VERIFY:
-                    // camelResponse still holds the reply from the verify-start request, and the
+                    // _response still holds the reply from the verify-start request, and the
                     // verify control receives it.
-                    camelUserControlVerify = new UserControlVerify(messageManager, linkD, camelResponse);  //②認証コントロールインスタンス
-                    camelUserControlVerify.Parent = this.panel1;
-                    camelUserControlVerify.Dock = DockStyle.Fill;
-                    camelUserControlVerify.Show();
+                    _userControlVerify = new UserControlVerify(messageManager, linkD, _response);  //②認証コントロールインスタンス
+                    _userControlVerify.Parent = this.panel1;
+                    _userControlVerify.Dock = DockStyle.Fill;
+                    _userControlVerify.Show();
 
                     this.buttonOK.Text = "&OK";
                     this.buttonCancel.Text = "キャンセル";
@@ -144,14 +144,14 @@ namespace JalvaTia.MyNumberAPI
                 // verification start page.
                 case CLOUD_PAGE.PAGE_SEND_CHECK:    //送信チェック
 
-                    camelResponse = myNumberL.UploadValues(page_, string.Empty, false);
-                    if (camelResponse == "OK")
+                    _response = myNumberL.UploadValues(page_, string.Empty, false);
+                    if (_response == "OK")
                     {
                         DialogResult = System.Windows.Forms.DialogResult.OK;
                         IsErr = false;
                         Close();
                     }
-                    else if (camelResponse == "error")
+                    else if (_response == "error")
                     {
                         DialogResult = System.Windows.Forms.DialogResult.Cancel;
                         Close();
@@ -162,10 +162,10 @@ namespace JalvaTia.MyNumberAPI
                     }
                     break;
                 case CLOUD_PAGE.PAGE_ERROR: //エラー
-                    camelUserControlMessageForm = new UserControlError("認証に失敗しました。" + Environment.NewLine + "もう一度、認証をやり直してください。");
-                    camelUserControlMessageForm.Parent = this.panel1;
-                    camelUserControlMessageForm.Dock = DockStyle.Fill;
-                    camelUserControlMessageForm.Show();
+                    _userControlMessageForm = new UserControlError("認証に失敗しました。" + Environment.NewLine + "もう一度、認証をやり直してください。");
+                    _userControlMessageForm.Parent = this.panel1;
+                    _userControlMessageForm.Dock = DockStyle.Fill;
+                    _userControlMessageForm.Show();
 
                     this.buttonOK.Text = "再認証";
                     this.buttonCancel.Text = "閉じる";
@@ -241,24 +241,24 @@ namespace JalvaTia.MyNumberAPI
                 case CLOUD_PAGE.PAGE_LOGIN:
                     // Stop here when the input check fails, so the server is not contacted with
                     // invalid input.
-                    if (camelUserControlLogin.textBoxInputCheck() == false)
+                    if (_userControlLogin.textBoxInputCheck() == false)
                     {
                         return;
                     }
-                    linkD.UserID = camelUserControlLogin.GetID.Trim();  //ログインID
-                    linkD.Password = camelUserControlLogin.GetPassword; //ログインパスワード
+                    linkD.UserID = _userControlLogin.GetID.Trim();  //ログインID
+                    linkD.Password = _userControlLogin.GetPassword; //ログインパスワード
                     // The web client is built from the value stored for this user ID, so a known
                     // computer reuses its earlier session data.
                     myNumberL.CreateWebclient(commConfig.Setting.CloudUserSetting[linkD.UserID]);
-                    camelResponse = myNumberL.UploadValues(CLOUD_PAGE.PAGE_LOGIN, string.Empty, false); //ログイン処理
-                    if (camelResponse == "NG")
+                    _response = myNumberL.UploadValues(CLOUD_PAGE.PAGE_LOGIN, string.Empty, false); //ログイン処理
+                    if (_response == "NG")
                     {
                         // Dispose the client after "NG" so the next OK press creates a fresh one
                         // through CreateWebclient.
                         myNumberL.WebClientDispose();
                         messageManager.MessageShow("A01");
                     }
-                    else if (camelResponse == "error")
+                    else if (_response == "error")
                     {
                         DialogResult = System.Windows.Forms.DialogResult.Cancel;
                         Close();
@@ -266,7 +266,7 @@ namespace JalvaTia.MyNumberAPI
                     else
                     {
                         // Any reply other than "NG" or "error" is taken as the customer ID.
-                        linkD.CustomerID = camelResponse;
+                        linkD.CustomerID = _response;
                         myNumberL.WebClientGetCookies();
                         // If any authority check fails, the dialog closes with OK right after
                         // login and skips the send check and two-step verification.
@@ -285,22 +285,22 @@ namespace JalvaTia.MyNumberAPI
 
                 case CLOUD_PAGE.PAGE_VERIFY_START: //認証開始
 
-                    camelResponse = myNumberL.UploadValues(CLOUD_PAGE.PAGE_VERIFY_START, string.Empty, false); //認証開始
+                    _response = myNumberL.UploadValues(CLOUD_PAGE.PAGE_VERIFY_START, string.Empty, false); //認証開始
 
-                    if (camelResponse == "error")
+                    if (_response == "error")
                     {
                         DialogResult = System.Windows.Forms.DialogResult.Cancel;
                         Close();
                         break;
                     }
-                    else if (camelResponse == "LOGIN")
+                    else if (_response == "LOGIN")
                     {
                         this.IsLoginErr = true;
                         SetPage(CLOUD_PAGE.PAGE_ERROR);
                         break;
                     }
                     // Reached for any reply other than "error" or "LOGIN".
-                    if (IsEnableElmentCheck(camelResponse) == true)
+                    if (IsEnableElmentCheck(_response) == true)
                     {
                         SetPage(CLOUD_PAGE.PAGE_VERIFY);
                     }
@@ -314,21 +314,21 @@ namespace JalvaTia.MyNumberAPI
                 case CLOUD_PAGE.PAGE_VERIFY:
                     // Read the key before the request, because UploadValues for PAGE_VERIFY sends
                     // it through linkD.
-                    linkD.VerifyKey = camelUserControlVerify.Getkey;
-                    camelResponse = myNumberL.UploadValues(CLOUD_PAGE.PAGE_VERIFY, string.Empty, false); //認証言う事と処理
-                    if (camelResponse == "OK")
+                    linkD.VerifyKey = _userControlVerify.Getkey;
+                    _response = myNumberL.UploadValues(CLOUD_PAGE.PAGE_VERIFY, string.Empty, false); //認証言う事と処理
+                    if (_response == "OK")
                     {
                         // A correct key leads to the send check again. Its "OK" is what finally
                         // closes the dialog with OK.
                         SetPage(CLOUD_PAGE.PAGE_SEND_CHECK);
                         break;
                     }
-                    else if (camelResponse == "error")
+                    else if (_response == "error")
                     {
                         DialogResult = System.Windows.Forms.DialogResult.Cancel;
                         Close();
                     }
-                    else if (camelResponse == "LOGIN")
+                    else if (_response == "LOGIN")
                     {
                         this.IsLoginErr = true;
                         SetPage(CLOUD_PAGE.PAGE_ERROR);
@@ -344,11 +344,11 @@ namespace JalvaTia.MyNumberAPI
                     break;
                 case CLOUD_PAGE.PAGE_SEND_CHECK:    //送信チェック
 
-                    camelResponse = myNumberL.UploadValues(_page, string.Empty, false);
+                    _response = myNumberL.UploadValues(_page, string.Empty, false);
 
                     // Any reply other than "OK", including "error", sends the user back to
                     // verification start instead of closing.
-                    if (camelResponse != "OK")
+                    if (_response != "OK")
                     {
                         SetPage(CLOUD_PAGE.PAGE_VERIFY_START);
                     }

@@ -17,12 +17,12 @@ namespace JalvaTia.SchemaCheck
         private FendevioTree tree;
         private List<SchemaErrorClass> secList;
         private bool _isReCalc;
-        private bool camelZenshisan;
+        private bool _zenshisan;
 
         public bool IsZenshisan
         {
-            get { return camelZenshisan; }
-            set { camelZenshisan = value; }
+            get { return _zenshisan; }
+            set { _zenshisan = value; }
         }
 
         public SchemaIkkatsuCheck(SchemaClass sc_, DataManager d_, FendevioTree tree_)

@@ -61,7 +61,7 @@ namespace JalvaTia.SchemaCheck
         /// One map per variant. Save, load, CSV export and SetErrorList each read only their own
         /// variant's map.
         /// </summary>
-        private Dictionary<UltraTab, UCErrorList_Sozok> camelErrorMap_Sozok = new Dictionary<UltraTab, UCErrorList_Sozok>();
+        private Dictionary<UltraTab, UCErrorList_Sozok> _errorMap_Sozok = new Dictionary<UltraTab, UCErrorList_Sozok>();
         private Dictionary<UltraTab, UCErrorList> ucErrorMap = new Dictionary<UltraTab, UCErrorList>();
         private Dictionary<UltraTab, UCErrorList_Genka> ucErrorMap_Genka = new Dictionary<UltraTab, UCErrorList_Genka>();
 
@@ -263,7 +263,7 @@ namespace JalvaTia.SchemaCheck
                     ucErrorList.onGetTName += this.onGetTName;
                     ucErrorList.onGetNo += this.onGetNo;
                     ultraTab.TabPage.Controls.Add(ucErrorList);
-                    camelErrorMap_Sozok.Add(ultraTab, ucErrorList);
+                    _errorMap_Sozok.Add(ultraTab, ucErrorList);
                 }
             }
             finally
@@ -279,23 +279,23 @@ namespace JalvaTia.SchemaCheck
             string fileName = Path.Combine(Application.StartupPath, DENSHI_GRID_SETTINGFILE_SOZOK);
             try
             {
-                ColumnSettingForSave camel = new ColumnSettingForSave();
-                camel.FileName = fileName;
+                ColumnSettingForSave columnSetting = new ColumnSettingForSave();
+                columnSetting.FileName = fileName;
                 // Load fills the instance passed by ref. A missing or unreadable file throws and
                 // is silently ignored by the catch below.
-                camel.Load(ref camel);
+                columnSetting.Load(ref columnSetting);
 
                 // Tab keys are copied into a string-keyed map because saved items refer to tabs by
                 // key text.
                 Dictionary<String, UCErrorList_Sozok> dictionary = new Dictionary<String, UCErrorList_Sozok>();
-                foreach (KeyValuePair<UltraTab, UCErrorList_Sozok> pair in camelErrorMap_Sozok)
+                foreach (KeyValuePair<UltraTab, UCErrorList_Sozok> pair in _errorMap_Sozok)
                 {
                     // Maps tab keys to grids so saved item keys, which store the tab key as text,
                     // can be matched. A duplicate tab key throws here and aborts the load.
                     dictionary.Add(pair.Key.Key, pair.Value);
                 }
 
-                foreach (ColumnSettingForSaveItem saveItem in camel.Items)
+                foreach (ColumnSettingForSaveItem saveItem in columnSetting.Items)
                 {
                     // Saved keys have the form "<tab key>-<column key>". A key with no '-' or with
                     // more than one is ignored, so tab and column keys must not contain '-'.
@@ -325,10 +325,10 @@ namespace JalvaTia.SchemaCheck
             {
                 // -1 means no tab has received an error yet.
                 int index = -1;
-                foreach (UltraTab key in camelErrorMap_Sozok.Keys)
+                foreach (UltraTab key in _errorMap_Sozok.Keys)
                 {
                     key.Visible = false;
-                    camelErrorMap_Sozok[key].ErrorClear();
+                    _errorMap_Sozok[key].ErrorClear();
                 }
 
                 UltraTab tab;
@@ -339,7 +339,7 @@ namespace JalvaTia.SchemaCheck
                     // Tabs[...] looks up the tab by key. GetTabPageKey, when set, replaces the
                     // error's own Kubun as the source of that key.
                     tab = tabControlSchema.Tabs[GetTabPageKey == null ? @class.Kubun : GetTabPageKey(@class.ID)];
-                    if (camelErrorMap_Sozok.TryGetValue(tab, out errorList))
+                    if (_errorMap_Sozok.TryGetValue(tab, out errorList))
                     {
                         tab.Visible = true;
                         // index records the first tab that received an error in error-list order.
@@ -586,7 +586,7 @@ namespace JalvaTia.SchemaCheck
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
                         StringBuilder stb = new StringBuilder();
-                        foreach (KeyValuePair<UltraTab, UCErrorList_Sozok> pair in camelErrorMap_Sozok)
+                        foreach (KeyValuePair<UltraTab, UCErrorList_Sozok> pair in _errorMap_Sozok)
                         {
                             pair.Value.CSVExport(pair.Key.Text, stb);
                         }
@@ -637,17 +637,17 @@ namespace JalvaTia.SchemaCheck
             string fileName = Path.Combine(Application.StartupPath, DENSHI_GRID_SETTINGFILE);
             try
             {
-                ColumnSettingForSave camel = new ColumnSettingForSave();
-                camel.FileName = fileName;
+                ColumnSettingForSave columnSetting = new ColumnSettingForSave();
+                columnSetting.FileName = fileName;
 
                 foreach (KeyValuePair<UltraTab, UCErrorList> pair in ucErrorMap)
                 {
-                    pair.Value.GridSettingSave(camel, pair.Key.Key);
+                    pair.Value.GridSettingSave(columnSetting, pair.Key.Key);
                 }
 
                 // Each grid first adds its own column items, keyed with its tab key, and then
                 // everything is written to one file.
-                camel.Save<ColumnSettingForSave>();
+                columnSetting.Save<ColumnSettingForSave>();
             }
             catch (Exception ex)
             {
@@ -667,15 +667,15 @@ namespace JalvaTia.SchemaCheck
             string fileName = Path.Combine(Application.StartupPath, DENSHI_GRID_SETTINGFILE_SOZOK);
             try
             {
-                ColumnSettingForSave camel = new ColumnSettingForSave();
-                camel.FileName = fileName;
+                ColumnSettingForSave columnSetting = new ColumnSettingForSave();
+                columnSetting.FileName = fileName;
 
-                foreach (KeyValuePair<UltraTab, UCErrorList_Sozok> pair in camelErrorMap_Sozok)
+                foreach (KeyValuePair<UltraTab, UCErrorList_Sozok> pair in _errorMap_Sozok)
                 {
-                    pair.Value.GridSettingSave(camel, pair.Key.Key);
+                    pair.Value.GridSettingSave(columnSetting, pair.Key.Key);
                 }
 
-                camel.Save<ColumnSettingForSave>();
+                columnSetting.Save<ColumnSettingForSave>();
             }
             catch (Exception ex)
             {
@@ -696,15 +696,15 @@ namespace JalvaTia.SchemaCheck
             string fileName = Path.Combine(Application.StartupPath, DENSHI_GRID_SETTINGFILE);
             try
             {
-                ColumnSettingForSave camel = new ColumnSettingForSave();
-                camel.FileName = fileName;
+                ColumnSettingForSave columnSetting = new ColumnSettingForSave();
+                columnSetting.FileName = fileName;
 
                 foreach (KeyValuePair<UltraTab, UCErrorList_Genka> pair in ucErrorMap_Genka)
                 {
-                    pair.Value.GridSettingSave(camel, pair.Key.Key);
+                    pair.Value.GridSettingSave(columnSetting, pair.Key.Key);
                 }
 
-                camel.Save<ColumnSettingForSave>();
+                columnSetting.Save<ColumnSettingForSave>();
             }
             catch (Exception ex)
             {
@@ -723,9 +723,9 @@ namespace JalvaTia.SchemaCheck
             string fileName = Path.Combine(Application.StartupPath, DENSHI_GRID_SETTINGFILE);
             try
             {
-                ColumnSettingForSave camel = new ColumnSettingForSave();
-                camel.FileName = fileName;
-                camel.Load(ref camel);
+                ColumnSettingForSave columnSetting = new ColumnSettingForSave();
+                columnSetting.FileName = fileName;
+                columnSetting.Load(ref columnSetting);
 
                 Dictionary<string, UCErrorList> dictionary = new Dictionary<string, UCErrorList>();
                 foreach (KeyValuePair<UltraTab, UCErrorList> pair in ucErrorMap)
@@ -735,7 +735,7 @@ namespace JalvaTia.SchemaCheck
 
                 UCErrorList errorList = null;
                 Dictionary<UCErrorList, Dictionary<int, ColumnSettingForSaveItem>> sortedHashes = new Dictionary<UCErrorList, Dictionary<int, ColumnSettingForSaveItem>>();
-                foreach (ColumnSettingForSaveItem saveItem in camel.Items)
+                foreach (ColumnSettingForSaveItem saveItem in columnSetting.Items)
                 {
                     string[] keys = saveItem.Key.Split('-');
                     if (keys.Length == 2)
@@ -777,9 +777,9 @@ namespace JalvaTia.SchemaCheck
             string fileName = Path.Combine(Application.StartupPath, DENSHI_GRID_SETTINGFILE);
             try
             {
-                ColumnSettingForSave camel = new ColumnSettingForSave();
-                camel.FileName = fileName;
-                camel.Load(ref camel);
+                ColumnSettingForSave columnSetting = new ColumnSettingForSave();
+                columnSetting.FileName = fileName;
+                columnSetting.Load(ref columnSetting);
 
                 Dictionary<string, UCErrorList_Genka> dictionary = new Dictionary<string, UCErrorList_Genka>();
                 foreach (KeyValuePair<UltraTab, UCErrorList_Genka> pair in ucErrorMap_Genka)
@@ -787,7 +787,7 @@ namespace JalvaTia.SchemaCheck
                     dictionary.Add(pair.Key.Key, pair.Value);
                 }
 
-                foreach (ColumnSettingForSaveItem saveItem in camel.Items)
+                foreach (ColumnSettingForSaveItem saveItem in columnSetting.Items)
                 {
                     string[] keys = saveItem.Key.Split('-');
                     if (keys.Length == 2)

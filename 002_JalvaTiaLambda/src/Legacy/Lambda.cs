@@ -16,15 +16,15 @@ namespace JalvaTia.Lambda.Legacy
         /// These counters live on the instance and count toward four, so a fresh IniConverter is
         /// needed for each IniToConfig run. Otherwise the counts carry over between runs.
         /// </summary>
-        private int camelOcr相続Counter = 0;
-        private int camelOcr贈与Counter = 0;
+        private int _ocr相続Counter = 0;
+        private int _ocr贈与Counter = 0;
 
         /// <summary>
         /// Until all four values have been read, these default slots are not written to the
         /// settings. A partial set of fewer than four entries leaves the setting unchanged.
         /// </summary>
-        private float[] camelPrinterAdjustOcr相続税 = { 1, 1, 1, 1 };
-        private float[] camelPrinterAdjustOcr贈与 = { 1, 1, 1, 1 };
+        private float[] _printerAdjustOcr相続税 = { 1, 1, 1, 1 };
+        private float[] _printerAdjustOcr贈与 = { 1, 1, 1, 1 };
 
         // INIﾌｧｲﾙの読み込み
         private const int MAX_ENTRY = 32768;
@@ -317,17 +317,17 @@ namespace JalvaTia.Lambda.Legacy
                     // empty or non-numeric value is not counted, so the setting stays as it was.
                     try
                     {
-                        camelPrinterAdjustOcr相続税[camelOcr相続Counter] = float.Parse(iniValue_);
+                        _printerAdjustOcr相続税[_ocr相続Counter] = float.Parse(iniValue_);
                     }
                     catch (FormatException) { break; }
-                    camelOcr相続Counter += 1;
-                    if (camelOcr相続Counter == 4)
+                    _ocr相続Counter += 1;
+                    if (_ocr相続Counter == 4)
                     {
                         configMan_.Setting.PrinterAdjustOcr = new System.Drawing.RectangleF(
-                            camelPrinterAdjustOcr相続税[0],
-                            camelPrinterAdjustOcr相続税[1],
-                            camelPrinterAdjustOcr相続税[2] - camelPrinterAdjustOcr相続税[0],
-                            camelPrinterAdjustOcr相続税[3] - camelPrinterAdjustOcr相続税[1]);
+                            _printerAdjustOcr相続税[0],
+                            _printerAdjustOcr相続税[1],
+                            _printerAdjustOcr相続税[2] - _printerAdjustOcr相続税[0],
+                            _printerAdjustOcr相続税[3] - _printerAdjustOcr相続税[1]);
                     }
                     break;
                 case "PrinterAdjustOcr贈与":
@@ -336,17 +336,17 @@ namespace JalvaTia.Lambda.Legacy
                     // a rectangle of 5, 5, 195, 285.
                     try
                     {
-                        camelPrinterAdjustOcr贈与[camelOcr贈与Counter] = float.Parse(iniValue_);
+                        _printerAdjustOcr贈与[_ocr贈与Counter] = float.Parse(iniValue_);
                     }
                     catch (FormatException) { break; }
-                    camelOcr贈与Counter += 1;
-                    if (camelOcr贈与Counter == 4)
+                    _ocr贈与Counter += 1;
+                    if (_ocr贈与Counter == 4)
                     {
                         configMan_.Setting.PrinterAdjustOcr贈与 = new System.Drawing.RectangleF(
-                            camelPrinterAdjustOcr贈与[0],
-                            camelPrinterAdjustOcr贈与[1],
-                            camelPrinterAdjustOcr贈与[2] - camelPrinterAdjustOcr贈与[0],
-                            camelPrinterAdjustOcr贈与[3] - camelPrinterAdjustOcr贈与[1]);
+                            _printerAdjustOcr贈与[0],
+                            _printerAdjustOcr贈与[1],
+                            _printerAdjustOcr贈与[2] - _printerAdjustOcr贈与[0],
+                            _printerAdjustOcr贈与[3] - _printerAdjustOcr贈与[1]);
                     }
                     break;
                 case "IsTP1_1_2":

@@ -92,7 +92,7 @@ namespace JalvaTia.Lambda.Print {
         /// <summary>
         /// マイナンバーを印刷するかどうか
         /// </summary>
-        private bool camelMyNumberWrite = false;
+        private bool _myNumberWrite = false;
 
 		static MatchEvaluator cm;
 
@@ -249,7 +249,7 @@ namespace JalvaTia.Lambda.Print {
         
         #region GS5Export.dll対応
         /// <summary>マイナンバーの印字が必要かどうか</summary>
-        public bool IsMyNumberWrite { get { return camelMyNumberWrite; } set { camelMyNumberWrite = value; } }
+        public bool IsMyNumberWrite { get { return _myNumberWrite; } set { _myNumberWrite = value; } }
         #endregion
 
 		#endregion
