@@ -22,9 +22,9 @@ namespace JalvaTia.Lambda
 	{
 		private void InitializeComponentPart6()
 		{
-			var @do = new System.ComponentModel.ComponentResourceManager(typeof(FormMainBase));
+			var resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMainBase));
 			this.messageSetting157.AcceptButton = "M01OK";
-			this.messageSetting157.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting157.Button");
+			this.messageSetting157.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting157.Button");
 			this.messageSetting157.CancelButton = "";
 			this.messageSetting157.CheckBoxText = "";
 			this.messageSetting157.IconType = MessageIconType.Warning;
@@ -33,7 +33,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting157.MessageMain = "マイナンバーデータの編集中には「保存先フォルダ」を変更できません";
 			this.messageSetting157.Title = "データ編集中";
 			this.messageSetting158.AcceptButton = "M01OK";
-			this.messageSetting158.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting158.Button");
+			this.messageSetting158.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting158.Button");
 			this.messageSetting158.CancelButton = "";
 			this.messageSetting158.CheckBoxText = "";
 			this.messageSetting158.IconType = MessageIconType.Warning;
@@ -42,7 +42,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting158.MessageMain = "マイナンバーデータの編集中には「全ての設定を出荷状態に戻す」ことはできません";
 			this.messageSetting158.Title = "データ編集中";
 			this.messageSetting159.AcceptButton = "M163Yes";
-			this.messageSetting159.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting159.Button");
+			this.messageSetting159.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting159.Button");
 			this.messageSetting159.CancelButton = "M163No";
 			this.messageSetting159.CheckBoxText = "";
 			this.messageSetting159.IconType = MessageIconType.Warning;
@@ -51,7 +51,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting159.MessageMain = "サインアウトしますか？";
 			this.messageSetting159.Title = "確認";
 			this.messageSetting160.AcceptButton = "M01OK";
-			this.messageSetting160.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting160.Button");
+			this.messageSetting160.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting160.Button");
 			this.messageSetting160.CancelButton = "CANCEL";
 			this.messageSetting160.CheckBoxText = "";
 			this.messageSetting160.IconType = MessageIconType.None;
@@ -60,7 +60,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting160.MessageMain = "マイナンバーログ保存先フォルダにアクセスできませんでした。\r\n操作を継続しますか？";
 			this.messageSetting160.Title = "マイナンバーログ保存先フォルダエラー";
 			this.messageSetting161.AcceptButton = "M01OK";
-			this.messageSetting161.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting161.Button");
+			this.messageSetting161.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting161.Button");
 			this.messageSetting161.CancelButton = "";
 			this.messageSetting161.CheckBoxText = "";
 			this.messageSetting161.IconType = MessageIconType.Warning;
@@ -69,16 +69,16 @@ namespace JalvaTia.Lambda
 			this.messageSetting161.MessageMain = "マイナンバーログの保存が可能になりました。";
 			this.messageSetting161.Title = "マイナンバーログ保存先";
 			this.messageSetting162.AcceptButton = "M01OK";
-			this.messageSetting162.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting162.Button");
+			this.messageSetting162.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting162.Button");
 			this.messageSetting162.CancelButton = "";
 			this.messageSetting162.CheckBoxText = "";
 			this.messageSetting162.IconType = MessageIconType.Error;
 			this.messageSetting162.ID = "M166";
-			this.messageSetting162.MessageDetail = (string)@do.GetObject("messageSetting162.MessageDetail");
+			this.messageSetting162.MessageDetail = (string)resources.GetObject("messageSetting162.MessageDetail");
 			this.messageSetting162.MessageMain = "マイナンバーログファイルにアクセスできなくなりました。\r\nマイナンバーログの保存を" + "中止します。";
 			this.messageSetting162.Title = "マイナンバーログ保存先";
 			this.messageSetting163.AcceptButton = "M01OK";
-			this.messageSetting163.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting163.Button");
+			this.messageSetting163.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting163.Button");
 			this.messageSetting163.CancelButton = "";
 			this.messageSetting163.CheckBoxText = "次回からこのメッセージを表示しない";
 			this.messageSetting163.IconType = MessageIconType.Warning;
@@ -87,7 +87,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting163.MessageMain = "個人番号は、印刷しない設定になっているため、\r\n印刷されません";
 			this.messageSetting163.Title = "確認";
 			this.messageSetting164.AcceptButton = "M168Yes";
-			this.messageSetting164.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting164.Button");
+			this.messageSetting164.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting164.Button");
 			this.messageSetting164.CancelButton = "M168No";
 			this.messageSetting164.CheckBoxText = "次回からこのメッセージを表示しない";
 			this.messageSetting164.IconType = MessageIconType.Warning;
@@ -96,7 +96,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting164.MessageMain = "個人番号は、印刷しない設定になっているため、\r\n印刷されません\r\nよろしいですか？";
 			this.messageSetting164.Title = "確認";
 			this.messageSetting165.AcceptButton = "M01OK";
-			this.messageSetting165.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting165.Button");
+			this.messageSetting165.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting165.Button");
 			this.messageSetting165.CancelButton = "";
 			this.messageSetting165.CheckBoxText = "";
 			this.messageSetting165.IconType = MessageIconType.Warning;
@@ -105,7 +105,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting165.MessageMain = "マイナンバーの保存が完了しました\r\n（ファイル名：<0>）";
 			this.messageSetting165.Title = "保存完了";
 			this.messageSetting166.AcceptButton = "M01OK";
-			this.messageSetting166.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting166.Button");
+			this.messageSetting166.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting166.Button");
 			this.messageSetting166.CancelButton = "";
 			this.messageSetting166.CheckBoxText = "";
 			this.messageSetting166.IconType = MessageIconType.Warning;
@@ -114,7 +114,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting166.MessageMain = "マイナンバーログファイルにアクセス可能になりました。\r\nマイナンバーログの保存を" + "再開します。";
 			this.messageSetting166.Title = "マイナンバーログ保存先";
 			this.messageSetting167.AcceptButton = "";
-			this.messageSetting167.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting167.Button");
+			this.messageSetting167.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting167.Button");
 			this.messageSetting167.CancelButton = "";
 			this.messageSetting167.CheckBoxText = "";
 			this.messageSetting167.IconType = MessageIconType.None;
@@ -123,7 +123,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting167.MessageMain = "";
 			this.messageSetting167.Title = "";
 			this.messageSetting168.AcceptButton = "M01OK";
-			this.messageSetting168.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting168.Button");
+			this.messageSetting168.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting168.Button");
 			this.messageSetting168.CancelButton = "";
 			this.messageSetting168.CheckBoxText = "";
 			this.messageSetting168.IconType = MessageIconType.None;
@@ -132,7 +132,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting168.MessageMain = "選択されたフォルダに問題があります";
 			this.messageSetting168.Title = "フォルダエラー";
 			this.messageSetting169.AcceptButton = "M01OK";
-			this.messageSetting169.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting169.Button");
+			this.messageSetting169.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting169.Button");
 			this.messageSetting169.CancelButton = "";
 			this.messageSetting169.CheckBoxText = "";
 			this.messageSetting169.IconType = MessageIconType.Error;
@@ -141,16 +141,16 @@ namespace JalvaTia.Lambda
 			this.messageSetting169.MessageMain = "マイナンバーデータは読み込みできないバージョンのデータです";
 			this.messageSetting169.Title = "バージョンチェックエラー";
 			this.messageSetting170.AcceptButton = "M01OK";
-			this.messageSetting170.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting170.Button");
+			this.messageSetting170.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting170.Button");
 			this.messageSetting170.CancelButton = "";
 			this.messageSetting170.CheckBoxText = "";
 			this.messageSetting170.IconType = MessageIconType.None;
 			this.messageSetting170.ID = "M173";
-			this.messageSetting170.MessageDetail = (string)@do.GetObject("messageSetting170.MessageDetail");
+			this.messageSetting170.MessageDetail = (string)resources.GetObject("messageSetting170.MessageDetail");
 			this.messageSetting170.MessageMain = "選択されたフォルダに問題があります";
 			this.messageSetting170.Title = "マイナンバーログ保存先";
 			this.messageSetting171.AcceptButton = "M01OK";
-			this.messageSetting171.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting171.Button");
+			this.messageSetting171.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting171.Button");
 			this.messageSetting171.CancelButton = "";
 			this.messageSetting171.CheckBoxText = "";
 			this.messageSetting171.IconType = MessageIconType.Error;
@@ -159,7 +159,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting171.MessageMain = "マイナンバーデータのバージョンを確認できませんでした";
 			this.messageSetting171.Title = "バージョンチェックエラー";
 			this.messageSetting172.AcceptButton = "M01OK";
-			this.messageSetting172.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting172.Button");
+			this.messageSetting172.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting172.Button");
 			this.messageSetting172.CancelButton = "";
 			this.messageSetting172.CheckBoxText = "次回からこのメッセージを表示しない";
 			this.messageSetting172.IconType = MessageIconType.Warning;
@@ -168,7 +168,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting172.MessageMain = "<0>";
 			this.messageSetting172.Title = "マイナンバーの印字確認";
 			this.messageSetting173.AcceptButton = "M01OK";
-			this.messageSetting173.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting173.Button");
+			this.messageSetting173.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting173.Button");
 			this.messageSetting173.CancelButton = "";
 			this.messageSetting173.CheckBoxText = "";
 			this.messageSetting173.IconType = MessageIconType.Warning;
@@ -177,7 +177,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting173.MessageMain = "この番号は既に登録されています。\r\n入力された番号の確認を行ってください。";
 			this.messageSetting173.Title = "確認";
 			this.messageSetting174.AcceptButton = "M121Yes";
-			this.messageSetting174.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting174.Button");
+			this.messageSetting174.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting174.Button");
 			this.messageSetting174.CancelButton = "M121Cancel";
 			this.messageSetting174.CheckBoxText = "";
 			this.messageSetting174.IconType = MessageIconType.Warning;
@@ -186,7 +186,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting174.MessageMain = "マイナンバーデータを保存しますか？";
 			this.messageSetting174.Title = "データ保存の確認";
 			this.messageSetting175.AcceptButton = "M01OK";
-			this.messageSetting175.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting175.Button");
+			this.messageSetting175.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting175.Button");
 			this.messageSetting175.CancelButton = "";
 			this.messageSetting175.CheckBoxText = "";
 			this.messageSetting175.IconType = MessageIconType.Warning;
@@ -195,7 +195,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting175.MessageMain = "個人番号が入力されていません。\r\n個人番号を入力してから保存してください。";
 			this.messageSetting175.Title = "マイナンバー";
 			this.messageSetting176.AcceptButton = "M01OK";
-			this.messageSetting176.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting176.Button");
+			this.messageSetting176.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting176.Button");
 			this.messageSetting176.CancelButton = "";
 			this.messageSetting176.CheckBoxText = "";
 			this.messageSetting176.IconType = MessageIconType.Warning;
@@ -204,7 +204,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting176.MessageMain = "個人番号欄が空白の行の削除予定日はマイナンバーデータ\r\nに保存されません。";
 			this.messageSetting176.Title = "マイナンバー";
 			this.messageSetting177.AcceptButton = "";
-			this.messageSetting177.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting177.Button");
+			this.messageSetting177.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting177.Button");
 			this.messageSetting177.CancelButton = "";
 			this.messageSetting177.CheckBoxText = "";
 			this.messageSetting177.IconType = MessageIconType.Warning;
@@ -213,7 +213,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting177.MessageMain = "参照先に該当するマイナンバーデータが存在しません。\r\nマイナンバーの入力や印刷を" + "行う場合は、\r\n「パスワードの入力」ダイアログの＜キャンセル＞をクリックして、\r\nマ" + "イナンバーデータの保存先を確認してください。";
 			this.messageSetting177.Title = "確認";
 			this.messageSetting178.AcceptButton = "M01OK";
-			this.messageSetting178.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting178.Button");
+			this.messageSetting178.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting178.Button");
 			this.messageSetting178.CancelButton = "";
 			this.messageSetting178.CheckBoxText = "";
 			this.messageSetting178.IconType = MessageIconType.Warning;
@@ -222,7 +222,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting178.MessageMain = "パスワードを削除しました。\r\n[マイナンバー]－[マイナンバーの入力]をクリックして、" + "\r\n個人番号を入力してください。";
 			this.messageSetting178.Title = "確認";
 			this.messageSetting179.AcceptButton = "M01OK";
-			this.messageSetting179.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting179.Button");
+			this.messageSetting179.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting179.Button");
 			this.messageSetting179.CancelButton = "";
 			this.messageSetting179.CheckBoxText = "";
 			this.messageSetting179.IconType = MessageIconType.Warning;
@@ -231,7 +231,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting179.MessageMain = "パスワード入力後は「保存先フォルダ」を変更できません。";
 			this.messageSetting179.Title = "データ編集中";
 			this.messageSetting180.AcceptButton = "M01OK";
-			this.messageSetting180.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting180.Button");
+			this.messageSetting180.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting180.Button");
 			this.messageSetting180.CancelButton = "CANCEL";
 			this.messageSetting180.CheckBoxText = "";
 			this.messageSetting180.IconType = MessageIconType.Warning;
@@ -240,7 +240,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting180.MessageMain = "マイナンバーデータは「読み取り専用モード」で開きます。";
 			this.messageSetting180.Title = "確認";
 			this.messageSetting181.AcceptButton = "M160Yes";
-			this.messageSetting181.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting181.Button");
+			this.messageSetting181.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting181.Button");
 			this.messageSetting181.CancelButton = "M160No";
 			this.messageSetting181.CheckBoxText = "次回からこのメッセージを表示しない";
 			this.messageSetting181.IconType = MessageIconType.Warning;
@@ -249,7 +249,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting181.MessageMain = "マイナンバーのパスワードが入力されていないため、\r\n個人番号は印刷されません。よろ" + "しいですか？\r\n";
 			this.messageSetting181.Title = "確認";
 			this.messageSetting182.AcceptButton = "M01OK";
-			this.messageSetting182.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting182.Button");
+			this.messageSetting182.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting182.Button");
 			this.messageSetting182.CancelButton = "";
 			this.messageSetting182.CheckBoxText = "次回からこのメッセージを表示しない";
 			this.messageSetting182.IconType = MessageIconType.Warning;
@@ -258,7 +258,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting182.MessageMain = "マイナンバーのパスワードが入力されていないため、\r\n個人番号は印刷されません。";
 			this.messageSetting182.Title = "確認";
 			this.messageSetting183.AcceptButton = "M01OK";
-			this.messageSetting183.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting183.Button");
+			this.messageSetting183.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting183.Button");
 			this.messageSetting183.CancelButton = "";
 			this.messageSetting183.CheckBoxText = "";
 			this.messageSetting183.IconType = MessageIconType.Error;
@@ -267,7 +267,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting183.MessageMain = "マイナンバーログファイルの保存先の空き容量が不足しています。\r\nマイナンバーログの" + "保存を中止します。";
 			this.messageSetting183.Title = "マイナンバーログ保存先";
 			this.messageSetting184.AcceptButton = "M01Yes";
-			this.messageSetting184.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting184.Button");
+			this.messageSetting184.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting184.Button");
 			this.messageSetting184.CancelButton = "M01No";
 			this.messageSetting184.CheckBoxText = "次回からこのメッセージを表示しない";
 			this.messageSetting184.IconType = MessageIconType.Warning;
@@ -276,7 +276,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting184.MessageMain = "サインインしていないため、マイナンバーは印字されません\r\n魔法陣会員サイト（クラウ" + "ド）へのサインインを行いますか？";
 			this.messageSetting184.Title = "確認";
 			this.messageSetting185.AcceptButton = "M01OK";
-			this.messageSetting185.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting185.Button");
+			this.messageSetting185.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting185.Button");
 			this.messageSetting185.CancelButton = "";
 			this.messageSetting185.CheckBoxText = "";
 			this.messageSetting185.IconType = MessageIconType.None;
@@ -285,7 +285,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting185.MessageMain = "エラーが発生しました";
 			this.messageSetting185.Title = "APIエラー";
 			this.messageSetting186.AcceptButton = "M01OK";
-			this.messageSetting186.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting186.Button");
+			this.messageSetting186.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting186.Button");
 			this.messageSetting186.CancelButton = "";
 			this.messageSetting186.CheckBoxText = "";
 			this.messageSetting186.IconType = MessageIconType.Warning;
@@ -294,7 +294,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting186.MessageMain = "マイナンバーの編集権限が与えられていないため、魔法陣会員サイトにサインインする" + "ことができません\r\n\r\n権限を管理している者への確認を行ってください";
 			this.messageSetting186.Title = "確認";
 			this.messageSetting187.AcceptButton = "M01OK";
-			this.messageSetting187.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting187.Button");
+			this.messageSetting187.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting187.Button");
 			this.messageSetting187.CancelButton = "CANCEL";
 			this.messageSetting187.CheckBoxText = "";
 			this.messageSetting187.IconType = MessageIconType.Warning;
@@ -303,7 +303,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting187.MessageMain = "マイナンバーの保存先が「クラウド」に変更されています\r\nそれに伴い、必要な情報を会" + "員サイトにアップロードします";
 			this.messageSetting187.Title = "確認";
 			this.messageSetting188.AcceptButton = "M01OK";
-			this.messageSetting188.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting188.Button");
+			this.messageSetting188.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting188.Button");
 			this.messageSetting188.CancelButton = "";
 			this.messageSetting188.CheckBoxText = "";
 			this.messageSetting188.IconType = MessageIconType.Warning;
@@ -312,7 +312,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting188.MessageMain = "マイナンバーの保存先がローカルに変更されています\r\n保存先の変更処理を行います";
 			this.messageSetting188.Title = "確認";
 			this.messageSetting189.AcceptButton = "M192Loss";
-			this.messageSetting189.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting189.Button");
+			this.messageSetting189.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting189.Button");
 			this.messageSetting189.CancelButton = "M192Close";
 			this.messageSetting189.CheckBoxText = "";
 			this.messageSetting189.IconType = MessageIconType.Warning;
@@ -321,7 +321,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting189.MessageMain = "参照先にダウンロードしたマイナンバーデータがありません\r\n参照先の確認を行ってくだ" + "さい";
 			this.messageSetting189.Title = "確認";
 			this.messageSetting190.AcceptButton = "M01OK";
-			this.messageSetting190.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting190.Button");
+			this.messageSetting190.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting190.Button");
 			this.messageSetting190.CancelButton = "";
 			this.messageSetting190.CheckBoxText = "";
 			this.messageSetting190.IconType = MessageIconType.Warning;
@@ -330,7 +330,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting190.MessageMain = "魔法陣会員サイトへのアップロードが完了しました";
 			this.messageSetting190.Title = "確認";
 			this.messageSetting191.AcceptButton = "M01OK";
-			this.messageSetting191.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting191.Button");
+			this.messageSetting191.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting191.Button");
 			this.messageSetting191.CancelButton = "";
 			this.messageSetting191.CheckBoxText = "";
 			this.messageSetting191.IconType = MessageIconType.Warning;
@@ -339,7 +339,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting191.MessageMain = "魔法陣データが「読み取り専用モード」の場合にはマイナンバーの入力を行うことが" + "できません";
 			this.messageSetting191.Title = "確認";
 			this.messageSetting192.AcceptButton = "M01OK";
-			this.messageSetting192.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting192.Button");
+			this.messageSetting192.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting192.Button");
 			this.messageSetting192.CancelButton = "";
 			this.messageSetting192.CheckBoxText = "";
 			this.messageSetting192.IconType = MessageIconType.Warning;
@@ -348,7 +348,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting192.MessageMain = "他の年度で、マイナンバーの保存先がローカルに変更され、既に会員サイトからデー" + "タがダウンロードされています\r\n\r\nこのデータにつきましても、保存先の変更処理が必" + "要です\r\n［マイナンバー］メニューの「マイナンバーの保存先変更」より処理を行ってく" + "ださい";
 			this.messageSetting192.Title = "確認";
 			this.messageSetting193.AcceptButton = "M01OK";
-			this.messageSetting193.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting193.Button");
+			this.messageSetting193.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting193.Button");
 			this.messageSetting193.CancelButton = "";
 			this.messageSetting193.CheckBoxText = "";
 			this.messageSetting193.IconType = MessageIconType.Warning;
@@ -357,7 +357,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting193.MessageMain = "このデータに対するアクセス権が与えられていないため、マイナンバーに関する処理を行" + "うことはできません\r\n\r\n処理を行うためには、権限を管理している者への確認を行ってく" + "ださい";
 			this.messageSetting193.Title = "確認";
 			this.messageSetting194.AcceptButton = "M01OK";
-			this.messageSetting194.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting194.Button");
+			this.messageSetting194.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting194.Button");
 			this.messageSetting194.CancelButton = "";
 			this.messageSetting194.CheckBoxText = "";
 			this.messageSetting194.IconType = MessageIconType.Warning;
@@ -366,7 +366,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting194.MessageMain = "このデータに対するアクセス権が与えられていないため、マイナンバーの印刷を行う" + "ことはできません\r\n\r\nマイナンバーを印刷するためには、権限を管理している者への確" + "認を行ってください";
 			this.messageSetting194.Title = "確認";
 			this.messageSetting195.AcceptButton = "";
-			this.messageSetting195.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting195.Button");
+			this.messageSetting195.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting195.Button");
 			this.messageSetting195.CancelButton = "";
 			this.messageSetting195.CheckBoxText = "";
 			this.messageSetting195.IconType = MessageIconType.Question;
@@ -375,7 +375,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting195.MessageMain = "魔法陣会員サイトにマイナンバーが登録されているため、再度マイナンバーをダウンロ" + "ードすることが可能です\r\n\r\n再度ダウンロードを行いますか？";
 			this.messageSetting195.Title = "確認";
 			this.messageSetting196.AcceptButton = "M192Close";
-			this.messageSetting196.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting196.Button");
+			this.messageSetting196.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting196.Button");
 			this.messageSetting196.CancelButton = "";
 			this.messageSetting196.CheckBoxText = "";
 			this.messageSetting196.IconType = MessageIconType.Error;
@@ -384,7 +384,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting196.MessageMain = "参照先に対象となるマイナンバーデータがありません\r\nマイナンバーの入力や印刷を行う" + "にはデータの保存先の確認を行ってください";
 			this.messageSetting196.Title = "確認";
 			this.messageSetting197.AcceptButton = "M149Close";
-			this.messageSetting197.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting197.Button");
+			this.messageSetting197.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting197.Button");
 			this.messageSetting197.CancelButton = "";
 			this.messageSetting197.CheckBoxText = "";
 			this.messageSetting197.IconType = MessageIconType.Error;
@@ -393,7 +393,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting197.MessageMain = "マイナンバーの再登録を行いますか？\r\n\r\n再登録を行うと、これまでに登録していた" + "この事業者のマイナンバーを利用できなくなります";
 			this.messageSetting197.Title = "確認";
 			this.messageSetting198.AcceptButton = "M01No";
-			this.messageSetting198.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting198.Button");
+			this.messageSetting198.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting198.Button");
 			this.messageSetting198.CancelButton = "M01No";
 			this.messageSetting198.CheckBoxText = "";
 			this.messageSetting198.IconType = MessageIconType.Error;
@@ -402,7 +402,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting198.MessageMain = "本当に再登録を行いますか？";
 			this.messageSetting198.Title = "確認";
 			this.messageSetting199.AcceptButton = "M01OK";
-			this.messageSetting199.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting199.Button");
+			this.messageSetting199.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting199.Button");
 			this.messageSetting199.CancelButton = "";
 			this.messageSetting199.CheckBoxText = "";
 			this.messageSetting199.IconType = MessageIconType.Warning;
@@ -411,7 +411,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting199.MessageMain = "マイナンバーを再度登録してください";
 			this.messageSetting199.Title = "確認";
 			this.messageSetting200.AcceptButton = "M149Close";
-			this.messageSetting200.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting200.Button");
+			this.messageSetting200.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting200.Button");
 			this.messageSetting200.CancelButton = "";
 			this.messageSetting200.CheckBoxText = "";
 			this.messageSetting200.IconType = MessageIconType.Error;
@@ -420,7 +420,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting200.MessageMain = "魔法陣会員サイト（クラウド）にもデータがありません\r\n\r\nマイナンバーデータを紛失" + "した場合には、マイナンバーをすべて登録し直す必要があります\r\nマイナンバーの再登録" + "を行いますか？";
 			this.messageSetting200.Title = "確認";
 			this.messageSetting201.AcceptButton = "M01OK";
-			this.messageSetting201.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting201.Button");
+			this.messageSetting201.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting201.Button");
 			this.messageSetting201.CancelButton = "";
 			this.messageSetting201.CheckBoxText = "";
 			this.messageSetting201.IconType = MessageIconType.None;
@@ -429,7 +429,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting201.MessageMain = "クラウドサーバーにアクセスすることができませんでした\r\nしばらく経過した後に再度" + "サインインを行ってください";
 			this.messageSetting201.Title = "エラー";
 			this.messageSetting202.AcceptButton = "M01OK";
-			this.messageSetting202.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting202.Button");
+			this.messageSetting202.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting202.Button");
 			this.messageSetting202.CancelButton = "";
 			this.messageSetting202.CheckBoxText = "";
 			this.messageSetting202.IconType = MessageIconType.Warning;
@@ -438,7 +438,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting202.MessageMain = "他の管理グループによって魔法陣会員サイトに登録されたデータについてはアクセスする" + "ことができません";
 			this.messageSetting202.Title = "確認";
 			this.messageSetting203.AcceptButton = "M01OK";
-			this.messageSetting203.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting203.Button");
+			this.messageSetting203.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting203.Button");
 			this.messageSetting203.CancelButton = "";
 			this.messageSetting203.CheckBoxText = "";
 			this.messageSetting203.IconType = MessageIconType.Warning;
@@ -447,7 +447,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting203.MessageMain = "魔法陣会員サイトのマイナンバーの登録件数が利用可能件数を超えるため、データの" + "アップロードを行うことができません\r\n魔法陣会員サイトのマイナンバーの管理を行って" + "いる者への確認を行ってください";
 			this.messageSetting203.Title = "確認";
 			this.messageSetting204.AcceptButton = "M207Yes";
-			this.messageSetting204.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting204.Button");
+			this.messageSetting204.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting204.Button");
 			this.messageSetting204.CancelButton = "M207No";
 			this.messageSetting204.CheckBoxText = "";
 			this.messageSetting204.IconType = MessageIconType.Question;
@@ -456,7 +456,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting204.MessageMain = "入力されている番号は一旦クリアされます\r\n<0>番号の入力に切り替えますか？";
 			this.messageSetting204.Title = "確認";
 			this.messageSetting205.AcceptButton = "M01OK";
-			this.messageSetting205.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting205.Button");
+			this.messageSetting205.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting205.Button");
 			this.messageSetting205.CancelButton = "";
 			this.messageSetting205.CheckBoxText = "";
 			this.messageSetting205.IconType = MessageIconType.Warning;
@@ -465,7 +465,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting205.MessageMain = "他の年度で、マイナンバーの保存先がローカルに変更されています\r\n\r\nマイナンバーの印" + "刷を行うためには、［マイナンバー］メニューの［マイナンバーの保存先変更］より保存先" + "を変更した上で、印刷を行ってください";
 			this.messageSetting205.Title = "確認";
 			this.messageSetting206.AcceptButton = "M53Yes";
-			this.messageSetting206.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting206.Button");
+			this.messageSetting206.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting206.Button");
 			this.messageSetting206.CancelButton = "M53No";
 			this.messageSetting206.CheckBoxText = "";
 			this.messageSetting206.IconType = MessageIconType.Warning;
@@ -474,7 +474,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting206.MessageMain = "このフォルダにはすでに「<0>」が存在します\r\n上書きしますか？";
 			this.messageSetting206.Title = "上書き確認";
 			this.messageSetting207.AcceptButton = "M01OK";
-			this.messageSetting207.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting207.Button");
+			this.messageSetting207.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting207.Button");
 			this.messageSetting207.CancelButton = "";
 			this.messageSetting207.CheckBoxText = "";
 			this.messageSetting207.IconType = MessageIconType.Warning;
@@ -483,7 +483,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting207.MessageMain = "「<0>」ファイルの出力が完了しました";
 			this.messageSetting207.Title = "CSVファイルのエクスポート";
 			this.messageSetting208.AcceptButton = "M01Yes";
-			this.messageSetting208.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting208.Button");
+			this.messageSetting208.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting208.Button");
 			this.messageSetting208.CancelButton = "M01No";
 			this.messageSetting208.CheckBoxText = "";
 			this.messageSetting208.IconType = MessageIconType.Error;
@@ -492,7 +492,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting208.MessageMain = "保存先フォルダにこの事業者のマイナンバーデータが保存されています\r\n上書きしてもよ" + "ろしいですか？";
 			this.messageSetting208.Title = "確認";
 			this.messageSetting209.AcceptButton = "M01OK";
-			this.messageSetting209.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting209.Button");
+			this.messageSetting209.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting209.Button");
 			this.messageSetting209.CancelButton = "";
 			this.messageSetting209.CheckBoxText = "";
 			this.messageSetting209.IconType = MessageIconType.Warning;
@@ -501,7 +501,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting209.MessageMain = "マイナンバーの編集権限が与えられていないため、マイナンバーの印刷を行うことはで" + "きません\r\n\r\nマイナンバーを印刷するためには、情報を管理してる者への確認を行ってく" + "ださい\r\n";
 			this.messageSetting209.Title = "確認";
 			this.messageSetting210.AcceptButton = "M01OK";
-			this.messageSetting210.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting210.Button");
+			this.messageSetting210.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting210.Button");
 			this.messageSetting210.CancelButton = "";
 			this.messageSetting210.CheckBoxText = "";
 			this.messageSetting210.IconType = MessageIconType.Error;
@@ -510,7 +510,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting210.MessageMain = "この事業者のマイナンバーデータが別のプロセスで使用されているため、上書き保存で" + "きませんでした";
 			this.messageSetting210.Title = "確認";
 			this.messageSetting211.AcceptButton = "M01Yes";
-			this.messageSetting211.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting211.Button");
+			this.messageSetting211.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting211.Button");
 			this.messageSetting211.CancelButton = "M01No";
 			this.messageSetting211.CheckBoxText = "";
 			this.messageSetting211.IconType = MessageIconType.Error;
@@ -519,7 +519,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting211.MessageMain = "保存先フォルダに既に存在するこの事業者のマイナンバーデータ（パスワードを忘れた" + "データ）に上書きしてもよろしいですか？";
 			this.messageSetting211.Title = "確認";
 			this.messageSetting212.AcceptButton = "";
-			this.messageSetting212.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting212.Button");
+			this.messageSetting212.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting212.Button");
 			this.messageSetting212.CancelButton = "";
 			this.messageSetting212.CheckBoxText = "";
 			this.messageSetting212.IconType = MessageIconType.None;
@@ -528,7 +528,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting212.MessageMain = "";
 			this.messageSetting212.Title = "";
 			this.messageSetting213.AcceptButton = "M01OK";
-			this.messageSetting213.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting213.Button");
+			this.messageSetting213.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting213.Button");
 			this.messageSetting213.CancelButton = "";
 			this.messageSetting213.CheckBoxText = "";
 			this.messageSetting213.IconType = MessageIconType.None;
@@ -537,7 +537,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting213.MessageMain = "マイナンバーデータを他のユーザーが開いているか、他の魔法陣ソフトで開いているた" + "め、ローカルへの保存先の変更を行うことができません\r\n\r\n保存先の変更を行う場合には" + "、上記状態を解消した上で、再度処理を行ってください";
 			this.messageSetting213.Title = "確認";
 			this.messageSetting214.AcceptButton = "M01OK";
-			this.messageSetting214.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting214.Button");
+			this.messageSetting214.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting214.Button");
 			this.messageSetting214.CancelButton = "";
 			this.messageSetting214.CheckBoxText = "";
 			this.messageSetting214.IconType = MessageIconType.None;
@@ -546,7 +546,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting214.MessageMain = "魔法陣会員サイトからこの事業者のデータが削除されたようです\r\n魔法陣会員サイトの確" + "認を行ってください";
 			this.messageSetting214.Title = "確認";
 			this.messageSetting215.AcceptButton = "M01OK";
-			this.messageSetting215.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting215.Button");
+			this.messageSetting215.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting215.Button");
 			this.messageSetting215.CancelButton = "";
 			this.messageSetting215.CheckBoxText = "";
 			this.messageSetting215.IconType = MessageIconType.None;
@@ -555,7 +555,7 @@ namespace JalvaTia.Lambda
 			this.messageSetting215.MessageMain = "魔法陣会員サイトからこの事業者のデータが削除されたようです\r\nそのため、マイナンバ" + "ーを印刷することはできません\r\n魔法陣会員サイトの確認を行ってください";
 			this.messageSetting215.Title = "確認";
 			this.messageSetting216.AcceptButton = "M01Yes";
-			this.messageSetting216.Button = (System.Collections.Generic.List<string>)@do.GetObject("messageSetting216.Button");
+			this.messageSetting216.Button = (System.Collections.Generic.List<string>)resources.GetObject("messageSetting216.Button");
 			this.messageSetting216.CancelButton = "M01No";
 			this.messageSetting216.CheckBoxText = "";
 			this.messageSetting216.IconType = MessageIconType.None;
