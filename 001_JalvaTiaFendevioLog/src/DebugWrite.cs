@@ -36,9 +36,9 @@ namespace JalvaTia.FendevioLog
 					Output = Output + "," + item;
 				}
 
-				using (StreamWriter noshow = new StreamWriter(_logFilePath, true, System.Text.Encoding.UTF8))
+				using (StreamWriter writer = new StreamWriter(_logFilePath, true, System.Text.Encoding.UTF8))
 				{
-					noshow.WriteLine(Output);
+					writer.WriteLine(Output);
 				}
 			}
 			catch
@@ -62,9 +62,9 @@ namespace JalvaTia.FendevioLog
 					Output = Output + "," + item;
 				}
 
-				using (StreamWriter noshow = new StreamWriter(_logFilePath, true, System.Text.Encoding.UTF8))
+				using (StreamWriter writer = new StreamWriter(_logFilePath, true, System.Text.Encoding.UTF8))
 				{
-					noshow.WriteLine(Output);
+					writer.WriteLine(Output);
 				}
 			}
 			catch
@@ -85,9 +85,9 @@ namespace JalvaTia.FendevioLog
 				out WaitThreads,
 				out CompletionPort);
 
-			using (StreamWriter noshow = new StreamWriter(_logFilePath, true, System.Text.Encoding.UTF8))
+			using (StreamWriter writer = new StreamWriter(_logFilePath, true, System.Text.Encoding.UTF8))
 			{
-				noshow.WriteLine("【ThreadPool残】" + WaitThreads.ToString());
+				writer.WriteLine("【ThreadPool残】" + WaitThreads.ToString());
 			}
 		}
 
@@ -95,9 +95,9 @@ namespace JalvaTia.FendevioLog
 		{
 			try
 			{
-				using (StreamWriter noshow = new StreamWriter(_logFilePath, true, System.Text.Encoding.UTF8))
+				using (StreamWriter writer = new StreamWriter(_logFilePath, true, System.Text.Encoding.UTF8))
 				{
-					noshow.WriteLine(Message_);
+					writer.WriteLine(Message_);
 				}
 			}
 			catch
@@ -109,9 +109,9 @@ namespace JalvaTia.FendevioLog
 		{
 			try
 			{
-				using (StreamWriter noshow = new StreamWriter(_logFilePath, true, System.Text.Encoding.UTF8))
+				using (StreamWriter writer = new StreamWriter(_logFilePath, true, System.Text.Encoding.UTF8))
 				{
-					noshow.WriteLine("【" + Action_ + "】(" + FileName + ") 経過時間:" + sw_.Elapsed.ToString());
+					writer.WriteLine("【" + Action_ + "】(" + FileName + ") 経過時間:" + sw_.Elapsed.ToString());
 				}
 			}
 			catch
