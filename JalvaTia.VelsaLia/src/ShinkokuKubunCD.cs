@@ -1,6 +1,6 @@
 namespace JalvaTia.Lambda
 {
-    // Moved here unchanged from 002_JalvaTiaLambda/src/LambdaTypes.cs so that 001 (FendevioLogCommon) can use it
+    // Moved here unchanged from JalvaTia.Lambda/src/LambdaTypes.cs so that 001 (FendevioLogCommon) can use it
     // without depending on 002; the income-tax names after 予定 were added for 008.
     /// <summary>
     /// Values 11 to 20 are unused; 21 and later are the consolidated kinds.
