@@ -1350,7 +1350,7 @@ namespace JalvaTia.Lambda
                     if (this.IsDialog)
                     {
                         this.ReDraw();
-                        ((FormMainBase)this.DialogFormMainBase).RedrawMDIChildren();
+                        this.DialogFormMainBase.RedrawMDIChildren();
                     }
                     else if ((this.Parent.Parent) is FormMainBase)
                     {

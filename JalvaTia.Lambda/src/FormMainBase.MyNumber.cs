@@ -279,10 +279,10 @@ namespace JalvaTia.Lambda
                 tool4.SharedProps.Category = "法人情報ツールバー";
                 ultraToolbarsManager1.Tools.Add(tool4);
             }
-            if (((UltraToolbar)ultraToolbarsManager1.Toolbars["HojinInfoToolBar"]).Tools.IndexOf("マイナンバー状態") < 0)
+            if (ultraToolbarsManager1.Toolbars["HojinInfoToolBar"].Tools.IndexOf("マイナンバー状態") < 0)
             {
-                ((UltraToolbar)ultraToolbarsManager1.Toolbars["HojinInfoToolBar"]).Tools.AddTool("マイナンバー状態");
-                ((UltraToolbar)ultraToolbarsManager1.Toolbars["HojinInfoToolBar"]).Tools["マイナンバー状態"].InstanceProps.IsFirstInGroup = true;
+                ultraToolbarsManager1.Toolbars["HojinInfoToolBar"].Tools.AddTool("マイナンバー状態");
+                ultraToolbarsManager1.Toolbars["HojinInfoToolBar"].Tools["マイナンバー状態"].InstanceProps.IsFirstInGroup = true;
             }
             ultraToolbarsManager1.Tools["マイナンバー状態"].SharedProps.Visible = true;
         }

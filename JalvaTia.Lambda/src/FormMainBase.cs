@@ -868,7 +868,7 @@ namespace JalvaTia.Lambda
 
 					case "閉じる":
 						if (this.ActiveMdiChild == null) break;
-						((Form)this.ActiveMdiChild).Close();
+						this.ActiveMdiChild.Close();
 						break;
 					case "すべて閉じる":
 						if (this.MdiChildren.Length > 1) {

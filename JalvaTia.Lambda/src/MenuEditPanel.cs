@@ -880,8 +880,8 @@ namespace JalvaTia.Lambda
 		{
 			// Centres the Up and Down buttons either side of panel1's midpoint, and Top and Bottom
 			// sit outside them, each offset by the buttons' margins.
-			this.buttonUp.Left =  (int)panel1.Width / 2 - buttonUp.Margin.Right - buttonUp.Width;
-			this.buttonDown.Left = (int)panel1.Width / 2 + buttonDown.Margin.Left;
+			this.buttonUp.Left =  panel1.Width / 2 - buttonUp.Margin.Right - buttonUp.Width;
+			this.buttonDown.Left = panel1.Width / 2 + buttonDown.Margin.Left;
 
 			this.buttonTop.Left = buttonUp.Left - buttonUp.Margin.Left - buttonTop.Margin.Right - buttonTop.Width ;
 			this.buttonBottom.Left = buttonDown.Left + buttonDown.Width + buttonDown.Margin.Right + buttonBottom.Margin.Left ;
@@ -900,8 +900,8 @@ namespace JalvaTia.Lambda
 			// The 30-pixel gap is defined at 96 DPI and scaled by the actual DPI; at 144 DPI it
 			// becomes 45 pixels. The Add button is offset by buttonUp's height, which matches its
 			// own height of 35.
-			this.buttonAdd.Top = (int)panel2.Height / 2 - buttonUp.Height - (int)(30 * F_Dpi / 96);
-			this.buttonDelete.Top = (int)panel2.Height / 2 + (int)(30 * F_Dpi / 96);
+			this.buttonAdd.Top = panel2.Height / 2 - buttonUp.Height - (int)(30 * F_Dpi / 96);
+			this.buttonDelete.Top = panel2.Height / 2 + (int)(30 * F_Dpi / 96);
 		}
 	}
 }

@@ -212,7 +212,7 @@ namespace JalvaTia.Lambda
                 foreach (UltraGridColumn col in ultraGridZeirishi.DisplayLayout.Bands[0].Columns)
                 {
                     ColumnSettingForSaveItem item = new ColumnSettingForSaveItem();
-                    item.Key = (string)col.Key;
+                    item.Key = col.Key;
                     item.SortType = col.SortIndicator;
                     // IndexOf gives -1 for a column that is not sorted. Otherwise it gives the
                     // column's position in the multi-column sort, which is saved so the sort can
@@ -259,7 +259,7 @@ namespace JalvaTia.Lambda
                     foreach (ColumnSettingForSaveItem temp in setting.Items)
                     {
                         // Keys that no longer match a grid column are ignored.
-                        ind = ultraGridZeirishi.DisplayLayout.Bands[0].Columns.IndexOf((string)temp.Key);
+                        ind = ultraGridZeirishi.DisplayLayout.Bands[0].Columns.IndexOf(temp.Key);
                         if (ind >= 0)
                         {
                             col = ultraGridZeirishi.DisplayLayout.Bands[0].Columns[ind];

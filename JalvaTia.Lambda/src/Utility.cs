@@ -1567,7 +1567,7 @@ namespace JalvaTia.Lambda
                 {
 
                     ret[retCnt, 0] = GengoShortString(i);
-                    ret[retCnt, 1] = ((int)i).ToString();
+                    ret[retCnt, 1] = i.ToString();
 
                     retCnt++;
                 }
@@ -1599,7 +1599,7 @@ namespace JalvaTia.Lambda
                 {
 
                     ret[retCnt, 0] = GengoString(i);
-                    ret[retCnt, 1] = ((int)i).ToString();
+                    ret[retCnt, 1] = i.ToString();
 
                     retCnt++;
                 }

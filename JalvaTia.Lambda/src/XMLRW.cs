@@ -149,7 +149,7 @@ namespace JalvaTia.Lambda
 				// ReadElementContentAsBase64 decodes the element text in chunks of up to 1000
 				// bytes and returns 0 once the content is used up. Each chunk is appended to ms,
 				// so ms ends up holding the whole gzip payload.
-				while( ( res = reader_.ReadElementContentAsBase64( buff , 0 , (int)buff.Length ) ) > 0 )
+				while( ( res = reader_.ReadElementContentAsBase64( buff , 0 , buff.Length ) ) > 0 )
 				{	ms.Write( buff , 0 , res ) ;
 				}
 				// ストリームからgzipデータを解凍
@@ -249,15 +249,15 @@ namespace JalvaTia.Lambda
 			}
 			// タグ
 			if( reader_.GetAttribute( "tag" ) != null )
-			{	item.Tag = (string) reader_.GetAttribute( "tag" ) ;
+			{	item.Tag = reader_.GetAttribute( "tag" ) ;
 			}
 			// ローカル名称
 			if( reader_.GetAttribute( "LName" ) != null )
-			{	item.LName = (string) reader_.GetAttribute( "LName" ) ;
+			{	item.LName = reader_.GetAttribute( "LName" ) ;
 			}
 			// ローカル値
 			if( reader_.GetAttribute( "LItems" ) != null )
-			{	item.LItems  = (string) reader_.GetAttribute( "LItems" ) ;
+			{	item.LItems  = reader_.GetAttribute( "LItems" ) ;
 			}
 			item.SS = reader_.ReadString() ;
 		}

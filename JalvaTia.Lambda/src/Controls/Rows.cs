@@ -153,7 +153,7 @@ namespace JalvaTia.Lambda.Controls
 								// source, but it writes past _rows only if the slice is shorter
 								// than MaxMeisaiCount and the source is still long enough.
 								DataRow[] _rows = new DataRow[(value.Length > (this.CurrentPage + 1) * this.MaxMeisaiCount) ? this.MaxMeisaiCount : (value.Length - (this.CurrentPage * this.MaxMeisaiCount))];
-								for (int i = 0; i < (int)this.MaxMeisaiCount; i++)
+								for (int i = 0; i < this.MaxMeisaiCount; i++)
 								{
 									if (value.Length > this.CurrentPage * this.MaxMeisaiCount + i)
 									{
@@ -190,7 +190,7 @@ namespace JalvaTia.Lambda.Controls
 								this.MaxPage = value.Length / this.MaxMeisaiCount;
 								this.MaxPage = this.MaxPage + ((value.Length % this.MaxMeisaiCount > 0) ? 1 : 0);
 								DataRow[] _rows = new DataRow[((value.Length > (this.CurrentPage + 1) * this.MaxMeisaiCount) ? this.MaxMeisaiCount : (value.Length - (this.CurrentPage * this.MaxMeisaiCount)))];
-								for (int i = 0; i < (int)this.MaxMeisaiCount; i++)
+								for (int i = 0; i < this.MaxMeisaiCount; i++)
 								{
 									if (value.Length > this.CurrentPage * this.MaxMeisaiCount + i)
 									{
@@ -482,7 +482,7 @@ namespace JalvaTia.Lambda.Controls
 				{
 					this._rowsCount = this._dataRows.Length;
 				}
-				this.BackColor = (Color)(LaColor[(int)(short)this.CalcColor]);
+				this.BackColor = LaColor[(int)(short)this.CalcColor];
 				Graphics g = pe.Graphics;
 				int start = 0;
 				int end = 0;
@@ -1410,13 +1410,13 @@ namespace JalvaTia.Lambda.Controls
 						}
 						Point _cloc = new Point
 						(
-							_r.Location.X + (int)r2.Location.X - hosei, 
-							_r.Y + (int)r2.Location.Y + (r2.Height - Size) / 2
+							_r.Location.X + r2.Location.X - hosei, 
+							_r.Y + r2.Location.Y + (r2.Height - Size) / 2
 						);
 						Rectangle _cr = new Rectangle
 						(
-							_r.X + (int)r2.Location.X + Nudge, 
-							_r.Y + (int)r2.Location.Y - Y_Type, 
+							_r.X + r2.Location.X + Nudge, 
+							_r.Y + r2.Location.Y - Y_Type, 
 							r2.Width - 16, 
 							r2.Height
 						);
@@ -1629,7 +1629,7 @@ namespace JalvaTia.Lambda.Controls
 						Cell d = c.CloneCopy();
 						if (this.GridType == MeisaiType.縦明細)
 						{
-							d.Location = new Point(c.Location.X, (int)(rowNum * this._unitHeight + c.Location.Y));
+							d.Location = new Point(c.Location.X, rowNum * this._unitHeight + c.Location.Y);
 						}
 						else if (this.GridType == MeisaiType.横明細)
 						{
@@ -2062,7 +2062,7 @@ namespace JalvaTia.Lambda.Controls
 					Cell cMove = this.GetCell(fno_).CloneCopy();
 					if (this.GridType == MeisaiType.縦明細)
 					{
-						cMove.Location = new Point(cMove.Location.X, (int)(rowNum_ * this._unitHeight + cMove.Location.Y));
+						cMove.Location = new Point(cMove.Location.X, rowNum_ * this._unitHeight + cMove.Location.Y);
 					}
 					else if (this.GridType == MeisaiType.横明細)
 					{

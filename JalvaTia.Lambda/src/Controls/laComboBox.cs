@@ -460,7 +460,7 @@ namespace JalvaTia.Lambda.Controls
                         this.DropDownWidth = this.Size.Width;
 
                         //サイズをセル基準にセット
-                        this.resizeHeight = (int)returnrect.Height - 5;
+                        this.resizeHeight = returnrect.Height - 5;
 
                     }
 

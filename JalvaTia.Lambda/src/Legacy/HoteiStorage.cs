@@ -104,15 +104,15 @@ namespace JalvaTia.Lambda.Legacy
                     // taken off here and passed separately to the decimal constructor. For the
                     // most negative Int64, Math.Abs throws OverflowException, which the general
                     // catch below rethrows.
-                    Int64 val = (Int64)reader.ReadInt64();
+                    Int64 val = reader.ReadInt64();
                     bool isMinus = val < 0;
                     val = Math.Abs(val);
-                    byte[] bytes = BitConverter.GetBytes((Int64)val);
+                    byte[] bytes = BitConverter.GetBytes(val);
                     // The low and middle 32 bits of the magnitude become the decimal's lo and mid
                     // words, with hi 0 and scale 4. For example, a raw value of 12345000 becomes
                     // 1234.5000, and -5000 becomes -0.5000.
-                    item.C = new decimal((int)BitConverter.ToInt32(bytes, 0),
-                        (int)BitConverter.ToInt32(bytes, 4), 0, isMinus, 4);
+                    item.C = new decimal(BitConverter.ToInt32(bytes, 0),
+                        BitConverter.ToInt32(bytes, 4), 0, isMinus, 4);
                     item.SS = item.D.ToString();
                     item.A = fa;
                 }
