@@ -121,13 +121,13 @@ namespace JalvaTia.Shotoku27
                 // Ten percent of total income, rounded down to whole yen. Example: 1,234,567 gives
                 // 123,456. This is the threshold subtracted from the net medical cost on the next
                 // line.
-                D["KOA024_T_1_5_2"].C = Utility.NegativeToZero(Utility.RoundDown((decimal)D["KOA024_T_1_0_1"].C * 1m / 10m, 0));
+                D["KOA024_T_1_5_2"].C = Utility.NegativeToZero(Utility.RoundDown(D["KOA024_T_1_0_1"].C * 1m / 10m, 0));
                 D["KOA024_T_1_5_3"].C = Utility.NegativeToZero((D["KOA024_T_1_3_2"].C - D["KOA024_T_1_5_2"].C));
                 D["KOA024_T_1_5_4"].C = Utility.NegativeToZero((D["KOA024_T_1_4_2"].C - 50000m));
                 // The medical deduction is the larger of the ordinary method (1_5_3) and the 1_5_4
                 // method, which is the 1_4_2 amount less 50,000. Both are already floored at zero,
                 // so the result is never negative.
-                D["KOA024_T_1_5_5"].C = Math.Max((decimal)D["KOA024_T_1_5_3"].C, (decimal)D["KOA024_T_1_5_4"].C);
+                D["KOA024_T_1_5_5"].C = Math.Max(D["KOA024_T_1_5_3"].C, D["KOA024_T_1_5_4"].C);
 
                 D["KOA024_T_2_0_1"].C = (decimal)Utility.HeiseiSet(D["KOA024_T_1_2_1"].I);
                 D["KOA024_T_2_1_1"].C = D["KOB560_T_1_1_1"].C;
@@ -136,11 +136,11 @@ namespace JalvaTia.Shotoku27
                 // Five percent of total income, rounded down, applied only when 2_1_1 is positive
                 // and income is positive. Otherwise it is zero, so the 100,000 cap on the next
                 // line still applies.
-                D["KOA024_T_2_3_2"].C = (D["KOA024_T_2_1_1"].C > 0 && D["KOA024_T_1_0_1"].C > 0) ? Utility.RoundDown((decimal)((decimal)D["KOA024_T_1_0_1"].C * 5m / 100m), 0) : 0m;
-                D["KOA024_T_2_3_3"].C = Math.Min(100000, (decimal)D["KOA024_T_2_3_2"].C);
+                D["KOA024_T_2_3_2"].C = (D["KOA024_T_2_1_1"].C > 0 && D["KOA024_T_1_0_1"].C > 0) ? Utility.RoundDown(D["KOA024_T_1_0_1"].C * 5m / 100m, 0) : 0m;
+                D["KOA024_T_2_3_3"].C = Math.Min(100000, D["KOA024_T_2_3_2"].C);
                 // The deduction is the net amount less the threshold, floored at zero and capped
                 // at 2,000,000. Example: 300,000 net with a 100,000 threshold gives 200,000.
-                D["KOA024_T_2_3_4"].C = Math.Min(2000000, Utility.NegativeToZero((decimal)D["KOA024_T_2_3_1"].C - (decimal)D["KOA024_T_2_3_3"].C));
+                D["KOA024_T_2_3_4"].C = Math.Min(2000000, Utility.NegativeToZero(D["KOA024_T_2_3_1"].C - D["KOA024_T_2_3_3"].C));
 
                 if (Utility.DataFieldInputCheck(D, "KOA024_T_5_2_6"))
                 {
@@ -168,21 +168,21 @@ namespace JalvaTia.Shotoku27
                     // and the deduction is capped at 50,000 above 100,000.
                     if (D["KOA024_T_5_2_16"].C <= 25000)
                     {
-                        S = (decimal)D["KOA024_T_5_2_16"].C;                                                           // ｴ
+                        S = D["KOA024_T_5_2_16"].C;                                                                    // ｴ
                     }
                     else if (25000 < D["KOA024_T_5_2_16"].C && D["KOA024_T_5_2_16"].C <= 50000)                 // 25000円超50000円
                     {
                         // Middle band, one half of the premium rounded up plus 12,500. Example:
                         // 30,001 becomes 15,001 + 12,500 = 27,501. This joins the first band at
                         // 25,000 and the next band at 50,000 with no jump.
-                        S = Utility.RoundUp((decimal)D["KOA024_T_5_2_16"].C / 2, 0) + 12500;
+                        S = Utility.RoundUp(D["KOA024_T_5_2_16"].C / 2, 0) + 12500;
                     }
                     else if (50000 < D["KOA024_T_5_2_16"].C && D["KOA024_T_5_2_16"].C <= 100000)                // 50000円超100000円
                     {
                         // Upper band, one quarter of the premium rounded up plus 25,000. Example:
                         // 80,000 becomes 20,000 + 25,000 = 45,000, reaching 50,000 at exactly
                         // 100,000.
-                        S = Utility.RoundUp((decimal)D["KOA024_T_5_2_16"].C / 4, 0) + 25000;
+                        S = Utility.RoundUp(D["KOA024_T_5_2_16"].C / 4, 0) + 25000;
                     }
                     else if (100000 < D["KOA024_T_5_2_16"].C)                                                      // 100000円超
                     {
@@ -192,18 +192,18 @@ namespace JalvaTia.Shotoku27
                     // The new-type bands are 20,000, 40,000 and 80,000, with a cap of 40,000.
                     if (D["KOA024_T_5_2_6"].C <= 20000)
                     {
-                        K = (decimal)D["KOA024_T_5_2_6"].C;                                                          // ｲ
+                        K = D["KOA024_T_5_2_6"].C;                                                                   // ｲ
                     }
                     else if (20000 < D["KOA024_T_5_2_6"].C && D["KOA024_T_5_2_6"].C <= 40000)                 // 20000円超40000円
                     {
                         // New-type middle band, one half rounded up plus 10,000. Example: 30,000
                         // becomes 25,000. The band boundaries are 20,000, 40,000 and 80,000, half
                         // those of the old type.
-                        K = Utility.RoundUp((decimal)D["KOA024_T_5_2_6"].C / 2, 0) + 10000;
+                        K = Utility.RoundUp(D["KOA024_T_5_2_6"].C / 2, 0) + 10000;
                     }
                     else if (40000 < D["KOA024_T_5_2_6"].C && D["KOA024_T_5_2_6"].C <= 80000)                // 40000円超80000円
                     {
-                        K = Utility.RoundUp((decimal)D["KOA024_T_5_2_6"].C / 4, 0) + 20000;
+                        K = Utility.RoundUp(D["KOA024_T_5_2_6"].C / 4, 0) + 20000;
                     }
                     else if (80000 < D["KOA024_T_5_2_6"].C)                                                      // 80000円超
                     {
@@ -241,15 +241,15 @@ namespace JalvaTia.Shotoku27
                     // Same banding as the life-insurance block above, applied to the 5_4 rows.
                     if (D["KOA024_T_5_4_16"].C <= 25000)
                     {
-                        S = (decimal)D["KOA024_T_5_4_16"].C;                                                           // ｴ
+                        S = D["KOA024_T_5_4_16"].C;                                                                    // ｴ
                     }
                     else if (25000 < D["KOA024_T_5_4_16"].C && D["KOA024_T_5_4_16"].C <= 50000)                 // 25000円超50000円
                     {
-                        S = Utility.RoundUp((decimal)D["KOA024_T_5_4_16"].C / 2, 0) + 12500;
+                        S = Utility.RoundUp(D["KOA024_T_5_4_16"].C / 2, 0) + 12500;
                     }
                     else if (50000 < D["KOA024_T_5_4_16"].C && D["KOA024_T_5_4_16"].C <= 100000)                // 50000円超100000円
                     {
-                        S = Utility.RoundUp((decimal)D["KOA024_T_5_4_16"].C / 4, 0) + 25000;
+                        S = Utility.RoundUp(D["KOA024_T_5_4_16"].C / 4, 0) + 25000;
                     }
                     else if (100000 < D["KOA024_T_5_4_16"].C)                                                      // 100000円超
                     {
@@ -258,15 +258,15 @@ namespace JalvaTia.Shotoku27
 
                     if (D["KOA024_T_5_4_6"].C <= 20000)
                     {
-                        K = (decimal)D["KOA024_T_5_4_6"].C;                                                          // ｲ
+                        K = D["KOA024_T_5_4_6"].C;                                                                   // ｲ
                     }
                     else if (20000 < D["KOA024_T_5_4_6"].C && D["KOA024_T_5_4_6"].C <= 40000)                 // 20000円超40000円
                     {
-                        K = Utility.RoundUp((decimal)D["KOA024_T_5_4_6"].C / 2, 0) + 10000;
+                        K = Utility.RoundUp(D["KOA024_T_5_4_6"].C / 2, 0) + 10000;
                     }
                     else if (40000 < D["KOA024_T_5_4_6"].C && D["KOA024_T_5_4_6"].C <= 80000)                // 40000円超80000円
                     {
-                        K = Utility.RoundUp((decimal)D["KOA024_T_5_4_6"].C / 4, 0) + 20000;
+                        K = Utility.RoundUp(D["KOA024_T_5_4_6"].C / 4, 0) + 20000;
                     }
                     else if (80000 < D["KOA024_T_5_4_6"].C)                                                      // 80000円超
                     {
@@ -292,15 +292,15 @@ namespace JalvaTia.Shotoku27
                     // 40,000 combination step.
                     if (D["KOA024_T_5_6_16"].C <= 20000)
                     {
-                        D["KOA024_T_5_6_7"].C = (decimal)D["KOA024_T_5_6_16"].C;
+                        D["KOA024_T_5_6_7"].C = D["KOA024_T_5_6_16"].C;
                     }
                     else if (20000 < D["KOA024_T_5_6_16"].C && D["KOA024_T_5_6_16"].C <= 40000)                 // 20000円超40000円
                     {
-                        D["KOA024_T_5_6_7"].C = Utility.RoundUp((decimal)D["KOA024_T_5_6_16"].C / 2, 0) + 10000;
+                        D["KOA024_T_5_6_7"].C = Utility.RoundUp(D["KOA024_T_5_6_16"].C / 2, 0) + 10000;
                     }
                     else if (40000 < D["KOA024_T_5_6_16"].C && D["KOA024_T_5_6_16"].C <= 80000)                // 40000円超80000円
                     {
-                        D["KOA024_T_5_6_7"].C = Utility.RoundUp((decimal)D["KOA024_T_5_6_16"].C / 4, 0) + 20000;
+                        D["KOA024_T_5_6_7"].C = Utility.RoundUp(D["KOA024_T_5_6_16"].C / 4, 0) + 20000;
                     }
                     else if (80000 < D["KOA024_T_5_6_16"].C)                                                      // 80000円超
                     {
@@ -317,7 +317,7 @@ namespace JalvaTia.Shotoku27
                     D["KOA024_T_6_2_5"].C = T;
                 }
                 // This line is capped at 50,000 and is recomputed every time, regardless of input.
-                D["KOA024_T_6_2_6"].C = Math.Min(50000, (decimal)D["KOA024_T_6_2_5"].C);
+                D["KOA024_T_6_2_6"].C = Math.Min(50000, D["KOA024_T_6_2_5"].C);
 
                 if (Utility.DataFieldInputCheck(D, "KOA024_T_6_4_5"))
                 {
@@ -331,11 +331,11 @@ namespace JalvaTia.Shotoku27
                 // at 15,000. Example: 20,000 gives 15,000, and 30,000 is still 15,000.
                 if (D["KOA024_T_6_4_5"].C <= 10000)
                 {
-                    D["KOA024_T_6_4_6"].C = (decimal)D["KOA024_T_6_4_5"].C;
+                    D["KOA024_T_6_4_6"].C = D["KOA024_T_6_4_5"].C;
                 }
                 else if (10000 < D["KOA024_T_6_4_5"].C)
                 {
-                    D["KOA024_T_6_4_6"].C = Math.Min(15000, Utility.RoundUp((decimal)D["KOA024_T_6_4_5"].C / 2, 0) + 5000);
+                    D["KOA024_T_6_4_6"].C = Math.Min(15000, Utility.RoundUp(D["KOA024_T_6_4_5"].C / 2, 0) + 5000);
                 }
 
                 if (Utility.DataFieldInputCheck(D, "KOA024_T_7_8_101"))
@@ -350,12 +350,12 @@ namespace JalvaTia.Shotoku27
                     // the first row equals the total, meaning one row holds everything. In any
                     // other case the placeholder text points to the separate statement.
                     D["KOA024_T_7_1_1"].S = (D["KOA024_T_7_8_1"].C + D["KOA024_T_7_8_101"].C == 0) ||
-                                           (D["KOA024_T_7_8_1"].C > 0 && D["KOA024_T_7_8_1"].C == D["KOA024_T_7_8_101"].C) ? (string)D["KOA024_T_7_6_1"].S : "別紙明細参照";
+                                           (D["KOA024_T_7_8_1"].C > 0 && D["KOA024_T_7_8_1"].C == D["KOA024_T_7_8_101"].C) ? D["KOA024_T_7_6_1"].S : "別紙明細参照";
                 }
                 if (Utility.DataFieldInputCheck(D, "KOA024_T_7_1_2"))
                 {
                     D["KOA024_T_7_1_2"].S = (D["KOA024_T_7_8_1"].C + D["KOA024_T_7_8_101"].C == 0) ||
-                                           (D["KOA024_T_7_8_1"].C > 0 && D["KOA024_T_7_8_1"].C == D["KOA024_T_7_8_101"].C) ? (string)D["KOA024_T_7_7_1"].S : "";
+                                           (D["KOA024_T_7_8_1"].C > 0 && D["KOA024_T_7_8_1"].C == D["KOA024_T_7_8_101"].C) ? D["KOA024_T_7_7_1"].S : "";
                 }
 
                 if (Utility.DataFieldInputCheck(D, "KOA024_T_7_2_1"))
@@ -366,8 +366,8 @@ namespace JalvaTia.Shotoku27
                 // entered total. The 2,000-yen floor on the next line is then taken off. Example:
                 // income 1,000,000 and donations 500,000 give 400,000 counted, so 398,000 is
                 // deducted.
-                D["KOA024_T_7_2_3"].C = Utility.NegativeToZero(Math.Min(Utility.RoundUp((decimal)D["KOA024_T_1_0_1"].C * 4 / 10, 0), (decimal)D["KOA024_T_7_2_1"].C));
-                D["KOA024_T_7_2_4"].C = Utility.NegativeToZero((decimal)D["KOA024_T_7_2_3"].C - 2000);
+                D["KOA024_T_7_2_3"].C = Utility.NegativeToZero(Math.Min(Utility.RoundUp(D["KOA024_T_1_0_1"].C * 4 / 10, 0), D["KOA024_T_7_2_1"].C));
+                D["KOA024_T_7_2_4"].C = Utility.NegativeToZero(D["KOA024_T_7_2_3"].C - 2000);
 
                 string S8_1_5_1 = "";
                 // When 1_15_1 is 0, only 寡夫 can apply, with an income limit of 5,000,000. When it
@@ -457,11 +457,11 @@ namespace JalvaTia.Shotoku27
                 }
                 if (Utility.DataFieldInputCheck(D, "KOA024_T_10_1_5"))
                 {
-                    D["KOA024_T_10_1_5"].C = 基礎控除有効 ? 0m : Math.Min(120000, (decimal)D["KOA024_T_5_2_7"].C + (decimal)D["KOA024_T_5_4_7"].C + (decimal)D["KOA024_T_5_6_7"].C); // 10⑤＝51記+52記+53記＝上限120,000円
+                    D["KOA024_T_10_1_5"].C = 基礎控除有効 ? 0m : Math.Min(120000, D["KOA024_T_5_2_7"].C + D["KOA024_T_5_4_7"].C + D["KOA024_T_5_6_7"].C); // 10⑤＝51記+52記+53記＝上限120,000円
                 }
                 if (Utility.DataFieldInputCheck(D, "KOA024_T_10_1_6"))
                 {
-                    D["KOA024_T_10_1_6"].C = 基礎控除有効 ? 0m : Math.Min(50000, (decimal)D["KOA024_T_6_2_6"].C + (decimal)D["KOA024_T_6_4_6"].C);        // 10⑥＝62記+64記＝上限50,000円
+                    D["KOA024_T_10_1_6"].C = 基礎控除有効 ? 0m : Math.Min(50000, D["KOA024_T_6_2_6"].C + D["KOA024_T_6_4_6"].C);                          // 10⑥＝62記+64記＝上限50,000円
                 }
                 D["KOA024_T_10_1_7"].C = D["KOA024_T_7_2_4"].C;                                                                                      // 10⑦
                 if (基礎控除有効)

@@ -74,7 +74,7 @@ namespace JalvaTia.Shotoku27 {
 			D["KOB071_T_2_1_3"].C = D["KOB071_T_2_1_1"].C - D["KOB071_T_2_1_2"].C;
 			// Above 15000000 the value is fixed at 1250000; otherwise half of row 3, rounded down,
 			// for example 3500001 / 2 gives 1750000.
-			D["KOB071_T_2_1_4"].C = (D["KOA021_T_2_1_6"].C > (decimal)1.5e7M) ? (decimal)1.25e6M : Lambda.Utility.RoundDown(D["KOB071_T_2_1_3"].C / 2, 0);
+			D["KOB071_T_2_1_4"].C = (D["KOA021_T_2_1_6"].C > 1.5e7M) ? 1.25e6M : Lambda.Utility.RoundDown(D["KOB071_T_2_1_3"].C / 2, 0);
 			// Must run after row 25 is final, since it subtracts row 4 from that total and floors
 			// the result at zero.
 			D["KOB071_T_2_1_5"].C = Lambda.Utility.NegativeToZero(D["KOB071_T_1_4_25"].C - D["KOB071_T_2_1_4"].C);

@@ -180,21 +180,21 @@ namespace JalvaTia.Shotoku27
                     case "KZKIHO_T_1_1_3":
                         // Each group of accountant fields is suppressed when its KOF003 switch is
                         // zero; a non-zero switch leaves IsPrint as the earlier steps set it.
-                        if ((int)DataManager["KOF003_T_1_1_1"].I == 0)
+                        if (DataManager["KOF003_T_1_1_1"].I == 0)
                                 outrec_.IsPrint = false;
                         break;
 
                     case "KZKIHO_T_1_1_4":
                     case "KZKIHO_T_1_1_5":
                     case "X_ZEIRISHITYOKUSETUZYUNIN":
-                        if ((int)DataManager["KOF003_T_1_1_2"].I == 0)
+                        if (DataManager["KOF003_T_1_1_2"].I == 0)
                             outrec_.IsPrint = false;
                         break;
 
                     case "KZKIHO_T_1_1_6":
                     case "KZKIHO_T_1_1_7":
                     case "KZKIHO_T_1_1_8":
-                        if ((int)DataManager["KOF003_T_1_1_3"].I == 0)
+                        if (DataManager["KOF003_T_1_1_3"].I == 0)
                             outrec_.IsPrint = false;
                         break;
                 }
