@@ -388,7 +388,7 @@ namespace JalvaTia.FendevioLog
 			{
 				if (Type_ == item.ToString())
 				{
-					return (FendevioActionType)item;
+					return item;
 				}
 			}
 
@@ -454,7 +454,7 @@ namespace JalvaTia.FendevioLog
 			{
 				if (typestr == item.ToString())
 				{
-					return (FendevioMyNumberLogType)item;
+					return item;
 				}
 			}
 
