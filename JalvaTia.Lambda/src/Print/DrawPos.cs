@@ -450,8 +450,7 @@ namespace JalvaTia.Lambda.Print
                 }
 
                 // The width is parsed with the current culture, the same way ConvertTo writes it.
-                PenClass pen_ = new PenClass(dashStyle, strings.Length > 1 ? float.Parse(strings[1]) : CurrentWidth(context));
-                return pen_;
+                return new PenClass(dashStyle, strings.Length > 1 ? float.Parse(strings[1]) : CurrentWidth(context));
             }
             return base.ConvertFrom(context, culture, value);
         }
