@@ -341,8 +341,7 @@ namespace JalvaTia.MyNumberAPI
                     }
                 case 5:
                     {
-                        var res = this.webClient.UploadString(GetAPIAddress(), makeXmlData_);
-                        return res;
+                        return this.webClient.UploadString(GetAPIAddress(), makeXmlData_);
                     }
                 default:return "";
             }
@@ -400,8 +399,7 @@ namespace JalvaTia.MyNumberAPI
                         }
                     case CLOUD_PAGE.PAGE_SEND:
                         {
-                            var res = this.webClient.UploadString(GetAPIAddress(), makeXmlData_);
-                            return res;
+                            return this.webClient.UploadString(GetAPIAddress(), makeXmlData_);
                         }
                     default:return "";
                  
