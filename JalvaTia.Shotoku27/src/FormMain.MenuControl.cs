@@ -344,8 +344,7 @@ namespace JalvaTia.Shotoku27
         {
             // The list always comes back empty, so no data name is protected from physical
             // deletion.
-            List<string> ret = new List<string>();
-            return ret; 
+            return new List<string>(); 
         }
 
         /// <summary>

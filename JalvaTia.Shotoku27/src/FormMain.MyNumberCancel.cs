@@ -392,8 +392,7 @@ namespace JalvaTia.Shotoku27
                 }
                 // Trailing whitespace is trimmed even when no limit applies. This includes the
                 // full-width space, so a cut memo never ends in a separator.
-                string retStr2_ = retStr.TrimEnd();
-                return retStr2_;
+                return retStr.TrimEnd();
             }
             catch
             {
