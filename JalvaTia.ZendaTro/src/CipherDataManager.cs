@@ -876,8 +876,7 @@ namespace JalvaTia.ZendaTro
             // The temporary copy sits beside the data file with the extension replaced. For
             // example, "D:\data\123.msozok" becomes "D:\data\123.mtemp", so data files that differ
             // only in extension share the same temporary name.
-            string tempFilePath = Path.ChangeExtension( this.FilePath, ".mtemp" );
-            return tempFilePath;
+            return Path.ChangeExtension( this.FilePath, ".mtemp" );
         }
 
         private void CheckTempFile( string tempFileName_, string password_, ProductType pType_ )
