@@ -37,11 +37,11 @@ namespace JalvaTia.Lambda {
                 // Scales the detail control at non-96 DPI. For example, at 144 DPI the height is
                 // 144/96×229 = 343 and the width is 144/96×544 = 816. Any failure is swallowed and
                 // the designer size is kept.
-                using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromHwnd(this.Handle))
-                if (graphics.DpiX != 96)
+                float dpiX = Utility.GetDpiX(this.Handle);
+                if (dpiX != 96)
                 {
-                    userControlDataProperty1.Height = (int)(graphics.DpiX / 96f * 229);
-                    userControlDataProperty1.Width = (int)(graphics.DpiX / 96f * 544);
+                    userControlDataProperty1.Height = (int)(dpiX / 96f * 229);
+                    userControlDataProperty1.Width = (int)(dpiX / 96f * 544);
                 }
             }
             catch

@@ -104,10 +104,7 @@ namespace JalvaTia.Lambda
                                 // Folder and result columns get a fixed 300 logical pixels scaled
                                 // by screen DPI, e.g. at 144 DPI the width is 300 * 144 / 96 = 450
                                 // pixels; other columns are sized from their visible row contents.
-                                using (Graphics graphics1 = Graphics.FromHwnd(this.Handle))
-                                {
-                                    column1.Width = (Int32) ((float)(300) * graphics1.DpiX / 96);
-                                }
+                                column1.Width = (Int32) ((float)(300) * Utility.GetDpiX(this.Handle) / 96);
                                 break;
                             default:
                                 column1.Width = column1.CalculateAutoResizeWidth(PerformAutoSizeType.VisibleRows, true);

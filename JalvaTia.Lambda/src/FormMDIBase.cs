@@ -1697,8 +1697,7 @@ namespace JalvaTia.Lambda
 
             // The DPI is read from this window and stored in the shared ControlsManager, where
             // other code reads it. Only 96 DPI skips the size adjustment.
-            using (Graphics g = Graphics.FromHwnd(this.Handle))
-                Lambda.Controls.ControlsManager.GetInstance().DPI = g.DpiX;
+            Lambda.Controls.ControlsManager.GetInstance().DPI = Utility.GetDpiX(this.Handle);
             //標準ＤＰＩ（９６．０）でなければサイズ調整
             if (Lambda.Controls.ControlsManager.GetInstance().DPI != 96.0)
                 DPISizeChange();

@@ -94,11 +94,7 @@ namespace JalvaTia.Lambda
             try
             {
                 System.Drawing.Rectangle bounds = Screen.PrimaryScreen.Bounds;
-                float dpi;
-                using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(this.Handle))
-                {
-                    dpi = g.DpiX;
-                }
+                float dpi = Utility.GetDpiX(this.Handle);
                 bool isNotSupported = false;
                 if (dpi == 96f)
                 {

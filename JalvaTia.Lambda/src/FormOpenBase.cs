@@ -302,10 +302,7 @@ namespace JalvaTia.Lambda
                 try
                 {
                     // ツールバーのフィルタ選択の幅を変更する
-                    using (Graphics dpiGraphics = System.Drawing.Graphics.FromHwnd(this.Handle))
-                    {
-                        this.ultraToolbarsManager1.Tools["フィルタ選択"].SharedProps.Width = (int)(this.ultraToolbarsManager1.Tools["フィルタ選択"].SharedProps.Width * dpiGraphics.DpiX / 96.0f);
-                    }
+                    this.ultraToolbarsManager1.Tools["フィルタ選択"].SharedProps.Width = (int)(this.ultraToolbarsManager1.Tools["フィルタ選択"].SharedProps.Width * Utility.GetDpiX(this.Handle) / 96.0f);
 
                     this.userControlFolderTree.DataListControl = this.userControlDataList1;
 

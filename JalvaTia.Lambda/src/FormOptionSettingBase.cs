@@ -189,11 +189,7 @@ namespace JalvaTia.Lambda
             Utility.FormSizeChange(this);
 
             // 設定画面のツリー項目ノードの行高さをDPIに合わせる
-            float fDpiX;
-            using (Graphics g = System.Drawing.Graphics.FromHwnd(Handle))
-            {
-                fDpiX = g.DpiX;
-            }
+            float fDpiX = Utility.GetDpiX(Handle);
             foreach (UltraTreeNode oNode in ultraTree1.Nodes)
             {
                 // Scales the designer's 30 px row height to the screen DPI. For example, at 144
@@ -575,11 +571,7 @@ namespace JalvaTia.Lambda
 					this.CenterToScreen();
 
 					// サイズもデフォルトに戻す
-					float fDpiX;
-					using (Graphics g = System.Drawing.Graphics.FromHwnd(Handle))
-					{
-						fDpiX = g.DpiX;
-					}
+					float fDpiX = Utility.GetDpiX(Handle);
 					// Puts the splitter back to its designer width of 200 px, scaled for DPI. For
 					// example, at 120 dpi it is 200 * 120 / 96 = 250 px.
 					splitContainer1.SplitterDistance = (int)(200 * fDpiX / 96f);

@@ -117,11 +117,7 @@ namespace JalvaTia.Lambda
             // 画面サイズの調整
             Utility.FormSizeChange(this, new Size(730, 480));
             // 96dpi以上の場合は、大きさを調整する
-            float dpiX;
-            using (Graphics g = Graphics.FromHwnd(this.Handle))
-            {
-                dpiX = g.DpiX;
-            }
+            float dpiX = Utility.GetDpiX(this.Handle);
             // Column widths are scaled from a 96 dpi baseline. At 144 dpi, for example, the main
             // column becomes 300 px and each version column 150 px. The cast truncates any
             // fraction.

@@ -148,11 +148,7 @@ namespace JalvaTia.Lambda
 
 			// Column widths are designed at 96 DPI and scaled to the screen. At 144 DPI, Name
 			// becomes 130 * 144 / 96 = 195.
-			float pixelscale;
-			using (Graphics g = Graphics.FromHwnd(Handle))
-			{
-				pixelscale = g.DpiX;
-			}
+			float pixelscale = Utility.GetDpiX(Handle);
 
 			this.ultraGridZeirishi.DisplayLayout.Bands[0].Columns["Name"].Width = (int)(130 * pixelscale / 96);
 			this.ultraGridZeirishi.DisplayLayout.Bands[0].Columns["CorpName"].Width = (int)(225 * pixelscale / 96);

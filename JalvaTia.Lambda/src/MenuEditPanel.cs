@@ -891,11 +891,7 @@ namespace JalvaTia.Lambda
 			//　間隔が空きすぎないように、高さを計算する
 			//
 
-			float F_Dpi;
-			using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(this.Handle))
-			{
-				F_Dpi = (float)g.DpiX;
-			}
+			float F_Dpi = Utility.GetDpiX(this.Handle);
 
 			// The 30-pixel gap is defined at 96 DPI and scaled by the actual DPI; at 144 DPI it
 			// becomes 45 pixels. The Add button is offset by buttonUp's height, which matches its

@@ -169,13 +169,8 @@ namespace JalvaTia.Lambda
         private void UCSettingDisp_Load(object sender, EventArgs e)
         {
             // Sizes below are 96-DPI layout values scaled by the screen's horizontal DPI. Example:
-            // at 144 DPI, 298 * 144 / 96 = 447. The Graphics object from FromHwnd is disposed
-            // once DpiX is read.
-            Single scale;
-            using (Graphics graphics = Graphics.FromHwnd(this.Handle))
-            {
-                scale = (Single)(graphics.DpiX);
-            }
+            // at 144 DPI, 298 * 144 / 96 = 447.
+            Single scale = Utility.GetDpiX(this.Handle);
 
             // These run on Load, after InitializeComponent, so they replace the designer's fixed
             // pixel sizes for these controls.

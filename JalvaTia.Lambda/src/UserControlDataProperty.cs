@@ -42,10 +42,7 @@ namespace JalvaTia.Lambda
       fendevioData = new FendevioData();
       // Reading Handle forces the window handle to be created, so the DPI is known before
       // SettingReset uses it for minimum column widths.
-      using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(Handle))
-      {
-        curDPI = (int)g.DpiX;
-      }
+      curDPI = (int)Utility.GetDpiX(Handle);
 
       // ターゲットのリストビュー表示の基本設定
       SettingReset();

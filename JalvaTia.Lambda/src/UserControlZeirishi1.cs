@@ -296,11 +296,7 @@ namespace JalvaTia.Lambda
                 }
                 else
                 {
-                    float xDpi;
-                    using (Graphics g = Graphics.FromHwnd(this.Handle))
-                    {
-                        xDpi = g.DpiX;
-                    }
+                    float xDpi = Utility.GetDpiX(this.Handle);
                     foreach (UltraGridColumn col1 in ultraGridZeirishi.DisplayLayout.Bands[0].Columns)
                     {
                         // Designer widths are for 96 dpi and are scaled only when no settings are

@@ -47,11 +47,9 @@ namespace JalvaTia.Lambda
         private void UserControlZeirishi3_Load(object sender, EventArgs e)
         {
             //DPIスケーリング対応
-            Graphics gh = Graphics.FromHwnd(this.Handle);
             // Scales the design-time height, which assumes 96 DPI, to the screen's DPI. At 144 DPI
             // the height of 245 becomes 367.
-            this.ultraGroupBox4.Height = (int)((ultraGroupBox4.Height * gh.DpiX) / 96f);
-            gh.Dispose();
+            this.ultraGroupBox4.Height = (int)((ultraGroupBox4.Height * Utility.GetDpiX(this.Handle)) / 96f);
 
         }
 

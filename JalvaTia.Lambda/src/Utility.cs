@@ -1771,16 +1771,23 @@ namespace JalvaTia.Lambda
         }
 
 
+        /// <summary>
+        /// The horizontal DPI of the window. The Graphics made to read it is disposed at once.
+        /// </summary>
+        public static float GetDpiX(IntPtr handle_)
+        {
+            using (Graphics g = Graphics.FromHwnd(handle_))
+            {
+                return g.DpiX;
+            }
+        }
+
         public static Size SizeAdjustDPI(Form form_, Size size_)
         {
             Size ret = new Size(size_.Width, size_.Height);
             try
             {
-                float dpi;
-                using (Graphics g = Graphics.FromHwnd(form_.Handle))
-                {
-                    dpi = g.DpiX;
-                }
+                float dpi = GetDpiX(form_.Handle);
 
                 // 96 dpi is the 100% baseline. For example, at 144 dpi the factor is 1.5, so
                 // 1000x700 becomes 1500x1050. DpiX scales both axes.
@@ -1799,11 +1806,7 @@ namespace JalvaTia.Lambda
         {
             try
             {
-                float dpi;
-                using (Graphics g = Graphics.FromHwnd(form_.Handle))
-                {
-                    dpi = g.DpiX;
-                }
+                float dpi = GetDpiX(form_.Handle);
                 // At 96 dpi the form is left as it is and not set to size_.
                 if (dpi != 96)
                 {
@@ -1826,11 +1829,7 @@ namespace JalvaTia.Lambda
         {
             // Unlike FormSizeChange, this always resizes to 1000x700 scaled, and failures are not
             // caught.
-            float dpi;
-            using (Graphics g = Graphics.FromHwnd(form_.Handle))
-            {
-                dpi = g.DpiX;
-            }
+            float dpi = GetDpiX(form_.Handle);
             form_.Height = (int)((dpi / 96) * 700);
             form_.Width = (int)((dpi / 96) * 1000);
         }
@@ -1839,11 +1838,7 @@ namespace JalvaTia.Lambda
         {
             try
             {
-                float dpi;
-                using (Graphics g = Graphics.FromHwnd(form_.Handle))
-                {
-                    dpi = g.DpiX;
-                }
+                float dpi = GetDpiX(form_.Handle);
                 if (dpi != 96)
                 {
                     // The base minimum is 630x469 at 96 dpi.
@@ -1858,11 +1853,7 @@ namespace JalvaTia.Lambda
         {
             try
             {
-                float dpi;
-                using (Graphics g = Graphics.FromHwnd(form_.Handle))
-                {
-                    dpi = g.DpiX;
-                }
+                float dpi = GetDpiX(form_.Handle);
                 if (dpi != 96)
                 {
                     form_.MinimumSize = new Size((int)((dpi / 96) * size_.Width), (int)((dpi / 96) * size_.Height));
@@ -1879,11 +1870,7 @@ namespace JalvaTia.Lambda
             int ret = value_;
             try
             {
-                float dpi;
-                using (Graphics g = Graphics.FromHwnd(ptr_))
-                {
-                    dpi = g.DpiX;
-                }
+                float dpi = GetDpiX(ptr_);
                 if (dpi != 96)
                 {
                     ret = (int)((dpi / 96) * value_);

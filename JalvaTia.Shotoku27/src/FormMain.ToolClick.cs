@@ -740,10 +740,7 @@ namespace JalvaTia.Shotoku27
                                 + Environment.NewLine;
 
                         // DPI
-                        using (Graphics graphics = Graphics.FromHwnd(this.Handle))
-                        {
-                            sztext += "DPI," + graphics.DpiX.ToString();
-                        }
+                        sztext += "DPI," + Utility.GetDpiX(this.Handle).ToString();
 
                         // <br>付き
                         string sztext2 = sztext.Replace(Environment.NewLine, "&br;");

@@ -78,8 +78,7 @@ namespace JalvaTia.Shotoku27
             handDataGridView4.Columns[4].HeaderText = "住民税用";
 
             //グリッドの大きさが横見切れする為90pxに拡大
-            float ratio;
-            using (Graphics g = Graphics.FromHwnd(this.Handle)) { ratio = g.DpiX / 96f; }
+            float ratio = Utility.GetDpiX(this.Handle) / 96f;
             handDataGridView4.Columns[4].Width = (int)(90 * ratio);
             handDataGridView4.Columns[1].Visible = false; // 試案印刷ごとにチェック付ける列
             handDataGridView4.Columns[0].Visible = false; // 数量入力ボタン
@@ -630,8 +629,7 @@ namespace JalvaTia.Shotoku27
             Utility.FormSizeChange(this, new Size(780, 580));
 
             //印刷ダイアログのみの処理
-            float dpiX;
-            using (Graphics g = Graphics.FromHwnd(this.Handle)) { dpiX = g.DpiX; }
+            float dpiX = Utility.GetDpiX(this.Handle);
             if (dpiX != 96f)
             {
                 // The checkbox is widened by the DPI scale and moved left by the width it gained,

@@ -588,11 +588,7 @@ namespace JalvaTia.Lambda.Controls
 
 							// The padding added to each line's height depends on the screen DPI: 2
 							// pixels at 96 DPI, 4 otherwise.
-							int onusi13;
-							using (System.Drawing.Graphics dpiG = System.Drawing.Graphics.FromHwnd(this.Handle))
-							{
-								onusi13 = dpiG.DpiX == 96 ? 2 : 4;
-							}
+							int onusi13 = Utility.GetDpiX(this.Handle) == 96 ? 2 : 4;
 							for (int i = 0; i < valueList.Count; i++)
 							{
 

@@ -915,12 +915,9 @@ namespace JalvaTia.Lambda.Controls
 							int ind = 2;
 							// At any DPI other than 96, the line boxes get 4 pixels of padding
 							// instead of 2, so descenders are not clipped.
-							using (Graphics hg = Graphics.FromHwnd(this.Handle))
+							if (Utility.GetDpiX(this.Handle) != 96f)
 							{
-								if (hg.DpiX != 96f)
-								{
-									ind = 4;
-								}
+								ind = 4;
 							}
 
 							for (int i = 0; i < stringAry.Count; i++)

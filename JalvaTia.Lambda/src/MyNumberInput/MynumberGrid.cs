@@ -289,11 +289,7 @@ namespace JalvaTia.Lambda.MyNumberInput
             {
                 // Widths are given for 96 DPI and scaled to the screen. For example, 150 at 144
                 // DPI becomes 225. Creating the Handle here forces the control's window to exist.
-                float dpiX;
-                using (Graphics g = Graphics.FromHwnd(this.Handle))
-                {
-                    dpiX = g.DpiX;
-                }
+                float dpiX = Utility.GetDpiX(this.Handle);
 
                 foreach (UltraGridColumn column in this.DisplayLayout.Bands[0].Columns)
                 {
