@@ -782,10 +782,11 @@ namespace JalvaTia.Lambda.Print
     [TypeConverter(typeof(TargetClassConverter))]
     public class TargetClassConverter : ExpandableObjectConverter
     {
-        private static bool HasName(string[] parts, string name)
+        /// <summary>True when one of the first count parts, trimmed, is the name.</summary>
+        internal static bool HasName(string[] parts, int count, string name)
         {
-            foreach (string part in parts)
-                if (part.Trim() == name) return true;
+            for (int i = 0; i < count; i++)
+                if (parts[i].Trim() == name) return true;
             return false;
         }
         public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType)
@@ -834,11 +835,11 @@ namespace JalvaTia.Lambda.Print
                     string[] names = value.ToString().Split(',');
                     return new TargetClass
                     {
-                        提出用 = HasName(names, "提出用"),
-                        入力用 = HasName(names, "入力用"),
-                        控用 = HasName(names, "控用"),
-                        OCR = HasName(names, "OCR"),
-                        OCR入力 = HasName(names, "OCR入力")
+                        提出用 = HasName(names, names.Length, "提出用"),
+                        入力用 = HasName(names, names.Length, "入力用"),
+                        控用 = HasName(names, names.Length, "控用"),
+                        OCR = HasName(names, names.Length, "OCR"),
+                        OCR入力 = HasName(names, names.Length, "OCR入力")
                     };
                 }
                 var converted = new TargetClass
@@ -1164,12 +1165,6 @@ namespace JalvaTia.Lambda.Print
     public class JyokenClassConverter : ExpandableObjectConverter
     {
         private static readonly string[] JyokenNames = { "ゼロ印刷", "条件あり", "税務署印字項目", "実体なし", "選択項目", "最初頁のみ", "最終頁のみ", "丸括弧" };
-        private static bool HasName(string[] parts, int count, string name)
-        {
-            for (int i = 0; i < count; i++)
-                if (parts[i].Trim() == name) return true;
-            return false;
-        }
         public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType)
         {
             if (destinationType == typeof(JyokenClass))
@@ -1221,14 +1216,14 @@ namespace JalvaTia.Lambda.Print
                     while (n < parts.Length && Array.IndexOf(JyokenNames, parts[n].Trim()) >= 0) n++;
                     return new JyokenClass
                     {
-                        ゼロ印刷 = HasName(parts, n, "ゼロ印刷"),
-                        条件あり = HasName(parts, n, "条件あり"),
-                        税務署印字項目 = HasName(parts, n, "税務署印字項目"),
-                        実体なし = HasName(parts, n, "実体なし"),
-                        選択項目 = HasName(parts, n, "選択項目"),
-                        最初頁のみ = HasName(parts, n, "最初頁のみ"),
-                        最終頁のみ = HasName(parts, n, "最終頁のみ"),
-                        丸括弧 = HasName(parts, n, "丸括弧"),
+                        ゼロ印刷 = TargetClassConverter.HasName(parts, n, "ゼロ印刷"),
+                        条件あり = TargetClassConverter.HasName(parts, n, "条件あり"),
+                        税務署印字項目 = TargetClassConverter.HasName(parts, n, "税務署印字項目"),
+                        実体なし = TargetClassConverter.HasName(parts, n, "実体なし"),
+                        選択項目 = TargetClassConverter.HasName(parts, n, "選択項目"),
+                        最初頁のみ = TargetClassConverter.HasName(parts, n, "最初頁のみ"),
+                        最終頁のみ = TargetClassConverter.HasName(parts, n, "最終頁のみ"),
+                        丸括弧 = TargetClassConverter.HasName(parts, n, "丸括弧"),
                         個別判定要素 = string.Join(",", parts, n, parts.Length - n)
                     };
                 }
