@@ -11,7 +11,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>The base parts 004, 003 and 001 through their own classes.</summary>
+    /// <summary>The base parts VelsaLia, ZendaTro and FendevioLog through their own classes.</summary>
     public class BasePartsTests : IDisposable
     {
         private readonly string root = Path.Combine(Path.GetTempPath(), "baseparts" + Guid.NewGuid().ToString("N"));

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>The My Number cloud link (006 MyNumberLink) against the members server stand-in that test.sh starts.</summary>
+    /// <summary>The My Number cloud link (MyNumberAPI's MyNumberLink) against the members server stand-in that test.sh starts.</summary>
     public class CloudTests
     {
         private static readonly string Url = Environment.GetEnvironmentVariable("MEMBERS_URL") ?? "http://127.0.0.1:8084/";

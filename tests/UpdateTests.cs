@@ -10,7 +10,7 @@ using Xunit;
 
 namespace JalvaTia.Tests
 {
-    /// <summary>The program update check (002 FormDownload, ProgramFiles) against the update server stand-in that test.sh starts.</summary>
+    /// <summary>The program update check (Lambda's FormDownload, ProgramFiles) against the update server stand-in that test.sh starts.</summary>
     public class UpdateTests
     {
         private static readonly string Url = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("UPDATE_PORT") ?? "8085") + "/";

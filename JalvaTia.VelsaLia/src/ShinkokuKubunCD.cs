@@ -1,7 +1,7 @@
 namespace JalvaTia.Lambda
 {
-    // Moved here unchanged from JalvaTia.Lambda/src/LambdaTypes.cs so that 001 (FendevioLogCommon) can use it
-    // without depending on 002; the income-tax names after 予定 were added for 008.
+    // Moved here unchanged from JalvaTia.Lambda/src/LambdaTypes.cs so that FendevioLog (FendevioLogCommon) can use it
+    // without depending on Lambda; the income-tax names after 予定 were added for Shotoku27.
     /// <summary>
     /// Values 11 to 20 are unused; 21 and later are the consolidated kinds.
     /// </summary>

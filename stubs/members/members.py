@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
 """Stand-in for the members server (会員サイト) of the My Number cloud link, on plain HTTP on this machine:
-  members/mynumber_api.php   what 006 MyNumberLink and DialogLogin_new post: mode=AUTH, Verify, 2pauth,
-                             VerifyCheck, and the XML <root><mode>N</mode><data>…</data></root> of 002 MakeXMLData;
+  members/mynumber_api.php   what MyNumberAPI's MyNumberLink and DialogLogin_new post: mode=AUTH, Verify, 2pauth,
+                             VerifyCheck, and the XML <root><mode>N</mode><data>…</data></root> of Lambda's MakeXMLData;
   members/mynumber_edit.php  the page MyNumberInputWebPageShow opens in a browser (?dataname=<data ID>).
 The program reaches it through its own setting CloudURL (Config.setting beside the exe, used when started with DEBUGCHU).
 Users, sessions (the "paid" cookie) and the stored My Number rows live in one JSON data file, made from members.json on

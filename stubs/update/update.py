@@ -1,5 +1,5 @@
 #!/usr/bin/env python3
-"""Stand-in for the program update server that 002 Obmelor FormDownload and ProgramFiles download from, on plain HTTP
+"""Stand-in for the program update server that Lambda's Obmelor FormDownload and ProgramFiles download from, on plain HTTP
 on this machine. The program reaches it through its start argument ServerURL=http://127.0.0.1:8085/.
 It serves released versions from a folder holding one subfolder per version (e.g. versions/2.0.14.0/Shotoku27.exe):
   GET /<exe name>.xml           the version list FormDownload asks for (ProgramFiles/ProgramFile), made from the folder;
