@@ -160,6 +160,12 @@ namespace JalvaTia.MyNumberAPI
 
             this.linkD = linkD_;
             this._icon = icon_;
+
+            // ログイン画面を出す前のメッセージもログイン画面と同じ設定で表示する
+            using (DialogLoginBase dialog = new DialogLoginBase())
+            {
+                this.messageManager = dialog.messageManager;
+            }
         }
 
         private static bool RemoteCertificateValidationCallback(object sender,
@@ -173,20 +179,7 @@ namespace JalvaTia.MyNumberAPI
                 return true;
             }
 
-            // 以下、証明書エラーの場合
-
-            // リクエスト発行時じゃなければfalse
-            if (sender is WebRequest)
-            {
-                WebRequest httpReq = (WebRequest)sender;
-                // ローカルかサーバ指定の場合はサーバ証明書エラーを無視する
-                if (httpReq.RequestUri.Host == "localhost"
-                    || httpReq.RequestUri.Host.IndexOf("192.168.10.") == 0)
-                {
-                    return true;
-                }
-            }
-            
+            // 証明書エラーの場合はfalse
             return false;
         }
 
