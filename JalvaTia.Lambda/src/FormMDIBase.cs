@@ -2206,7 +2206,7 @@ namespace JalvaTia.Lambda
                         }
                         else
                         {
-                            for (int i = tabindex - 1; i < wct.Tabs.Count; i--)
+                            for (int i = tabindex - 1; i >= 0; i--)
                             {
                                 if (wct.Tabs[i].Visible)
                                 {
