@@ -196,7 +196,7 @@ namespace JalvaTia.Lambda.Obmelor
         if (programs[pfi].GroupNo > 0)
         {
           int current = programs[pfi].GroupNo;
-          int pf2 = pfi + 1;
+          int pf2 = pfi;
           bool isSucceed = true;
           for (; pf2 < programs.Count; ++pf2)
           {
@@ -315,6 +315,7 @@ namespace JalvaTia.Lambda.Obmelor
         catch (Exception) 
         {
           pf.DownloadResult = DownloadResultType.ダウンロード失敗しました;
+          IsDownloadSuccess = false;
         }
       }
       // ファイルのダウンロードに失敗したら削除しておく
