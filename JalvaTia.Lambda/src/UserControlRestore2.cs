@@ -154,11 +154,11 @@ namespace JalvaTia.Lambda
 			// Every exception here is swallowed, so a failure partway through can leave the tree
 			// or the radio buttons not updated, with no message shown.
 			try {
+				this.WorkDirectory = configManager.Setting.WorkDirectory;
 				this.userControlFolderTree1.WorkDirectory = this.workDirectory;
 				userControlFolderTree1.SelectNodeInitialize();
 
 			//既存データの取り扱い
-			this.WorkDirectory = configManager.Setting.WorkDirectory;
 			// A ReplaceType outside these four cases leaves the current radio state as it is; the
 			// designer default is "always overwrite".
 			switch (configManager.Setting.ReplaceType) {
