@@ -311,6 +311,12 @@ namespace JalvaTia.Lambda
                 });
                 dialog.ShowDialog();
 
+                // A cancelled run stops the wizard here too, so it does not move on after a
+                // partial run.
+                if (dialog.DialogResult == DialogResult.Cancel)
+                {
+                    throw new LambdaException();
+                }
 
                 // The error is shown to the user and then rethrown, so SetNextControl fails and
                 // the wizard does not move on after a partial run.
