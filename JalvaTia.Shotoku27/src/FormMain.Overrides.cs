@@ -345,18 +345,16 @@ namespace JalvaTia.Shotoku27
 						// lines before the first marker are dropped.
 						switch (str)
 						{
-							// Each flag is set by the marker that comes before the section it
-							// reads: "***Name***" turns on the Office1 list and "***Office1***"
-							// turns on the name list. "***Office2***" turns off all reading, so
-							// its lines are skipped.
+							// Each marker turns on the list of the section that follows it.
+							// "***Office2***" turns off all reading, so its lines are skipped.
 							case "***Name***":
-								isFlagNameRead = false;
-								isFlagOffice1Read = true;
+								isFlagNameRead = true;
+								isFlagOffice1Read = false;
 								isFlagOffice3Read = false;
 								continue;
 							case "***Office1***":
-								isFlagNameRead = true;
-								isFlagOffice1Read = false;
+								isFlagNameRead = false;
+								isFlagOffice1Read = true;
 								isFlagOffice3Read = false;
 								continue;
 							case "***Office2***":
