@@ -233,12 +233,12 @@ namespace JalvaTia.FendevioLog
                                 try
                                 {
                                     // A file that cannot be copied (missing, locked or already
-                                    // present) is skipped without any record, so a backup can be
-                                    // partial while Backup still returns true.
+                                    // present) fails the backup, as the other errors here do.
                                     System.IO.File.Copy(FileListClass.camelFilePath, WorkDI.FullName + "\\" + FileListClass.camelFileName);
                                 }
                                 catch
                                 {
+                                    throw;
                                 }
                             }
                         }
