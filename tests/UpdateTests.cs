@@ -50,5 +50,23 @@ namespace JalvaTia.Tests
                 Directory.Delete(Path.Combine(Bin, "Update"), true);
             }
         }
+
+        [Fact]
+        public void AGroupWhoseFirstFileFailedDropsTheFilesItsOtherMembersDownloaded()
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            FieldInfo result = typeof(ProgramFile).GetField("downloadResult", BindingFlags.NonPublic | BindingFlags.Instance);
+            ProgramFiles files = new ProgramFiles(null, null, null, Url, Bin, dir);
+            foreach (string name in new[] { "first.dll", "second.dll" })
+            {
+                ProgramFile pf = new ProgramFile { FileName = name, DownloadDirectory = dir, GroupNo = 1 };
+                result.SetValue(pf, name == "first.dll" ? Lambda.Obmelor.DownloadResultType.ダウンロード失敗しました : Lambda.Obmelor.DownloadResultType.正常に完了しました);
+                File.WriteAllText(Path.Combine(dir, name), name);
+                files.Programs.Add(pf);
+            }
+            typeof(ProgramFiles).GetMethod("GroupCheck", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(files, null);
+            Assert.False(File.Exists(Path.Combine(dir, "second.dll")));
+            Directory.Delete(dir, true);
+        }
     }
 }
