@@ -73,6 +73,33 @@ namespace JalvaTia.Tests
             }
         }
 
+        [Fact]
+        public void OldListFilePutsNamesInTheNameListAndOfficesInTheOfficeList()
+        {
+            // STKZEI.LST beside the program, read once at start: each marker starts its own section.
+            string file = System.IO.Path.Combine(Application.StartupPath, "STKZEI.LST");
+            FieldInfo lists = typeof(ListManager).GetField("listDB", BindingFlags.Static | BindingFlags.NonPublic);
+            object before = lists.GetValue(null);
+            try
+            {
+                System.IO.File.WriteAllLines(file, new[] { "***Name***", "Yamada", "***Office1***", "Chuo Office" }, System.Text.Encoding.GetEncoding(932));
+                SlipTests.LoadShippedLists();   // a fresh in-memory copy, put back below; nothing is saved
+                using (var form = new FormMain())
+                {
+                    Call(form, "OldListMove");
+                    var data = (DataManager)Field(form, "_dataManager");
+                    Assert.False(System.IO.File.Exists(file));
+                    Assert.Equal("Yamada", data["KZKIHO_T_1_1_2"].L[null][0, 0]);
+                    Assert.Equal("Chuo Office", data["KZKIHO_T_1_1_5"].L[null][0, 0]);
+                }
+            }
+            finally
+            {
+                lists.SetValue(null, before);
+                if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+            }
+        }
+
         class PaintedRow : JalvaTia.Lambda.Controls.Row
         {
             public int Paints;
