@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using JalvaTia.FendevioLog;
+using JalvaTia.Lambda;
 using JalvaTia.VelsaLia;
 using JalvaTia.ZendaTro;
 using Xunit;
@@ -99,6 +100,9 @@ namespace JalvaTia.Tests
                 .SelectMany(l => l.camelLogUserListFileClass).SelectMany(z => z.camelLogUserFileList).Single().camelFilePath;
             byte[] backedUp = File.ReadAllBytes(file);
             FendevioMyNumberBackupRestore br = new FendevioMyNumberBackupRestore(logs, false);
+            // Held by another writer that shares nothing, the file cannot be copied, and the backup fails.
+            using (new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                Assert.ThrowsAny<Exception>(() => br.Backup(backups));
             Assert.True(br.Backup(backups));
             FendevioLogControl.IsFendevioLogControl.ExecWriteMLog(FendevioMyNumberLogType.FORM_SHOW, "data2", new[] { "c", "d" });
             Assert.NotEqual(backedUp, File.ReadAllBytes(file));
@@ -106,6 +110,27 @@ namespace JalvaTia.Tests
             br.SetSamefile = true;
             Assert.True(br.ReStore(br.GetMakeFolderPath));
             Assert.Equal(backedUp, File.ReadAllBytes(file));
+        }
+
+        [Fact]
+        public void RestoreFolderTreeOpensAtTheWorkDirectoryTheSettingsHoldNow()
+        {
+            ConfigSerializeClass setting = ConfigManager.GetInstance().Setting;
+            string work = setting.WorkDirectory, current = setting.CurrentDirectory, select = setting.SelectDirectory;
+            List<string> recent = setting.OpenFileLog.ToList();   // a change of work directory empties it
+            try
+            {
+                setting.WorkDirectory = Directory.CreateDirectory(Path.Combine(root, "before")).FullName;
+                var restore2 = new UserControlRestore2(new BackupManager(false), ConfigManager.GetInstance().Setting.WorkDirectory);
+                setting.WorkDirectory = Directory.CreateDirectory(Path.Combine(root, "after")).FullName;
+                restore2.SetRootDirectory();
+                Assert.Equal(setting.WorkDirectory, restore2.userControlFolderTree1.WorkDirectory);
+            }
+            finally
+            {
+                setting.WorkDirectory = work; setting.CurrentDirectory = current; setting.SelectDirectory = select;
+                setting.OpenFileLog.Clear(); setting.OpenFileLog.AddRange(recent);
+            }
         }
 
         [Fact]
