@@ -120,6 +120,39 @@ namespace JalvaTia.Tests
                 ZeirishiManager.IsZeirishiTableDataTable.Rows.Cast<DataRow>().OrderBy(r => Convert.ToInt32(r["ViewIndex"])).Select(r => r["Name"].ToString()).ToArray());
         }
 
+        [Fact]
+        public void CancellingTheRewriteOfTheDataKeepsTheWizardOnTheConfirmPage()
+        {
+            DataManager D = DataManagerTests.Build();
+            D["X_NOZEISHANM"].SS = "山田太郎";
+            D.FilePath = Path.Combine(Path.GetTempPath(), "zeirishidata" + Guid.NewGuid().ToString("N") + ".shotok");
+            D.SaveWithConfirm(null);
+            D.UnLock();   // a data file closed in the program, as the wizard expects its files
+            try
+            {
+                FormZeirishiIkkatu f = Shown(new FormZeirishiIkkatu(D, new MessageManager()));
+                f.SelectDatas = new List<string> { D.FilePath };   // the file ticked on page 2
+                f.CurrentPageNo = 3;   // page 1 hands on its selected accountant, the first row
+                // キャンセル is clicked while the progress dialog is still open, once its worker has rewritten the
+                // file: an abort landing in the header read would fail the run with an error of its own instead.
+                var canceller = new Timer { Interval = 10 };
+                canceller.Tick += (s, e) =>
+                {
+                    DialogProgress1 progress = Application.OpenForms.OfType<DialogProgress1>().SingleOrDefault();
+                    if (progress == null || !progress.Visible) return;
+                    canceller.Stop();
+                    DateTime until = DateTime.Now.AddSeconds(20);   // the dialog's own timer cannot close it meanwhile
+                    while (progress.DialogResult != DialogResult.OK && DateTime.Now < until) System.Threading.Thread.Sleep(5);
+                    progress.CancelButton.PerformClick();
+                };
+                canceller.Start();
+                Find<UltraButton>(f, "buttonNext").PerformClick();   // 開始
+                canceller.Stop();
+                Assert.Equal(3, f.CurrentPageNo);
+            }
+            finally { File.Delete(D.FilePath); }
+        }
+
         /// <summary>The left button pressed and let go on a cell of a view, as the system sends them.</summary>
         internal static void Click(DataGridView view, int col, int row)
         {
