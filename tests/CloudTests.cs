@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using System.Xml;
 using JalvaTia.MyNumberAPI;
+using JalvaTia.VelsaLia;
 using Xunit;
 
 namespace JalvaTia.Tests
@@ -34,6 +37,33 @@ namespace JalvaTia.Tests
             Assert.Equal("NG", link.UploadValues(CLOUD_PAGE.PAGE_SEND_CHECK, "", false));
             Verify(d, link);
             Assert.Equal("OK", link.UploadValues(CLOUD_PAGE.PAGE_SEND_CHECK, "", false));
+        }
+
+        /// <summary>A signed-in Login whose check the server refuses shows A02 and then the login window, instead of failing on a null message manager.</summary>
+        [Fact]
+        public void ARefusedSignedInLoginShowsA02ThenTheLoginWindow()
+        {
+            LinkDataManager d = new LinkDataManager { IsLogin = true, UserID = "zeirishi01", Password = "wrong", Paid = "stale", DataID = "DATA-" + Guid.NewGuid().ToString("N") };
+            MyNumberLink link = new MyNumberLink(d, null) { TestServerName = Url };
+            List<string> shown = new List<string>();
+            bool result = true;
+            Exception thrown;
+            using (Timer t = new Timer { Interval = 200 })
+            {
+                t.Tick += delegate
+                {
+                    Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x is MessageBase || x is DialogLogin_new);
+                    if (f == null) return;
+                    shown.Add(f is MessageBase ? ((MessageBase)f).ID : f.GetType().Name);
+                    f.Close();
+                };
+                t.Start();
+                thrown = Record.Exception(() => result = link.Login());
+            }
+            Assert.Null(thrown);
+            Assert.False(result);
+            Assert.Equal(new[] { "A02", "DialogLogin_new" }, shown);
+            Assert.False(d.IsLogin);
         }
 
         /// <summary>The two-step check: a wrong key is refused, the mailed one accepted.</summary>
